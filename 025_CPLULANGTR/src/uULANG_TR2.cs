@@ -1,0 +1,130 @@
+using System;
+using System.Diagnostics;
+
+using ZENNENIX;
+using PRIRENOR;
+using TALVITEC;
+
+namespace CPLU_LANG_TR
+{
+    public sealed partial class uULANG_TR2 : uLANG
+    {
+        
+        #region 코드 영역
+        private bool Disposed = false;
+
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private const string sFontName = "Arial";
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private const string sBtnFontName = "Arial";
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private const string sSysFontName = "Webdings";
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private const Int32 nEcodeCode = 51949;
+        /// <summary>
+        /// Under this collation, comparisons ignore case but respect accents.
+        /// </summary>
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private const string sDBCollate = "Latin1_General_CI_AS";
+
+
+        private TALVITEC.uUCOM m_UCOM;
+
+
+        //----------------------------------------------------------------------------------------------------
+
+        private readonly Int32[, ,] HEIGHT_TABLE = new Int32[2, 7, 17] { 
+            {//3rd segment 이상
+                {0,0,0,0 , 10400,10930,11430,11900,12350,12810,13300, 13880,14540,15170,15650,15970,16150} ,//1~5 단계 //기본(Normal)
+                {0,0,0,0 , 10800,11360,11890,12390,12880,13360,13880, 14490,15180,15830,16310,16620,16790}, //6 단계
+                {0,0,0,0 , 10970,11540,12080,12600,13100,13600,14130, 14750,15460,16110,16590,16900,17070}, //7 단계
+                {0,0,0,0 , 11290,11890,12450,12990,13520,14040,14600, 15240,15970,16630,17110,17420,17580}, //8 단계
+                {0,0,0,0 , 11610,12230,12820,13390,13940,14480,15060, 15730,16480,17150,17640,17940,18090}, //9 단계
+                {0,0,0,0 , 11780,12420,13020,13600,14160,14720,15310, 16000,16750,17440,17920,18220,18360}, //10단계
+                {0,0,0,0 , 12180,12850,13480,14090,14680,15270,15900, 16610,17390,18090,18580,18870,19000}  //11단계~
+                },
+
+            {//2nd segment 이하
+                {0,0,0,0 , 10290,10800,11310,11830,12380,12950,13550, 14100,14520,14790,14930,15000,15050},  //1~5 단계 //기본(Normal)
+                {0,0,0,0 , 10710,11250,11780,12330,12910,13500,14120,14680,15110,15370,15510,15570,15610},  //6 단계
+                {0,0,0,0 , 10880,11440,11990,12550,13130,13740,14360,14930,15360,15620,15760,15820,15850},  //7 단계
+                {0,0,0,0 , 11220,11800,12370,12950,13550,14180,14820,15400,15830,16090,16220,16270,16300},  //8 단계
+                {0,0,0,0 , 11550,12150,12750,13350,13980,14620,15270,15870,16300,16560,16680,16730,16750},  //9 단계
+                {0,0,0,0 , 11730,12350,12950,13570,14200,14860,15520,16120,16550,16810,16930,16970,16990},  //10단계
+                {0,0,0,0 , 12150,12790,13430,14070,14730,15410,16090,16700,17140,17390,17500,17540,17550}   //11단계~
+                }
+            };
+
+        /// <summary>
+        /// Both tables are indexed [segment group, stage row, gauge level]. Group 0 is the 3rd
+        /// segment and above, and group 1 is the 2nd segment and below. Row 0 covers stages 1~5 and
+        /// row 6 covers stage 11 and up. Levels 0~3 hold 0. For example, HEIGHT_TABLE[1,0,4] is
+        /// 10290 and WEIGHT_TABLE[1,0,4] is 1480. Within each row the values rise with the level.
+        /// </summary>
+        private readonly Int32[, ,] WEIGHT_TABLE = new Int32[2, 7, 17] {
+            {//3rd segment 이상
+                {0,0,0,0 , 1530, 1700, 1880, 2070, 2260, 2300, 2550,  2850, 3260, 3660, 4020, 4310, 4510}, //기본(Normal)
+                {0,0,0,0 , 1700, 1890, 2100, 2310, 2530, 2700, 2990,  3360, 3830, 4340, 4760, 5110, 5330}, //6 단계
+                {0,0,0,0 , 1780, 1980, 2200, 2430, 2670, 2890, 3190,  3610, 4110, 4490, 5120, 5480, 5740}, //7 단계
+                {0,0,0,0 , 1940, 2170, 2410, 2670, 2960, 3290, 3670,  4160, 4740, 5370, 5880, 6310, 6610}, //8 단계
+                {0,0,0,0 , 2120, 2380, 2660, 2960, 3300, 3770, 4240,  4820, 5510, 6240, 6850, 7340, 7690}, //9 단계
+                {0,0,0,0 , 2230, 2500, 2810, 3140, 3520, 4100, 4590,  5250, 6000, 6810, 7450, 7970, 8330}, //10단계
+                {0,0,0,0 , 2510, 2830, 3200, 3620, 4110, 5010, 5690,  6510, 7500, 8440, 9250, 9860, 10250}  //11단계~
+                },
+
+            {//2nd segment 이하 
+                {0,0,0,0 , 1480, 1630, 1790, 2000, 2230, 2310, 2630,  2940, 3250, 3480, 3610, 3710, 3760},  //기본(Normal)
+                {0,0,0,0 , 1650, 1820, 2020, 2260, 2530, 2730, 3110,  3490, 3860, 4110, 4310, 4410, 4480},  //6 단계
+                {0,0,0,0 , 1740, 1920, 2130, 2380, 2680, 2950, 3340,  3770, 4150, 4440, 4640, 4780, 4850},  //7 단계
+                {0,0,0,0 , 1910, 2120, 2360, 2660, 3000, 3400, 3870,  4360, 4810, 5150, 5390, 5530, 5630},  //8 단계
+                {0,0,0,0 , 2120, 2360, 2640, 2980, 3380, 3950, 4500,  5090, 5630, 6030, 6290, 6470, 6570},  //9 단계
+                {0,0,0,0 , 2240, 2500, 2810, 3180, 3610, 4310, 4910,  5560, 6140, 6580, 6880, 7060, 7160},  //10단계
+                {0,0,0,0 , 2570, 2890, 3280, 3740, 4270, 5370, 6160,  6970, 7670, 8200, 8540, 8740, 8870}   //11단계~
+                }
+            };
+
+
+        #endregion
+
+        #region 코드 임포트
+
+        public uULANG_TR2(TALVITEC.uUCOM m_TempCOM)
+        {
+            // Init gets the argument directly, so it does not depend on m_UCOM being assigned yet.
+            Init(m_TempCOM);
+            m_UCOM = m_TempCOM;
+
+            ls_ImageIconPath = m_UCOM.gsu_Img_Icon_Path;
+
+            #region TR2용 몸무게 + 게이지 별 키 높이 테이블 설정
+            // The base keeps references to these arrays, not copies. readonly only blocks
+            // reassignment, so writes through KIKO_HEIGHT_TABLE or KIKO_WEIGHT_TABLE change these
+            // tables for this instance.
+            KIKO_HEIGHT_TABLE = HEIGHT_TABLE;
+            KIKO_WEIGHT_TABLE = WEIGHT_TABLE;
+            #endregion
+
+            // Runs last, after the icon path and both tables are in place.
+            SetLanguage();
+        }
+
+
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+
+        public void Dispose(bool bManage)
+        {
+            // Only the first call gets past here. Later calls return at once, so Dispose can be
+            // called any number of times.
+            if (Disposed) return;
+
+            Disposed = true;
+        }
+
+        #endregion
+    }
+}

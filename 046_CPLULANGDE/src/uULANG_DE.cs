@@ -1,0 +1,120 @@
+using System;
+
+namespace CPLU_LANG_DE
+{
+    public sealed partial class uULANG_DE : PRIRENOR.uLANG
+    {
+        #region "ＦＯＮＴ　名称関連"
+        //Menuのｼｽﾃﾑﾌｫﾝﾄ名
+        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        private const string sFontName = "Arial";
+        //通常ボタンのﾌｫﾝﾄ名
+        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        private const string sBtnFontName = "Arial";
+        //ｼｽﾃﾑﾌｫﾝﾄ(Webdings)名
+        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        private const string sSysFontName = "Webdings";
+        //２．　使用言語　毎
+        // PgDebug Code
+        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        private const int nEcodeCode = 20273;
+        //DBの言語指定
+        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        private const string sDBCollate = "Latin1_General_CI_AS";
+        #endregion
+
+        /// <summary>
+        /// Set once by Dispose(bool) and never cleared.
+        /// </summary>
+        private Boolean Disposed = false;
+
+        private TALVITEC.uUCOM m_UCOM;
+        /// <summary>
+        /// Heights are stored as whole numbers, so 10400 is read as 104.00 if the unit has two
+        /// implied decimals; ages 0 to 3 hold 0, and a caller that divides by or compares against
+        /// these entries must treat 0 as "no value".
+        /// </summary>
+        private readonly int[, ,] HEIGHT_TABLE = new int[, ,]
+        {
+            {
+                { 0, 0, 0, 0, 10400, 10930, 11430, 11900, 12350, 12810, 13300, 13880, 14540, 15170, 15650, 15970, 16150 },
+                { 0, 0, 0, 0, 10800, 11360, 11890, 12390, 12880, 13360, 13880, 14490, 15180, 15830, 16310, 16620, 16790 },
+                { 0, 0, 0, 0, 10970, 11540, 12080, 12600, 13100, 13600, 14130, 14750, 15460, 16110, 16590, 16900, 17070 },
+                { 0, 0, 0, 0, 11290, 11890, 12450, 12990, 13520, 14040, 14600, 15240, 15970, 16630, 17110, 17420, 17580 },
+                { 0, 0, 0, 0, 11610, 12230, 12820, 13390, 13940, 14480, 15060, 15730, 16480, 17150, 17640, 17940, 18090 },
+                { 0, 0, 0, 0, 11780, 12420, 13020, 13600, 14160, 14720, 15310, 16000, 16750, 17440, 17920, 18220, 18360 },
+                { 0, 0, 0, 0, 12180, 12850, 13480, 14090, 14680, 15270, 15900, 16610, 17390, 18090, 18580, 18870, 19000 }
+            },
+            {
+                { 0, 0, 0, 0, 10290, 10800, 11310, 11830, 12380, 12950, 13550, 14100, 14520, 14790, 14930, 15000, 15050 },
+                { 0, 0, 0, 0, 10710, 11250, 11780, 12330, 12910, 13500, 14120, 14680, 15110, 15370, 15510, 15570, 15610 },
+                { 0, 0, 0, 0, 10880, 11440, 11990, 12550, 13130, 13740, 14360, 14930, 15360, 15620, 15760, 15820, 15850 },
+                { 0, 0, 0, 0, 11220, 11800, 12370, 12950, 13550, 14180, 14820, 15400, 15830, 16090, 16220, 16270, 16300 },
+                { 0, 0, 0, 0, 11550, 12150, 12750, 13350, 13980, 14620, 15270, 15870, 16300, 16560, 16680, 16730, 16750 },
+                { 0, 0, 0, 0, 11730, 12350, 12950, 13570, 14200, 14860, 15520, 16120, 16550, 16810, 16930, 16970, 16990 },
+                { 0, 0, 0, 0, 12150, 12790, 13430, 14070, 14730, 15410, 16090, 16700, 17140, 17390, 17500, 17540, 17550 }
+            }
+        };
+        /// <summary>
+        /// Same [sex, group, age] layout and scale as HEIGHT_TABLE; the first four age columns are
+        /// 0 here too, so both tables have to keep 17 columns for the same age index to fit both.
+        /// </summary>
+        private readonly int[, ,] WEIGHT_TABLE = new int[, ,]
+        {
+            {
+                { 0, 0, 0, 0, 1530, 1700, 1880, 2070, 2260, 2300, 2550, 2850, 3260, 3660, 4020, 4310, 4510 },
+                { 0, 0, 0, 0, 1700, 1890, 2100, 2310, 2530, 2700, 2990, 3360, 3830, 4340, 4760, 5110, 5330 },
+                { 0, 0, 0, 0, 1780, 1980, 2200, 2430, 2670, 2890, 3190, 3610, 4110, 4490, 5120, 5480, 5740 },
+                { 0, 0, 0, 0, 1940, 2170, 2410, 2670, 2960, 3290, 3670, 4160, 4740, 5370, 5880, 6310, 6610 },
+                { 0, 0, 0, 0, 2120, 2380, 2660, 2960, 3300, 3770, 4240, 4820, 5510, 6240, 6850, 7340, 7690 },
+                { 0, 0, 0, 0, 2230, 2500, 2810, 3140, 3520, 4100, 4590, 5250, 6000, 6810, 7450, 7970, 8330 },
+                { 0, 0, 0, 0, 2510, 2830, 3200, 3620, 4110, 5010, 5690, 6510, 7500, 8440, 9250, 9860, 10250 }
+            },
+            {
+                { 0, 0, 0, 0, 1480, 1630, 1790, 2000, 2230, 2310, 2630, 2940, 3250, 3480, 3610, 3710, 3760 },
+                { 0, 0, 0, 0, 1650, 1820, 2020, 2260, 2530, 2730, 3110, 3490, 3860, 4110, 4310, 4410, 4480 },
+                { 0, 0, 0, 0, 1740, 1920, 2130, 2380, 2680, 2950, 3340, 3770, 4150, 4440, 4640, 4780, 4850 },
+                { 0, 0, 0, 0, 1910, 2120, 2360, 2660, 3000, 3400, 3870, 4360, 4810, 5150, 5390, 5530, 5630 },
+                { 0, 0, 0, 0, 2120, 2360, 2640, 2980, 3380, 3950, 4500, 5090, 5630, 6030, 6290, 6470, 6570 },
+                { 0, 0, 0, 0, 2240, 2500, 2810, 3180, 3610, 4310, 4910, 5560, 6140, 6580, 6880, 7060, 7160 },
+                { 0, 0, 0, 0, 2570, 2890, 3280, 3740, 4270, 5370, 6160, 6970, 7670, 8200, 8540, 8740, 8870 }
+            }
+        };
+        /// <summary>
+        /// The order is fixed: Init runs first so the base is ready before the icon path and tables
+        /// are set, and SetLanguage runs last so it sees them all.
+        /// </summary>
+        public uULANG_DE(TALVITEC.uUCOM m_TempCOM)
+        {
+            //共有情報 初期化
+            base.Init(m_TempCOM);
+            // PgDebug libraryﾊﾟｽ用
+            m_UCOM = m_TempCOM;
+            // ｱｲｺﾝ画像ﾊﾟｽ
+            ls_ImageIconPath = m_UCOM.gsu_Img_Icon_Path;
+            // Both tables are handed over by reference, so the base sees these same arrays; each
+            // is indexed [sex, group, age], 2 x 7 x 17.
+            KIKO_HEIGHT_TABLE = HEIGHT_TABLE;
+            KIKO_WEIGHT_TABLE = WEIGHT_TABLE;
+
+            //ベース言語設定
+            SetLanguage();
+        }
+        public void Dispose()
+        {
+            // Nothing is released in either path; SuppressFinalize only keeps the GC from running
+            // a finalizer for this object.
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+        /// <summary>
+        /// Only sets the flag; a repeat call returns at once, so calling Dispose more than once
+        /// does nothing further.
+        /// </summary>
+        public void Dispose(Boolean bManage)
+        {
+            if (Disposed) return;
+            Disposed = true;
+        }
+    }
+}
