@@ -117,6 +117,17 @@ namespace ZENNENIX
         /// </summary>
         FUNC_PROGRESS_INFO=90,
         UNKNOW=100,
+
+        // Names that uSERIAL uses for the states above.
+        SERIAL_CONNECT = FUNC_SERIAL_CONNECT,
+        SERIAL_DISCONNECT = FUNC_SERIAL_DISCONNECT,
+        CONNECT_EXCEPTION = FUNC_ERROR_OPEN,
+        SEND_EXCEPTION = FUNC_ERROR_STATE,
+        PARSE_EXCEPTION = FUNC_ERROR_CHECKSUM,
+        EXCEL_DATA_UPLOADING = FUNC_PROGRESS_INFO,
+        SERIAL_RECONNECT = 32,
+        SECONDARY_SERIAL_RECONNECT = 33,
+        MESSAGE_RETURN_READY = 34,
     };
    
     /// <summary>

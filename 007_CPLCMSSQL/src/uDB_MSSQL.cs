@@ -219,7 +219,7 @@ namespace CPLC_MSSQL
 
             try
             {
-                if (le_DBType == enm_DBType.MSSQL2005)
+                if (le_DBType == enm_DBType.MSSQL)
                 {
                     if (ls_DBRemte.Equals(string.Empty) == true)
                     {
@@ -235,7 +235,7 @@ namespace CPLC_MSSQL
                         ConnectionString = ConnectionString.Replace("{(ID)}", ls_DBID);
                     }
                 }
-                else if (le_DBType == enm_DBType.MSSQLLocalDB)
+                else if (le_DBType == enm_DBType.LOCALDB)
                 {
                     //ConnectionString 재생성
                     ConnectionString = sDBConnString_LocalDB;
@@ -244,7 +244,7 @@ namespace CPLC_MSSQL
                     ConnectionString = ConnectionString.Replace("{(PASSWORD)}", ls_DBPWD);
                     ConnectionString = ConnectionString.Replace("{(ID)}", ls_DBID);
                 }
-                else if (le_DBType == enm_DBType.MSSQL2012)
+                else if (le_DBType == enm_DBType.MSSQL_2012)
                 {
                     if (ls_DBRemte.Equals(string.Empty) == true)
                     {
@@ -496,15 +496,15 @@ namespace CPLC_MSSQL
             try
             {
                 
-                if (le_DBType == enm_DBType.MSSQL2005)
+                if (le_DBType == enm_DBType.MSSQL)
                 {
                     sFilePath = ls_DBPath + ls_DBName;
                 }
-                else if (le_DBType == enm_DBType.MSSQLLocalDB)
+                else if (le_DBType == enm_DBType.LOCALDB)
                 {
                     sFilePath = ls_DBPath + ls_DBName;
                 }
-                else if (le_DBType == enm_DBType.MSSQL2012)
+                else if (le_DBType == enm_DBType.MSSQL_2012)
                 {
                     sFilePath = ls_DBPath + ls_DBName;
                 }

@@ -1,0 +1,100 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.IO.Ports;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Threading;
+using GALVATRO;
+using Xunit;
+using ZENNENIX;
+
+namespace ZenreLio.Tests
+{
+    /// <summary>
+    /// A pseudo-terminal stands for the device: the program opens its port as "COMn", a name
+    /// linked here to the terminal's device side, and the test writes the device's bytes into the
+    /// other side.
+    /// </summary>
+    public sealed class FakeDevicePort : IDisposable
+    {
+        [DllImport("libc", SetLastError = true)] static extern int posix_openpt(int flags);
+        [DllImport("libc", SetLastError = true)] static extern int grantpt(int fd);
+        [DllImport("libc", SetLastError = true)] static extern int unlockpt(int fd);
+        [DllImport("libc")] static extern IntPtr ptsname(int fd);
+        [DllImport("libc", SetLastError = true)] static extern int symlink(string target, string linkpath);
+        [DllImport("libc", SetLastError = true)] static extern IntPtr write(int fd, byte[] buf, IntPtr count);
+        [DllImport("libc")] static extern int close(int fd);
+
+        public readonly int PortNo;
+        readonly int master;
+        readonly string link;
+
+        public FakeDevicePort(int nPortNo)
+        {
+            int fd = posix_openpt(2 /* O_RDWR */ | 0x100 /* O_NOCTTY */);
+            grantpt(fd);
+            unlockpt(fd);
+            string slave = Marshal.PtrToStringAnsi(ptsname(fd));
+            master = fd;
+            PortNo = nPortNo;
+            link = Path.Combine(Environment.CurrentDirectory, "COM" + nPortNo);
+            File.Delete(link);
+            symlink(slave, link);
+        }
+
+        public void Write(byte[] data) { write(master, data, (IntPtr)data.Length); }
+
+        public void Dispose() { File.Delete(link); close(master); }
+    }
+
+    public class SerialFrameTests
+    {
+        static Serial_Info PortSettings(int nPortNo) => new Serial_Info
+        {
+            PortTempNo = nPortNo, BaudRate = 9600, Parity = Parity.None, DataBit = 8, StopBit = StopBits.One,
+            ReadBufferSize = 4096, WriteBufferSize = 4096, ReadTimeOut = 500, WriteTimeOut = 500, TimerInterval = 1000
+        };
+
+        /// <summary>Raises DataReceived as the port does once bytes have arrived.</summary>
+        static void DeliverTo(uSERIAL serial)
+        {
+            var port = (SerialPort)typeof(uSERIAL).GetField("m_SERIALPort", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(serial);
+            for (int i = 0; i < 100 && port.BytesToRead == 0; i++) Thread.Sleep(20);
+            var args = (SerialDataReceivedEventArgs)Activator.CreateInstance(typeof(SerialDataReceivedEventArgs),
+                BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { SerialData.Chars }, null);
+            typeof(SerialPort).GetMethod("OnDataReceived", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SerialDataReceivedEventArgs) }, null).Invoke(port, new object[] { args });
+        }
+
+        [Fact]
+        public void FrameWithGoodChecksumReachesListenersAndBadOneIsDropped()
+        {
+            var com = new uCOM { gs_LogFullFileName = Path.Combine(Path.GetTempPath(), "zenrelio-test.log") };
+            using (var device = new FakeDevicePort(41))
+            {
+                var serial = new uSERIAL(com, PortSettings(device.PortNo));
+                var frames = new List<byte[]>();
+                serial.DataReadyEvent += (data, count) => frames.Add(data);
+                Assert.True(serial.fuSerialOpen());
+                Assert.Equal(enm_Serial_Status.SERIAL_CONNECT, com.gn_SerialStatus);
+
+                byte[] frame = com.fuGetCheckSendData(new byte[] { 0x41, 0x42 }, true);
+                Assert.Equal(new byte[] { 0x02, 0x41, 0x42, 0x03, 0x88 }, frame);
+                device.Write(frame);
+                DeliverTo(serial);
+                Assert.Single(frames);
+                Assert.Equal(frame, frames[0]);
+                Assert.Equal(new byte[] { 0x41, 0x42 }, com.fuMeasureDataHexToRealHex(frames[0]));
+
+                frame[4]++;
+                device.Write(frame);
+                DeliverTo(serial);
+                Assert.Single(frames);
+                Assert.Equal(enm_Serial_Status.PARSE_EXCEPTION, com.gn_SerialStatus);
+
+                Assert.True(serial.fuSerialClose());
+                Assert.Equal(enm_Serial_Status.SERIAL_DISCONNECT, com.gn_SerialStatus);
+            }
+        }
+    }
+}
