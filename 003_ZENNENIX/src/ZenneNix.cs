@@ -28,9 +28,11 @@ namespace ZENNENIX
     public enum enm_DBOrderBy : int { ASC, DESC };
     public enum enm_Activate : int { Off, On };
 
-    public enum enm_MachineType : int { BCA,BPM,FA48,EX1300};
+    public enum enm_MachineType : int { BCA,BPM,FA48,EX1300,
+        // Body types of the BCA devices (uUCOM picks print pages and section certifications by them).
+        Stand, Right, Wrestler, Braravia_Stand };
 
-    public enum enm_RoundType : int { ROUND,CEILING};
+    public enum enm_RoundType : int { ROUND,CEILING, Round = ROUND, kCeiling = CEILING };
 
     /// <summary>
     /// Flags are meant to be combined with bitwise OR, as with the Win32 PlaySound flags. SND_SYNC
@@ -133,10 +135,23 @@ namespace ZENNENIX
     /// <summary>
     /// Members follow the default numbering, so the position of each language is its integer value.
     /// </summary>
-    public enum enm_LANGuage : int { KOR, ENG, CHN, JPN, GER, POL, NOR,ITA,ARE}; 
+    public enum enm_LANGuage : int { KOR, ENG, CHN, JPN, GER, POL, NOR,ITA,ARE,
+        // Further languages and regional layouts; callers use these names only, since ToString() names image folders.
+        THA, TUR, RUS, POR, SPA, SWE, FIN, DAN, AFR, KOR_EN, IRN, SGP, KAZ, MAY };
 
-    public enum enm_Align : int { Left, Right, Center, Top, Bottom, Middle };
-    public enum enm_Direction : int { Left, Right };
+    public enum enm_Align : int { Left, Right, Center, Top, Bottom, Middle,
+        // Other names for the same alignments. uUCOM.fuDrawTextAlignPos reads Left/Right/Center across and
+        // Top (text hangs below the point), Middle and Bottom (text ends at the point) down.
+        Align_Left = Left, LEFT = Left, left = Left, Z_Left = Left, enmAlign_Left = Left, lc = Left, lt = Left,
+        Align_Right = Right, right = Right, enmAlign_Right = Right,
+        Align_Center = Center, CENTER = Center, center = Center, Z_H_Center = Center, enmAlign_Center = Center, enmCenter = Center, ct = Center, TopCenter = Center,
+        Align_Center_TCT0 = Top, TOP = Top, top = Top, Z_Top = Top, enmAlign_Top = Top, enmUpCenter = Top,
+        Align_Center_TCT100 = Bottom, BOTTOM = Bottom, bottom = Bottom, Z_Bottom = Bottom, BottomCenter = Bottom, enmDownCenter = Bottom,
+        Align_Center_TCT50 = Middle, MIDDLE = Middle, Vcenter = Middle, Z_VCenter = Middle, enmAlign_Middle = Middle, MiddleCenter = Middle, l_mc = Middle, a_mc = Middle, t_mc = Middle };
+    public enum enm_Direction : int { Left, Right,
+        // Other names: Left pads in front ("7" -> "007"), Right pads behind.
+        LEFT = Left, kLeft = Left, Front = Left, FRONT = Left, BEFORE = Left, Forword = Left, enmLeftFill = Left, enm_L = Left,
+        right = Right, RIGHT = Right, efmRight = Right, enm_RightTo = Right, jstRight = Right, eRight = Right, Direction_RIGHT = Right, BACKWARD = Right, enmNarrationOnRight = Right };
 
     /// <summary>
     /// Default value leaves every string null and the port 0, so set each field before use.
