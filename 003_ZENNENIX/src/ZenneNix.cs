@@ -136,8 +136,8 @@ namespace ZENNENIX
     /// Members follow the default numbering, so the position of each language is its integer value.
     /// </summary>
     public enum enm_LANGuage : int { KOR, ENG, CHN, JPN, GER, POL, NOR,ITA,ARE,
-        // Further languages and regional layouts; callers use these names only, since ToString() names image folders.
-        THA, TUR, RUS, POR, SPA, SWE, FIN, DAN, AFR, KOR_EN, IRN, SGP, KAZ, MAY };
+        // Further languages and regional layouts; callers use these names only: ToString() is matched against the language lists of the sections (e.g. "KOR|ENG|THA|TUR|RUS|PRT") and names image folders.
+        THA, TUR, RUS, PRT, SPA, SWE, FIN, DAN, AFR, KOR_EN, IRN, SGP, KAZ, MAY };
 
     public enum enm_Align : int { Left, Right, Center, Top, Bottom, Middle,
         // Other names for the same alignments. uUCOM.fuDrawTextAlignPos reads Left/Right/Center across and
@@ -160,6 +160,7 @@ namespace ZENNENIX
     {   
         public string sDicomFullFileName; //다이콤전체경로+파일명 
         public string sImageFullFileName; //이미지전체경로+파일명 
+        public string sImageFullFileName_1; //두 번째 페이지 이미지전체경로+파일명
         
         //다이콤 서버에 넘겨주기 위한 정보 시작
         
