@@ -80,7 +80,7 @@ namespace TALVITEC
 					// Maps the four comment pieces onto the two printed lines, line 1 = slots 0+1
 					// and line 2 = slots 2+3. For ENG and MAY each line reads comment then rank
 					// text. For the other languages each line reads rank text then comment.
-					if (gnu_SYS_Language == ZENNENIX.enm_LANGuage.LANG_ENG || gnu_SYS_Language == ZENNENIX.enm_LANGuage.INI_MAY) {
+					if (gnu_SYS_Language == ZENNENIX.enm_LANGuage.ENG || gnu_SYS_Language == ZENNENIX.enm_LANGuage.MAY) {
 						sFeel0 = 0;
 						sFeel1 = 2;
 						sFeel2 = 1;
@@ -98,7 +98,7 @@ namespace TALVITEC
 					// instead. A template without the marker is left unchanged.
 					string strDefHeightComment = "*****";
 					string strDefWeightComment = "*****";
-					if (gnu_SYS_Language == ZENNENIX.enm_LANGuage.LANG_KSA) {
+					if (gnu_SYS_Language == ZENNENIX.enm_LANGuage.ARE) {
 						strDefHeightComment = m_LANG.GetMsgValue("INI_KIKO_CURVE_RESULT_TEMP", "HeightComment100");
 						strDefWeightComment = m_LANG.GetMsgValue("INI_KIKO_CURVE_RESULT_TEMP", "WeightComment100");
 					}
@@ -108,7 +108,7 @@ namespace TALVITEC
 					// value.
 					if (sngTempHeightPosition >= 3f & sngTempHeightPosition < 97f) {
 						if (sngTempWeightPosition >= 3f & sngTempWeightPosition < 97f) {
-							if (gnu_SYS_Language == ZENNENIX.enm_LANGuage.LANG_RUS) {
+							if (gnu_SYS_Language == ZENNENIX.enm_LANGuage.RUS) {
 								strFeelText[sFeel1] = strFeelText[sFeel1].Replace(" til ", " å ");
 							}
 
@@ -126,7 +126,7 @@ namespace TALVITEC
 
 					} else if (sngTempHeightPosition < 3f) {
 						if (sngTempWeightPosition >= 3f & sngTempWeightPosition < 97f) {
-							if (gnu_SYS_Language == ZENNENIX.enm_LANGuage.LANG_RUS) {
+							if (gnu_SYS_Language == ZENNENIX.enm_LANGuage.RUS) {
 								strFeelText[sFeel1] = strFeelText[sFeel1].Replace(" til ", " å ");
 							}
 
@@ -147,7 +147,7 @@ namespace TALVITEC
 
 					} else if (sngTempHeightPosition >= 97f) {
 						if (sngTempWeightPosition >= 3f & sngTempWeightPosition < 97f) {
-							if (gnu_SYS_Language == ZENNENIX.enm_LANGuage.LANG_RUS) {
+							if (gnu_SYS_Language == ZENNENIX.enm_LANGuage.RUS) {
 								strDefWeightComment = strDefWeightComment.Replace(" til ", " å ");
 							}
 
@@ -169,7 +169,7 @@ namespace TALVITEC
 
 					intXPoint = 0;
 					strFeel = string.Empty;
-					if (gnu_SYS_Language == ZENNENIX.enm_LANGuage.ARA || gnu_SYS_Language == ZENNENIX.enm_LANGuage.LANG_KSA)
+					if (gnu_SYS_Language == ZENNENIX.enm_LANGuage.ARE || gnu_SYS_Language == ZENNENIX.enm_LANGuage.ARE)
 					{
 						gFont = new Font(gs_FontName, 7f);
 					}
@@ -334,7 +334,7 @@ namespace TALVITEC
 
 					intXPoint = 0;
 					strFeelStr = string.Empty;
-					if (gnu_SYS_Language == ZENNENIX.enm_LANGuage.ARA || gnu_SYS_Language == ZENNENIX.enm_LANGuage.LANG_KSA) {
+					if (gnu_SYS_Language == ZENNENIX.enm_LANGuage.ARE || gnu_SYS_Language == ZENNENIX.enm_LANGuage.ARE) {
 						gFont = new Font(gs_FontName, 7f);
 					}
 
@@ -430,7 +430,7 @@ namespace TALVITEC
 				string sTitle1 = "cum_height";
 				string sTitle2 = "man_age";
 				// INI_LAB reads alternate title keys ending in "_it".
-				if (gnu_SYS_Language == ZENNENIX.enm_LANGuage.INI_LAB)
+				if (gnu_SYS_Language == ZENNENIX.enm_LANGuage.ITA)
 				{
 					sTitle1 += "_it";
 					sTitle2 += "_it";
@@ -448,7 +448,7 @@ namespace TALVITEC
 
 				string sTitle1 = "cum_weight";
 				string sTitle2 = "man_age";
-				if (gnu_SYS_Language == ZENNENIX.enm_LANGuage.INI_LAB)
+				if (gnu_SYS_Language == ZENNENIX.enm_LANGuage.ITA)
 				{
 					sTitle1 += "_it";
 					sTitle2 += "_it";
@@ -482,7 +482,7 @@ namespace TALVITEC
 
 						break;
 					case 1:
-                        if (gnu_SYS_Language == ZENNENIX.enm_LANGuage.LANG_ENG)
+                        if (gnu_SYS_Language == ZENNENIX.enm_LANGuage.ENG)
                         {
                             strStdValue = "10";
                         }
@@ -509,7 +509,7 @@ namespace TALVITEC
 						pGraph.DashPattern = new float[] { sngTopPositionLow * 2, sngTopPositionLow * 2 };
 						break;
 					case 5:
-                        if (gnu_SYS_Language == ZENNENIX.enm_LANGuage.LANG_ENG)
+                        if (gnu_SYS_Language == ZENNENIX.enm_LANGuage.ENG)
                         {
                             strStdValue = "90";
                         }

@@ -274,11 +274,11 @@ namespace TALVITEC
         {
             string res = string.Empty;
 
-            if (this.gnu_SYS_UnitMode == (int)eSCALE_UNIT_MODE.KG)
+            if (this.gnu_SYS_UnitMode == (int)enm_UnitMode.KG)
             {
                 res = " kg";
             }
-            else if (this.gnu_SYS_UnitMode == (int)eSCALE_UNIT_MODE.LBM)
+            else if (this.gnu_SYS_UnitMode == (int)enm_UnitMode.LBM)
             {
                 res = " lb";
             }
@@ -294,11 +294,11 @@ namespace TALVITEC
         {
             string res = string.Empty;
 
-            if (this.gnu_SYS_UnitMode == (int)eSCALE_UNIT_MODE.KG)
+            if (this.gnu_SYS_UnitMode == (int)enm_UnitMode.KG)
             {
                 res = " kg";
             }
-            else if (this.gnu_SYS_UnitMode == (int)eSCALE_UNIT_MODE.LBM)
+            else if (this.gnu_SYS_UnitMode == (int)enm_UnitMode.LBM)
             {
                 res = " lb";
             }
@@ -652,7 +652,7 @@ namespace TALVITEC
                 // CInt(inch / 12). The remainder subtracts feet times cintMEASURE_LBM_PART_ARM, so
                 // that constant must stay in step with the divisor 12. In any other mode the input
                 // text is returned unchanged.
-                if (this.gnu_SYS_UnitMode == (int)eSCALE_UNIT_MODE.LBM)
+                if (this.gnu_SYS_UnitMode == (int)enm_UnitMode.LBM)
                 {
                     // lbm, inch => ft, inch
                     sFt = this.CStr(this.CInt(fInchValue / 12));
@@ -683,7 +683,7 @@ namespace TALVITEC
             {
                 float fInchValue = this.CSng(sInch);
 
-                if (this.gnu_SYS_UnitMode == (int)eSCALE_UNIT_MODE.LBM)
+                if (this.gnu_SYS_UnitMode == (int)enm_UnitMode.LBM)
                 {
                     // lbm, inch => ft, inch
                     sFt = this.CStr(this.CInt(fInchValue / 12));

@@ -30,8 +30,8 @@ namespace TALVITEC {
             float sngTempMuscle = 0;
             int intFoodMenuCase = 0;
 
-            sngTempMBF = base.CSng(base.GetInterData("inter_mbf_control_value"));
-            sngTempMuscle = base.CSng(base.GetInterData("inter_muscle_control_value"));
+            sngTempMBF = base.CSng(this.GetInterData("inter_mbf_control_value"));
+            sngTempMuscle = base.CSng(this.GetInterData("inter_muscle_control_value"));
 
             // The fat test compares a float with 0 exactly. A value such as 0.0001 counts as
             // positive, and a NaN matches no branch, so 0 is returned.
@@ -74,8 +74,8 @@ namespace TALVITEC {
             float sngTempMuscle = 0;
             int intFoodMenuCase = 0;
 
-            sngTempMBF = base.CSng(base.GetInterData("inter_mbf_control_value_1"));
-            sngTempMuscle = base.CSng(base.GetInterData("inter_muscle_control_value_1"));
+            sngTempMBF = base.CSng(this.GetInterData("inter_mbf_control_value_1"));
+            sngTempMuscle = base.CSng(this.GetInterData("inter_muscle_control_value_1"));
 
             // The fat test compares a float with 0 exactly. A NaN matches no branch and the method
             // returns 0.
@@ -340,8 +340,8 @@ namespace TALVITEC {
 
             // sys and dias bound the accepted pressure range below. They are read before the
             // simple-index check.
-            int nH_KUKYOU = base.CInt(base.GetInterData("sys"));
-            int nL_KUKYOU = base.CInt(base.GetInterData("dias"));
+            int nH_KUKYOU = base.CInt(this.GetInterData("sys"));
+            int nL_KUKYOU = base.CInt(this.GetInterData("dias"));
 
             // With no simple index, the method reports success without touching typeMeasureKsgInfo
             // or typeMeasureKsgInfo_r, so they keep whatever they held before.
@@ -352,10 +352,10 @@ namespace TALVITEC {
                 // ksg_data_se into typeMeasureKsgInfo_r with direction 1.
                 for(int i = 0; i < 2; i++) {
                     if(i == 0) {
-                        sData = base.GetInterData("ksg_data");
+                        sData = this.GetInterData("ksg_data");
                     }
                     else {
-                        sData = base.GetInterData("ksg_data_se");
+                        sData = this.GetInterData("ksg_data_se");
                     }
 
                     // Each record is 32 hex characters. Integer division drops a trailing partial

@@ -98,10 +98,10 @@ namespace TALVITEC
 
                     // Limit selector values: 0 min, 1 low, 2 standard, 3 top, 4 max. Every limit
                     // is stored as a string.
-                    SetInterData("weight_max_limit", CStr(Get_Measure_Data_Limit_Value(GetInterData("sex"), CInt(GetInterData("age")), CSng(GetInterData("std_weight")), 4, CInt(_enSC_MeasureWanted.WEIGHT))));
-                    SetInterData("weight_top_limit", CStr(Get_Measure_Data_Limit_Value(GetInterData("sex"), CInt(GetInterData("age")), CSng(GetInterData("std_weight")), 3, CInt(_enSC_MeasureWanted.WEIGHT))));
-                    SetInterData("weight_low_limit", CStr(Get_Measure_Data_Limit_Value(GetInterData("sex"), CInt(GetInterData("age")), CSng(GetInterData("std_weight")), 1, CInt(_enSC_MeasureWanted.WEIGHT))));
-                    SetInterData("weight_min_limit", CStr(Get_Measure_Data_Limit_Value(GetInterData("sex"), CInt(GetInterData("age")), CSng(GetInterData("std_weight")), 0, CInt(_enSC_MeasureWanted.WEIGHT))));
+                    SetInterData("weight_max_limit", CStr(Get_Measure_Data_Limit_Value(GetInterData("sex"), CInt(GetInterData("age")), CSng(GetInterData("std_weight")), 4, CInt(enm_MeasureWanted.WEIGHT))));
+                    SetInterData("weight_top_limit", CStr(Get_Measure_Data_Limit_Value(GetInterData("sex"), CInt(GetInterData("age")), CSng(GetInterData("std_weight")), 3, CInt(enm_MeasureWanted.WEIGHT))));
+                    SetInterData("weight_low_limit", CStr(Get_Measure_Data_Limit_Value(GetInterData("sex"), CInt(GetInterData("age")), CSng(GetInterData("std_weight")), 1, CInt(enm_MeasureWanted.WEIGHT))));
+                    SetInterData("weight_min_limit", CStr(Get_Measure_Data_Limit_Value(GetInterData("sex"), CInt(GetInterData("age")), CSng(GetInterData("std_weight")), 0, CInt(enm_MeasureWanted.WEIGHT))));
                 }
 
                 if (agNU_CalcBMI == (int)(_enSC_ItemUse.Use))
@@ -115,17 +115,17 @@ namespace TALVITEC
 
                 if (agNU_CalcPBFRATE == (int)(_enSC_ItemUse.Use))
                 {
-                    SetInterData("pbf_max_limit", CStr(Get_Measure_Data_Limit_Value(GetInterData("sex"), CInt(GetInterData("age")), CSng(GetInterData("std_weight")), 4, CInt(_enSC_MeasureWanted.PBFRATE))));
-                    SetInterData("pbf_top_limit", CStr(Get_Measure_Data_Limit_Value(GetInterData("sex"), CInt(GetInterData("age")), CSng(GetInterData("std_weight")), 3, CInt(_enSC_MeasureWanted.PBFRATE))));
-                    SetInterData("pbf_low_limit", CStr(Get_Measure_Data_Limit_Value(GetInterData("sex"), CInt(GetInterData("age")), CSng(GetInterData("std_weight")), 1, CInt(_enSC_MeasureWanted.PBFRATE))));
-                    SetInterData("pbf_min_limit", CStr(Get_Measure_Data_Limit_Value(GetInterData("sex"), CInt(GetInterData("age")), CSng(GetInterData("std_weight")), 0, CInt(_enSC_MeasureWanted.PBFRATE))));
+                    SetInterData("pbf_max_limit", CStr(Get_Measure_Data_Limit_Value(GetInterData("sex"), CInt(GetInterData("age")), CSng(GetInterData("std_weight")), 4, CInt(enm_MeasureWanted.PBFRATE))));
+                    SetInterData("pbf_top_limit", CStr(Get_Measure_Data_Limit_Value(GetInterData("sex"), CInt(GetInterData("age")), CSng(GetInterData("std_weight")), 3, CInt(enm_MeasureWanted.PBFRATE))));
+                    SetInterData("pbf_low_limit", CStr(Get_Measure_Data_Limit_Value(GetInterData("sex"), CInt(GetInterData("age")), CSng(GetInterData("std_weight")), 1, CInt(enm_MeasureWanted.PBFRATE))));
+                    SetInterData("pbf_min_limit", CStr(Get_Measure_Data_Limit_Value(GetInterData("sex"), CInt(GetInterData("age")), CSng(GetInterData("std_weight")), 0, CInt(enm_MeasureWanted.PBFRATE))));
                 }
 
                 if (agNU_CalcSLM == (int)(_enSC_ItemUse.Use))
                 {
-                    SetInterData("muscle_top_limit", CStr(Get_Measure_Data_Limit_Value(GetInterData("sex"), CInt(GetInterData("age")), CSng(GetInterData("std_weight")), 3, CInt(_enSC_MeasureWanted.SLM))));
-                    SetInterData("muscle_standard", CStr(Get_Measure_Data_Limit_Value(GetInterData("sex"), CInt(GetInterData("age")), CSng(GetInterData("std_weight")), 2, CInt(_enSC_MeasureWanted.SLM))));
-                    SetInterData("muscle_low_limit", CStr(Get_Measure_Data_Limit_Value(GetInterData("sex"), CInt(GetInterData("age")), CSng(GetInterData("std_weight")), 1, CInt(_enSC_MeasureWanted.SLM))));
+                    SetInterData("muscle_top_limit", CStr(Get_Measure_Data_Limit_Value(GetInterData("sex"), CInt(GetInterData("age")), CSng(GetInterData("std_weight")), 3, CInt(enm_MeasureWanted.SLM))));
+                    SetInterData("muscle_standard", CStr(Get_Measure_Data_Limit_Value(GetInterData("sex"), CInt(GetInterData("age")), CSng(GetInterData("std_weight")), 2, CInt(enm_MeasureWanted.SLM))));
+                    SetInterData("muscle_low_limit", CStr(Get_Measure_Data_Limit_Value(GetInterData("sex"), CInt(GetInterData("age")), CSng(GetInterData("std_weight")), 1, CInt(enm_MeasureWanted.SLM))));
                     // Max is pushed above top by eight times the top-to-standard gap. Example: top
                     // 30, standard 27 gives 30 + 3*2*4 = 54. This reads "muscle_top_limit" and
                     // "muscle_standard" back from the store, so both must be set first.

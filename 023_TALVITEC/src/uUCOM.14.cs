@@ -8,7 +8,7 @@ namespace TALVITEC
     /// Adds to uCOM the builder for the measurement QR code printed on the report. Every value is
     /// read with GetInterData and written into one fixed-order, fixed-width text payload.
     /// </summary>
-    public sealed class uUCOM : uCOM
+    public sealed partial class uUCOM : uCOM
     {
         #region "Nap. Picture_Print_Measure_QRCODE_Create"
 

@@ -12,11 +12,8 @@ namespace TALVITEC
     /// <summary>
     /// 재사용 클래스[프로젝트공용]
     /// </summary>
-    public sealed class uUCOM : uCOM
+    public sealed partial class uUCOM : uCOM
     {
-        public const int CNU_MATRIX_X_CNT = 20;
-
-        public string gsu_SYS_QRCode_Http;
 
         public void Picture_Print_Measure_QRCODE_Create_XC350(string sMachineCode, string sCompany_Name, string strTempQRFilePath)
         {

@@ -16,12 +16,10 @@ namespace TALVITEC
     /// <summary>
     /// Holds the shared helpers for building the QR link for a measurement.
     /// </summary>
-    public sealed class uUCOM : uCOM
+    public sealed partial class uUCOM : uCOM
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public const int CNU_MATRIX_X_CNT = 20;
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public string gsu_SYS_QRCode_Http;
 
         /// <summary>
         /// Builds the packed measurement string for one result and writes it as a QR code image to

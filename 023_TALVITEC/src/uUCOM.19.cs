@@ -9,7 +9,7 @@ namespace TALVITEC
     /// Sealed subclass of uCOM that adds the QR code builder for the result sheet. GetInterData,
     /// CSng, CDate and the other helpers it calls come from the base.
     /// </summary>
-    public sealed class uUCOM : uCOM
+    public sealed partial class uUCOM : uCOM
     {
         /// <summary>
         /// Builds one fixed-width text code from the current measurement values, appends it to the
@@ -37,7 +37,7 @@ namespace TALVITEC
             strData += strMeasureDateTime;                                                          //測定年月日 + 時刻 10 文字
             // The ID is padded with '*' to CNU_MATRIX_X_CNT characters, so the fields after it
             // keep their positions.
-            strData += fuFormatSetLengthChar(GetInterData("id_number"), uUCOM.CNU_MATRIX_X_CNT, '*'); //ID
+            strData += fuFormatSetLengthChar(GetInterData("id_number"), uUCOM.CNU_MATRIX_X_CNT, '*', enm_Direction.Right); //ID
             // A literal separator placed after the padded ID.
             strData += "X";
             strData += string.Format("{0:0}", CSng(GetInterData("sex")));                           //性別 1 固定文字

@@ -157,8 +157,8 @@ namespace TALVITEC
             gsu_Img_Section_Path = (sValue + CSU_DirIMG_SECTION + gnu_SYS_Language.ToString() + "\\");
             // The English folders are kept alongside the current-language ones as a fallback set
             // of images.
-            gsu_Img_Default_Eng_Print_Path = (sValue + CSU_DirIMG_PRINT + enm_LANGuage.LANG_EN.ToString() + "\\");
-            gsu_Img_Default_Eng_Section_Path = (sValue + CSU_DirIMG_SECTION + enm_LANGuage.LANG_EN.ToString() + "\\");
+            gsu_Img_Default_Eng_Print_Path = (sValue + CSU_DirIMG_PRINT + enm_LANGuage.ENG.ToString() + "\\");
+            gsu_Img_Default_Eng_Section_Path = (sValue + CSU_DirIMG_SECTION + enm_LANGuage.ENG.ToString() + "\\");
 
             gsu_ImageBmpFullName = (gsu_Img_Path + CSU_SENDMEMBER_BMP_FILE);
             gsu_ImageHexFullName = (gsu_Img_Path + CSU_SENDMEMBER_HEX_FILE);
@@ -176,59 +176,59 @@ namespace TALVITEC
 
             if (sLangFile.Equals("LANG_EN"))
             {
-                r_enLang = enm_LANGuage.LANG_EN;
+                r_enLang = enm_LANGuage.ENG;
             }
             else if (sLangFile.Equals("LANG_KR"))
             {
-                r_enLang = enm_LANGuage.LANG_KR;
+                r_enLang = enm_LANGuage.KOR;
             }
             else if (sLangFile.Equals("LANG_CN"))
             {
-                r_enLang = enm_LANGuage.LANG_CN;
+                r_enLang = enm_LANGuage.CHN;
             }
             else if (sLangFile.Equals("LANG_JP"))
             {
-                r_enLang = enm_LANGuage.LANG_JP;
+                r_enLang = enm_LANGuage.JPN;
             }
             else if (sLangFile.Equals("LANG_DE"))
             {
-                r_enLang = enm_LANGuage.LANG_DE;
+                r_enLang = enm_LANGuage.GER;
             }
             else if (sLangFile.Equals("LANG_PL"))
             {
-                r_enLang = enm_LANGuage.LANG_PL;
+                r_enLang = enm_LANGuage.POL;
             }
             else if (sLangFile.Equals("LANG_NO"))
             {
-                r_enLang = enm_LANGuage.LANG_NO;
+                r_enLang = enm_LANGuage.NOR;
             }
             else if (sLangFile.Equals("LANG_IT"))
             {
-                r_enLang = enm_LANGuage.LANG_IT;
+                r_enLang = enm_LANGuage.ITA;
             }
             else if (sLangFile.Equals("LANG_AE"))
             {
-                r_enLang = enm_LANGuage.LANG_AE;
+                r_enLang = enm_LANGuage.ARE;
             }
             else if (sLangFile.Equals("LANG_TH"))
             {
-                r_enLang = enm_LANGuage.LANG_TH;
+                r_enLang = enm_LANGuage.THA;
             }
             else if (sLangFile.Equals("LANG_TR"))
             {
-                r_enLang = enm_LANGuage.LANG_TR;
+                r_enLang = enm_LANGuage.TUR;
             }
             else if (sLangFile.Equals("LANG_RU"))
             {
-                r_enLang = enm_LANGuage.LANG_RU;
+                r_enLang = enm_LANGuage.RUS;
             }
             else if (sLangFile.Equals("LANG_PT"))
             {
-                r_enLang = enm_LANGuage.LANG_PT;
+                r_enLang = enm_LANGuage.PRT;
             }
             else
             {
-                r_enLang = enm_LANGuage.LANG_EN;
+                r_enLang = enm_LANGuage.ENG;
             }
 
             return r_enLang;
@@ -238,55 +238,55 @@ namespace TALVITEC
             // A language that has no branch below is written out as "LANG_EN".
             string r_sLangFile = "LANG_EN";
 
-            if (enLang == enm_LANGuage.LANG_EN)
+            if (enLang == enm_LANGuage.ENG)
             {
                 r_sLangFile = "LANG_EN";
             }
-            else if (enLang == enm_LANGuage.LANG_KR)
+            else if (enLang == enm_LANGuage.KOR)
             {
                 r_sLangFile = "LANG_KR";
             }
-            else if (enLang == enm_LANGuage.LANG_CN)
+            else if (enLang == enm_LANGuage.CHN)
             {
                 r_sLangFile = "LANG_CN";
             }
-            else if (enLang == enm_LANGuage.LANG_JP)
+            else if (enLang == enm_LANGuage.JPN)
             {
                 r_sLangFile = "LANG_JP";
             }
-            else if (enLang == enm_LANGuage.LANG_DE)
+            else if (enLang == enm_LANGuage.GER)
             {
                 r_sLangFile = "LANG_DE";
             }
-            else if (enLang == enm_LANGuage.LANG_PL)
+            else if (enLang == enm_LANGuage.POL)
             {
                 r_sLangFile = "LANG_PL";
             }
-            else if (enLang == enm_LANGuage.LANG_NO)
+            else if (enLang == enm_LANGuage.NOR)
             {
                 r_sLangFile = "LANG_NO";
             }
-            else if (enLang == enm_LANGuage.LANG_IT)
+            else if (enLang == enm_LANGuage.ITA)
             {
                 r_sLangFile = "LANG_IT";
             }
-            else if (enLang == enm_LANGuage.LANG_AE)
+            else if (enLang == enm_LANGuage.ARE)
             {
                 r_sLangFile = "LANG_AE";
             }
-            else if (enLang == enm_LANGuage.LANG_TH)
+            else if (enLang == enm_LANGuage.THA)
             {
                 r_sLangFile = "LANG_TH";
             }
-            else if (enLang == enm_LANGuage.LANG_TR)
+            else if (enLang == enm_LANGuage.TUR)
             {
                 r_sLangFile = "LANG_TR";
             }
-            else if (enLang == enm_LANGuage.LANG_RU)
+            else if (enLang == enm_LANGuage.RUS)
             {
                 r_sLangFile = "LANG_RU";
             }
-            else if (enLang == enm_LANGuage.LANG_PT)
+            else if (enLang == enm_LANGuage.PRT)
             {
                 r_sLangFile = "LANG_PT";
             }

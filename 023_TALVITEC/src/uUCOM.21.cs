@@ -332,11 +332,11 @@ namespace TALVITEC
 
             // The mark is bold and the value regular, both at 8 points. Any font passed in is not
             // used for either.
-            drawFont = new Font(uUCOM.gs_FontName, 8F, FontStyle.Bold);
+            drawFont = new Font(gs_FontName, 8F, FontStyle.Bold);
             fuDrawTxtData(drawGraph, new PointF(sngDrawPointX, sngDrawPointY), drawFont, (SolidBrush)drawBrush, "V"
                             , enm_Align.Z_H_Center, enm_Align.Z_VCenter);
 
-            drawFont = new Font(uUCOM.gs_FontName, 8F);
+            drawFont = new Font(gs_FontName, 8F);
             // The value sits nWriteValueGap to the right of the mark and 0.5 lower, which lines
             // its text up with the centred "V".
             fuDrawTxtData(drawGraph, new PointF(sngDrawPointX + nWriteValueGap, sngDrawPointY + 0.5F), drawFont, (SolidBrush)drawBrush, sWriteValue

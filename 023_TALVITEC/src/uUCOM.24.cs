@@ -721,11 +721,11 @@ namespace TALVITEC
                     // the two-line layout below.
                     if (sCmt100.Equals(""))
                     {
-                        if ((gnu_SYS_Language == enm_LANGuage.Swedish) && (GetInterData("machine_name").Equals(CSU_HEADER_XSP970) || GetInterData("machine_name").Equals(CSU_HEADER_BC730)))
+                        if ((gnu_SYS_Language == enm_LANGuage.SWE) && (GetInterData("machine_name").Equals(CSU_HEADER_XSP970) || GetInterData("machine_name").Equals(CSU_HEADER_BC730)))
                         {
                             sLine = GetKideHeightWeightComment_Type2(m_LANG, sngTempHeightPosition, sngTempWeightPosition);
                         }
-                        else if (gnu_SYS_Language == enm_LANGuage.Finnish)
+                        else if (gnu_SYS_Language == enm_LANGuage.FIN)
                         {
                             sLine = GetKideHeightWeightComment_Type3(m_LANG, sngTempHeightPosition, sngTempWeightPosition);
                         }
@@ -744,13 +744,13 @@ namespace TALVITEC
 
                     // The smaller 7-point font lets the longer Swedish and Norwegian comments fit
                     // the comment area.
-                    if (gnu_SYS_Language == enm_LANGuage.Swedish || gnu_SYS_Language == enm_LANGuage.Norwegian)
+                    if (gnu_SYS_Language == enm_LANGuage.SWE || gnu_SYS_Language == enm_LANGuage.NOR)
                     {
                         drawFont09 = new Font(gs_FontName, 7);
                     }
 
                     //노르웨이어만 한줄로 표시하기 위함(20160727)
-                    if (gnu_SYS_Language == enm_LANGuage.Norwegian || !sCmt100.Equals(""))
+                    if (gnu_SYS_Language == enm_LANGuage.NOR || !sCmt100.Equals(""))
                     {
 
                         // In the two-line layout, each pair of strings is joined and wrapped
@@ -937,7 +937,7 @@ namespace TALVITEC
 
             string[] sLine = new string[] { "", "", "", "" };
 
-            if (gnu_SYS_Language == enm_LANGuage.Korean || gnu_SYS_Language == enm_LANGuage.Japanese)
+            if (gnu_SYS_Language == enm_LANGuage.KOR || gnu_SYS_Language == enm_LANGuage.JPN)
             {
                 idx1 = 0; idx2 = 2; reidx1 = 1; reidx2 = 3;
             }
@@ -956,7 +956,7 @@ namespace TALVITEC
             string sTemp_sLine2 = "*****";
 
             //변환되는 텍스트 임시 저장
-            if (gnu_SYS_Language == enm_LANGuage.Norwegian)
+            if (gnu_SYS_Language == enm_LANGuage.NOR)
             {
                 sTemp_sLine1 = m_LANG.GetMsgValue("INI_KIKO_CURVE_RESULT_TEMP", "HeightComment100");
                 sTemp_sLine2 = m_LANG.GetMsgValue("INI_KIKO_CURVE_RESULT_TEMP", "WeightComment100");
@@ -968,7 +968,7 @@ namespace TALVITEC
                 {
                     // In Danish, " til " is replaced with " å " in the weight sentence when the
                     // weight is in range.
-                    if (gnu_SYS_Language == enm_LANGuage.Danish)
+                    if (gnu_SYS_Language == enm_LANGuage.DAN)
                     {
                         sLine[idx2] = sLine[idx2].Replace(" til ", " å ");
                     }
@@ -993,7 +993,7 @@ namespace TALVITEC
             {
                 if (sngTempWeightPosition >= 3 && sngTempWeightPosition < 97)
                 {
-                    if (gnu_SYS_Language == enm_LANGuage.Danish)
+                    if (gnu_SYS_Language == enm_LANGuage.DAN)
                     {
                         sLine[idx2] = sLine[idx2].Replace(" til ", " å ");
                     }
@@ -1021,7 +1021,7 @@ namespace TALVITEC
             {
                 if (sngTempWeightPosition >= 3 && sngTempWeightPosition < 97)
                 {
-                    if (gnu_SYS_Language == enm_LANGuage.Danish)
+                    if (gnu_SYS_Language == enm_LANGuage.DAN)
                     {
                         // In this branch the Danish replacement changes sTemp_sLine2, not sLine.
                         // Since the weight is in range, sTemp_sLine2 is not used afterwards.

@@ -73,10 +73,8 @@ namespace TALVITEC
 
         #endregion
 
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] public enm_LANGuage gnu_SYS_Language = enm_LANGuage.eng;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] public enm_LANGuage gnu_SYS_Language = enm_LANGuage.ENG;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] public int gnu_SYS_UnitMode = 0;                              //단위 - 0:metric, 1:British Unit
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] public string gsu_Img_Print_Path;                             //kiko result sheet 이미지폴더 경로
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] public string gsu_Img_Default_Eng_Print_Path;                 //kiko result sheet default 이미지폴더 경로(영문)
 
         /// <summary>
         /// Builds the four comment lines for the Type2 sheet layout. Indices 0..3 hold two title
@@ -92,7 +90,7 @@ namespace TALVITEC
             // and the weight result (0,1,2,3). Other languages swap each title/result pair, so the
             // result comes before its title. Every later write goes through these four indexes, so
             // both branches must stay a permutation of 0..3.
-            if ((gnu_SYS_Language == enm_LANGuage.kor) || (gnu_SYS_Language == enm_LANGuage.kor_en))
+            if ((gnu_SYS_Language == enm_LANGuage.KOR) || (gnu_SYS_Language == enm_LANGuage.KOR_EN))
             {
                 PosHeight1 = 0; PosHeight2 = 2; PosWeight1 = 1; PosWeight2 = 3;
             }
@@ -205,7 +203,7 @@ namespace TALVITEC
 
             // This must match the slot order in Type2 so that callers can index either result the
             // same way.
-            if ((gnu_SYS_Language == enm_LANGuage.kor) || (gnu_SYS_Language == enm_LANGuage.kor_en))
+            if ((gnu_SYS_Language == enm_LANGuage.KOR) || (gnu_SYS_Language == enm_LANGuage.KOR_EN))
             {
                 PosHeight1 = 0; PosHeight2 = 2; PosWeight1 = 1; PosWeight2 = 3;
             }

@@ -36,19 +36,19 @@ namespace TALVITEC
 
             // Turkish is the only language that uses a 9-point small font; every other language
             // uses 8 points.
-            if (gnu_SYS_Language == enm_LANGuage.Spanish)
+            if (gnu_SYS_Language == enm_LANGuage.SPA)
             {
                 fValue1 = 2;
                 fValue2 = 1;
                 fSmallFont = new Font(gs_FontName, 8);
             }
-            else if (gnu_SYS_Language == enm_LANGuage.Turkish)
+            else if (gnu_SYS_Language == enm_LANGuage.TUR)
             {
                 fValue1 = 0;
                 fValue2 = 2;
                 fSmallFont = new Font(gs_FontName, 9);
             }
-            else if (gnu_SYS_Language == enm_LANGuage.Italian)
+            else if (gnu_SYS_Language == enm_LANGuage.ITA)
             {
                 fValue1 = 0;
                 fValue2 = 1;
@@ -70,7 +70,7 @@ namespace TALVITEC
                 // For Spanish on XSP970 or BC730 machines, the left and right labels use the
                 // _XSP970 message keys. The left label also gets a leading space. All other
                 // language and machine pairs use the plain keys.
-                if (gnu_SYS_Language == enm_LANGuage.Spanish)
+                if (gnu_SYS_Language == enm_LANGuage.SPA)
                 {
                     // The machine name is read again for each row. The same test is repeated for
                     // the right label and for the diastolic row, so a new model must be added to
@@ -96,7 +96,7 @@ namespace TALVITEC
                 // at 192.7 belongs to the right reading (sys), which is right-aligned at 189.7.
                 fuDrawTxtData(drawGraph, new PointF(163.7F, 235.5F), fSmallFont, drawBrush, "mmHg", enm_Align.Left, enm_Align.Middle);
 
-                if (gnu_SYS_Language == enm_LANGuage.Spanish)
+                if (gnu_SYS_Language == enm_LANGuage.SPA)
                 {
                     if (GetInterData("machine_name").Equals(CSU_HEADER_XSP970) || GetInterData("machine_name").Equals(CSU_HEADER_BC730))
                     {
@@ -118,7 +118,7 @@ namespace TALVITEC
                 // 243.5. The comment block starts at about 247.
                 fuDrawTxtData(drawGraph, new PointF(135.2F, 239.5F), fSmallFont, drawBrush, m_LANG.GetMsgValue("MSGBOX", "blood_strDiastolic"), enm_Align.Left, enm_Align.Middle);
 
-                if (gnu_SYS_Language == enm_LANGuage.Spanish)
+                if (gnu_SYS_Language == enm_LANGuage.SPA)
                 {
                     if (GetInterData("machine_name").Equals(CSU_HEADER_XSP970) || GetInterData("machine_name").Equals(CSU_HEADER_BC730))
                     {
@@ -136,7 +136,7 @@ namespace TALVITEC
 
                 fuDrawTxtData(drawGraph, new PointF(163.7F, 239.5F), fSmallFont, drawBrush, "mmHg", enm_Align.Left, enm_Align.Middle);
 
-                if (gnu_SYS_Language == enm_LANGuage.Spanish)
+                if (gnu_SYS_Language == enm_LANGuage.SPA)
                 {
                     if (GetInterData("machine_name").Equals(CSU_HEADER_XSP970) || GetInterData("machine_name").Equals(CSU_HEADER_BC730))
                     {
@@ -160,7 +160,7 @@ namespace TALVITEC
                 // German writes both differences into the comment text itself instead of drawing
                 // them as separate numbers. That is why the German branch further down draws
                 // nothing.
-                if (gnu_SYS_Language == enm_LANGuage.German)
+                if (gnu_SYS_Language == enm_LANGuage.GER)
                 {
                     // Each difference is absolute, so the order of the two readings does not
                     // matter. For example, sys_se 130 and sys 122 give "8". The values go through
@@ -181,7 +181,7 @@ namespace TALVITEC
                     // other languages, and has no separate difference row.
                     fuDrawTxtData(drawGraph, new PointF(135.2F, 247.0F), fSmallFont, drawBrush, fWarningMsg, enm_Align.Left, enm_Align.Middle);
                 }
-                else if (gnu_SYS_Language == enm_LANGuage.Spanish || gnu_SYS_Language == enm_LANGuage.Portuguese || gnu_SYS_Language == enm_LANGuage.Italian)
+                else if (gnu_SYS_Language == enm_LANGuage.SPA || gnu_SYS_Language == enm_LANGuage.PRT || gnu_SYS_Language == enm_LANGuage.ITA)
                 {
                     // Spanish, Portuguese and Italian wrap the comment in an area 70 units wide.
                     // The difference row is fixed 7 units lower, at 254.5, to leave room for the
@@ -198,7 +198,7 @@ namespace TALVITEC
                     // Only the "Mb" machine in Arabic wraps the comment, at width 66. Its
                     // difference row moves down 4 units, from 251.5 to 255.5. Every other case
                     // draws the comment on one line with no extra offset.
-                    if (GetInterData("machine_name").Equals("Mb") && gnu_SYS_Language == enm_LANGuage.Arabic)
+                    if (GetInterData("machine_name").Equals("Mb") && gnu_SYS_Language == enm_LANGuage.ARE)
                     {
                         fValue3 = 4F;
                         fuDrawTxtData_Area(drawGraph, new PointF(135.2F, 247.5F), fSmallFont, drawBrush, m_LANG.GetMsgValue("MSGBOX", "blood_strComment"), 66F, enm_Align.Left, enm_Align.Middle);
@@ -249,11 +249,11 @@ namespace TALVITEC
 
                 // Left empty on purpose, because the German differences were already written into
                 // the comment text above.
-                if (gnu_SYS_Language == enm_LANGuage.German)
+                if (gnu_SYS_Language == enm_LANGuage.GER)
                 {
 
                 }
-                else if (gnu_SYS_Language == enm_LANGuage.Spanish || gnu_SYS_Language == enm_LANGuage.Portuguese || gnu_SYS_Language == enm_LANGuage.Italian)
+                else if (gnu_SYS_Language == enm_LANGuage.SPA || gnu_SYS_Language == enm_LANGuage.PRT || gnu_SYS_Language == enm_LANGuage.ITA)
                 {
                     if (CSng(GetInterData("sys_se")) > 0)
                     {
@@ -374,17 +374,17 @@ namespace TALVITEC
             float fTempValue_2 = 4.5f;
             float fTempValue_3 = 0;
 
-            if (gnu_SYS_Language == enm_LANGuage.Spanish)
+            if (gnu_SYS_Language == enm_LANGuage.SPA)
             {
                 fTempValue_2 = 4.5f; fTempValue_3 = 0;
                 fSmallFont = new Font(gs_FontName, 8);
             }
-            else if (gnu_SYS_Language == enm_LANGuage.Turkish)
+            else if (gnu_SYS_Language == enm_LANGuage.TUR)
             {
                 fTempValue_2 = 4.5f; fTempValue_3 = 0;
                 fSmallFont = new Font(gs_FontName, 8);
             }
-            else if (gnu_SYS_Language == enm_LANGuage.Italian)
+            else if (gnu_SYS_Language == enm_LANGuage.ITA)
             {
                 // Italian and languages not listed use a pitch of 4.2. Unlisted languages also
                 // drop the difference rows by 2. For example, row 8 is 243.3 + 33.6 + 2 = 278.9,

@@ -13,7 +13,7 @@ namespace TALVITEC
     /// <summary>
     /// 공통함수 Class
     /// </summary>
-    public sealed class uUCOM : uCOM
+    public sealed partial class uUCOM : uCOM
     {
         // SRC Header 찾을 때 사용
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -25,12 +25,6 @@ namespace TALVITEC
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public const string CSU_HEADER_BC730 = "Me";
-
-		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        public ZENNENIX.enm_LANGuage gnu_SYS_Language;
-
-        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        public int gnu_SYS_UnitMode;
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public int gnu_result_paper_a4_letter;
@@ -157,7 +151,7 @@ namespace TALVITEC
                                           m_LANG.GetMsgValue("MSGBOX", "kid_per_comment"), enm_Align.LEFT, enm_Align.TOP);
                         }
                     }
-                    else if (gnu_SYS_Language == enm_LANGuage.KOREA || gnu_SYS_Language == enm_LANGuage.KOREA1)
+                    else if (gnu_SYS_Language == enm_LANGuage.KOR || gnu_SYS_Language == enm_LANGuage.KOR_EN)
                     {
                         // Unlike the other layouts, the percentile number comes before the
                         // over/under text. The suffix is " th", or " rd" when the value was
@@ -190,7 +184,7 @@ namespace TALVITEC
                                           m_LANG.GetMsgValue("MSGBOX", "kid_per_comment"), enm_Align.LEFT, enm_Align.TOP);
                         }
                     }
-                    else if (gnu_SYS_Language == enm_LANGuage.IRAN)
+                    else if (gnu_SYS_Language == enm_LANGuage.IRN)
                     {
                         // The percent sign replaces the trailing " ." only when the raw value is
                         // out of range. In-range values end with " .".
@@ -218,7 +212,7 @@ namespace TALVITEC
 
                     }
 
-                    else if (gnu_SYS_Language == enm_LANGuage.SINGAPORE)
+                    else if (gnu_SYS_Language == enm_LANGuage.SGP)
                     {
                         // The Singapore layout prints no comment line and has no under-flag
                         // branches.
@@ -228,7 +222,7 @@ namespace TALVITEC
                         fuDrawTxtData(drawGraph, new PointF(60f, 29.7f), drawFont, drawBrush, m_LANG.GetMsgValue("MSGBOX", "kid_weight_per") +
                              sWeightString + " " + CStr(CInt(fTempWeight)) + " .", enm_Align.LEFT, enm_Align.TOP);
                     }
-                    else if (gnu_SYS_Language == enm_LANGuage.JAPANESE)
+                    else if (gnu_SYS_Language == enm_LANGuage.JPN)
                     {
                         if (!bHeightUnder)
                         {
@@ -258,7 +252,7 @@ namespace TALVITEC
                         fuDrawTxtData(drawGraph, new PointF(11f, 34f + fAddY), drawFont, drawBrush,
                                 m_LANG.GetMsgValue("MSGBOX", "kid_per_comment"), enm_Align.LEFT, enm_Align.TOP);
                     }
-                    else if (gnu_SYS_Language == enm_LANGuage.KAZAFSTAN)
+                    else if (gnu_SYS_Language == enm_LANGuage.KAZ)
                     {
                         // GetInterData is called once for each marker. A device matching either
                         // marker gets the XSP970 height label and no comment line.

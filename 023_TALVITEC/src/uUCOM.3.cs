@@ -7,7 +7,7 @@ namespace TALVITEC
     /// The only member in this file is the table builder below. The class adds no state of its own,
     /// and because it is sealed, new fields are added in this one method rather than in a subclass.
     /// </summary>
-    public sealed class uUCOM : ZENNENIX.uCOM
+    public sealed partial class uUCOM : ZENNENIX.uCOM
     {
         /// <summary>
         /// Every call builds and returns a new table keyed by field name, where each value carries

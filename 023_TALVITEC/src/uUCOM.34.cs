@@ -136,7 +136,7 @@ namespace TALVITEC
 
                     // The background image lays out the difference row differently for English and
                     // Japanese, so the two absolute differences go to other x positions.
-                    if( this.gnu_SYS_Language == enm_LANGuage.En || this.gnu_SYS_Language == enm_LANGuage.Jp )
+                    if( this.gnu_SYS_Language == enm_LANGuage.ENG || this.gnu_SYS_Language == enm_LANGuage.JPN )
                     {
                         // The difference is absolute, so it does not say which measurement was
                         // higher. For example, 130 and 124 give 6.
@@ -388,7 +388,7 @@ namespace TALVITEC
                     this.fuDrawTxtData( g, new PointF( 73f, 34.2f ), basicFont, brushBlack, "180", enm_Align.Right, enm_Align.Center );
 
                     // Difference positions depend on the language, matching the background layout.
-                    if( this.gnu_SYS_Language == enm_LANGuage.En || this.gnu_SYS_Language == enm_LANGuage.Jp )
+                    if( this.gnu_SYS_Language == enm_LANGuage.ENG || this.gnu_SYS_Language == enm_LANGuage.JPN )
                     {
                         this.fuDrawTxtData( g, new PointF( 57.5f, 59.5f ), basicFont, brushBlack,
                             CStr( Math.Abs( iSys - iSys_se ) ), enm_Align.Right, enm_Align.Center );

@@ -215,7 +215,7 @@ namespace TALVITEC
                     // The CSV text is rebuilt from member data with a comma separator, replacing
                     // the received text for this and later steps.
                     sReceiveData = fuGetMemberInterfaceData(m_DEVICE, m_LANG, ",");
-                    fuDataFileSave(sFilePath + sFileName + ".csv", sReceiveData, false, false);
+                    fuDataFileSave(sFilePath + sFileName + ".csv", sReceiveData, false);
                 }
                 else if (gnu_INTER_check_make_measure_csv == 2)
                 {                    
@@ -223,7 +223,7 @@ namespace TALVITEC
                         File.Delete(sFilePath + sFileName + ".csv");
 
                     sReceiveData = fuGetMemberInterfaceData(m_DEVICE, m_LANG, ",", 2);
-                    fuDataFileSave(sFilePath + sFileName + ".csv", sReceiveData, false, false);
+                    fuDataFileSave(sFilePath + sFileName + ".csv", sReceiveData, false);
                 }
 
                 // JPEG report pages and DICOM output are produced only for the Stand machine type.
@@ -327,62 +327,62 @@ namespace TALVITEC
             //국가별 언어 설정 확인
             switch (fuGet_International_Language())
             {
-                case enm_LANGuage.Korean:
+                case enm_LANGuage.KOR:
                     ReturnLANG = fuGetAssembly_uLANG("CPLU_LANG_KR.dll");
-                    gnu_SYS_Language = enm_LANGuage.Korean;
+                    gnu_SYS_Language = enm_LANGuage.KOR;
                     break;
-                case enm_LANGuage.English:
+                case enm_LANGuage.ENG:
                     ReturnLANG = fuGetAssembly_uLANG("BELRARIO.dll");
-                    gnu_SYS_Language = enm_LANGuage.English;
+                    gnu_SYS_Language = enm_LANGuage.ENG;
                     break;
-                case enm_LANGuage.Chinese:
+                case enm_LANGuage.CHN:
                     ReturnLANG = fuGetAssembly_uLANG("CPLU_LANG_CN.dll");
-                    gnu_SYS_Language = enm_LANGuage.Chinese;
+                    gnu_SYS_Language = enm_LANGuage.CHN;
                     break;
-                case enm_LANGuage.Japanese:
+                case enm_LANGuage.JPN:
                     ReturnLANG = fuGetAssembly_uLANG("CPLU_LANG_JP.dll");
-                    gnu_SYS_Language = enm_LANGuage.Japanese;
+                    gnu_SYS_Language = enm_LANGuage.JPN;
                     break;
-                case enm_LANGuage.German:
+                case enm_LANGuage.GER:
                     ReturnLANG = fuGetAssembly_uLANG("CPLU_LANG_DE.dll");
-                    gnu_SYS_Language = enm_LANGuage.German;
+                    gnu_SYS_Language = enm_LANGuage.GER;
                     break;
-                case enm_LANGuage.Polish:
+                case enm_LANGuage.POL:
                     ReturnLANG = fuGetAssembly_uLANG("CPLU_LANG_PL.dll");
-                    gnu_SYS_Language = enm_LANGuage.Polish;
+                    gnu_SYS_Language = enm_LANGuage.POL;
                     break;
-                case enm_LANGuage.Norwegian:
+                case enm_LANGuage.NOR:
                     ReturnLANG = fuGetAssembly_uLANG("CPLU_LANG_NO.dll");
-                    gnu_SYS_Language = enm_LANGuage.Norwegian;
+                    gnu_SYS_Language = enm_LANGuage.NOR;
                     break;
-                case enm_LANGuage.Italian:
+                case enm_LANGuage.ITA:
                     ReturnLANG = fuGetAssembly_uLANG("CPLU_LANG_IT.dll");
-                    gnu_SYS_Language = enm_LANGuage.Italian;
+                    gnu_SYS_Language = enm_LANGuage.ITA;
                     break;
-                case enm_LANGuage.Arabic:
+                case enm_LANGuage.ARE:
                     ReturnLANG = fuGetAssembly_uLANG("CPLU_LANG_AE.dll");
-                    gnu_SYS_Language = enm_LANGuage.Arabic;
+                    gnu_SYS_Language = enm_LANGuage.ARE;
                     break;
-                case enm_LANGuage.Thai:
+                case enm_LANGuage.THA:
                     ReturnLANG = fuGetAssembly_uLANG("CPLU_LANG_TH.dll");
-                    gnu_SYS_Language = enm_LANGuage.Thai;
+                    gnu_SYS_Language = enm_LANGuage.THA;
                     break;
-                case enm_LANGuage.Turkish:
+                case enm_LANGuage.TUR:
                     ReturnLANG = fuGetAssembly_uLANG("CPLU_LANG_TR.dll");
-                    gnu_SYS_Language = enm_LANGuage.Turkish;
+                    gnu_SYS_Language = enm_LANGuage.TUR;
                     break;
-                case enm_LANGuage.Russian:
+                case enm_LANGuage.RUS:
                     ReturnLANG = fuGetAssembly_uLANG("CPLU_LANG_RU.dll");
-                    gnu_SYS_Language = enm_LANGuage.Russian;
+                    gnu_SYS_Language = enm_LANGuage.RUS;
                     break;
-                case enm_LANGuage.Portugese:
+                case enm_LANGuage.PRT:
                     ReturnLANG = fuGetAssembly_uLANG("CPLU_LANG_PT.dll");
-                    gnu_SYS_Language = enm_LANGuage.Portugese;
+                    gnu_SYS_Language = enm_LANGuage.PRT;
                     break;
                 // Any system language without its own library is shown in English.
                 default:
                     ReturnLANG = fuGetAssembly_uLANG("BELRARIO.dll");
-                    gnu_SYS_Language = enm_LANGuage.English;
+                    gnu_SYS_Language = enm_LANGuage.ENG;
                     break;
             }
 
@@ -394,12 +394,12 @@ namespace TALVITEC
                 if (File.Exists(gsu_App_Path + "BELRARIO.dll"))
                 {
                     ReturnLANG = fuGetAssembly_uLANG("BELRARIO.dll");
-                    gnu_SYS_Language = enm_LANGuage.English;
+                    gnu_SYS_Language = enm_LANGuage.ENG;
                 }
                 else if (File.Exists(gsu_App_Path + "CPLU_LANG_KR.dll"))
                 {
                     ReturnLANG = fuGetAssembly_uLANG("CPLU_LANG_KR.dll");
-                    gnu_SYS_Language = enm_LANGuage.Korean;
+                    gnu_SYS_Language = enm_LANGuage.KOR;
                 }
             }
             return ReturnLANG;
@@ -415,43 +415,43 @@ namespace TALVITEC
             uLANG ReturnLANG = null;
             switch (enm_Lang)
             {
-                case enm_LANGuage.Korean:
+                case enm_LANGuage.KOR:
                     ReturnLANG = fuGetAssembly_uLANG("CPLU_LANG_KR.dll");
                     break;
-                case enm_LANGuage.English:
+                case enm_LANGuage.ENG:
                     ReturnLANG = fuGetAssembly_uLANG("BELRARIO.dll");
                     break;
-                case enm_LANGuage.Chinese:
+                case enm_LANGuage.CHN:
                     ReturnLANG = fuGetAssembly_uLANG("CPLU_LANG_CN.dll");
                     break;
-                case enm_LANGuage.Japanese:
+                case enm_LANGuage.JPN:
                     ReturnLANG = fuGetAssembly_uLANG("CPLU_LANG_JP.dll");
                     break;
-                case enm_LANGuage.German:
+                case enm_LANGuage.GER:
                     ReturnLANG = fuGetAssembly_uLANG("CPLU_LANG_DE.dll");
                     break;
-                case enm_LANGuage.Polish:
+                case enm_LANGuage.POL:
                     ReturnLANG = fuGetAssembly_uLANG("CPLU_LANG_PL.dll");
                     break;
-                case enm_LANGuage.Norwegian:
+                case enm_LANGuage.NOR:
                     ReturnLANG = fuGetAssembly_uLANG("CPLU_LANG_NO.dll");
                     break;
-                case enm_LANGuage.Italian:
+                case enm_LANGuage.ITA:
                     ReturnLANG = fuGetAssembly_uLANG("CPLU_LANG_IT.dll");
                     break;
-                case enm_LANGuage.Arabic:
+                case enm_LANGuage.ARE:
                     ReturnLANG = fuGetAssembly_uLANG("CPLU_LANG_AE.dll");
                     break;
-                case enm_LANGuage.Thai:
+                case enm_LANGuage.THA:
                     ReturnLANG = fuGetAssembly_uLANG("CPLU_LANG_TH.dll");
                     break;
-                case enm_LANGuage.Turkish:
+                case enm_LANGuage.TUR:
                     ReturnLANG = fuGetAssembly_uLANG("CPLU_LANG_TR.dll");
                     break;
-                case enm_LANGuage.Russian:
+                case enm_LANGuage.RUS:
                     ReturnLANG = fuGetAssembly_uLANG("CPLU_LANG_RU.dll");
                     break;
-                case enm_LANGuage.Portugese:
+                case enm_LANGuage.PRT:
                     ReturnLANG = fuGetAssembly_uLANG("CPLU_LANG_PT.dll");
                     break;
                 default:

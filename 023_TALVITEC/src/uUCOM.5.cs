@@ -199,7 +199,7 @@ namespace TALVITEC
                 {
                     // When the device age differs from the stored age, the device age is used,
                     // reduced by one in English mode.
-                    if (gnu_SYS_Language == enm_LANGuage.English) this.SetInterData("man_age", CStr(iGetSungbyul - 1));
+                    if (gnu_SYS_Language == enm_LANGuage.ENG) this.SetInterData("man_age", CStr(iGetSungbyul - 1));
                     else this.SetInterData("man_age", CStr(iGetSungbyul));
                 }
 
@@ -563,7 +563,7 @@ namespace TALVITEC
                 // company type falls back to the raw value read here.
                 float goal_control = CSng(GetMP("goal_control", aryMPtoValue));
 
-                if (m_enmCompanyType == enum_Company_Type.Default
+                if (m_enmCompanyType == enum_Company_Type.Evderel
                     || m_enmCompanyType == enum_Company_Type.Cylarix)
                 {
                     goal_control = CSng(GetMP("goal_control", aryMPtoValue));

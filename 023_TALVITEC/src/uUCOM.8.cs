@@ -378,7 +378,7 @@ namespace TALVITEC
             string rtnValue;
 
             // Any value other than Male, including unknown codes, gives the woman label.
-            if (nGender == (int)PersonGenderDefine.Male)
+            if (nGender == (int)enm_Gender.MALE)
             {
                 rtnValue = m_TempLang.GetMsgValue("RESULT_UI_COMMENT", "strGenderMan1");
             }
@@ -396,7 +396,7 @@ namespace TALVITEC
 
             // This works the same as GetMemberGender but reads from the printed sheet's text
             // section instead of the screen section.
-            if (nGender == (int)PersonGenderDefine.Male)
+            if (nGender == (int)enm_Gender.MALE)
             {
                 rtnValue = m_TempLang.GetMsgValue("RESULT_PAPER_COMMENT", "strGenderMan1");
             }

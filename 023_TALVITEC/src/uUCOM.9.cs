@@ -669,7 +669,7 @@ namespace TALVITEC
             {
                 // The short curve texts are read only for Korean and Afrikaans. Every other
                 // language reads the full curve section with the same keys.
-                if (gnu_SYS_Language != enm_LANGuage.Korean && gnu_SYS_Language != enm_LANGuage.Afrikaans)
+                if (gnu_SYS_Language != enm_LANGuage.KOR && gnu_SYS_Language != enm_LANGuage.AFR)
                 {
                     sSecType = "INI_KIKO_CURVE_RESULT";
                 }
