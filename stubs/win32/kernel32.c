@@ -103,7 +103,7 @@ static struct place find(const char *buf, size_t len, const char *section, const
                     ve--;
                 }
                 pl.key_start = line - buf;
-                pl.key_end = (eol && eol > line && eol[-1] == '\r' ? eol - 1 : e) - buf;
+                pl.key_end = (eol ? (eol > line && eol[-1] == '\r' ? eol - 1 : eol) : end) - buf;
                 pl.key_next = next - buf;
                 pl.value_start = vb - buf;
                 pl.value_end = ve - buf;
