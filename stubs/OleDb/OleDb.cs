@@ -31,7 +31,12 @@ public class OleDbConnection
     public void Open()
     {
         if (Db != null) throw new InvalidOperationException("The connection is already open.");
-        var cs = new DbConnectionStringBuilder { ConnectionString = ConnectionString };
+        try { OpenSource(new DbConnectionStringBuilder { ConnectionString = ConnectionString }); }
+        catch { Close(); throw; }
+    }
+
+    void OpenSource(DbConnectionStringBuilder cs)
+    {
         string provider = Get(cs, "Provider") ?? "", source = Get(cs, "Data Source") ?? Get(cs, "Server");
         if (provider.StartsWith("Microsoft.Jet.OLEDB", StringComparison.OrdinalIgnoreCase) || provider.StartsWith("Microsoft.ACE.OLEDB", StringComparison.OrdinalIgnoreCase))
         {
