@@ -24,8 +24,12 @@ namespace ZENNENIX
     /// </summary>
     public enum enm_BMI : int { INTERNAL, EXTERNAL,INTERNAL_DH };
     public enum enm_WindowsType : int { WIN_OTHER, WIN_2000, WIN_XP, WIN_VISTA, WIN_7, WIN_8, WIN_81 };//윈도우 버전
-    public enum enm_DBType : int { MSSQL, LOCALDB, MSSQL_2012 };
-    public enum enm_DBOrderBy : int { ASC, DESC };
+    public enum enm_DBType : int { MSSQL, LOCALDB, MSSQL_2012,
+        // Names the programs compare with the registry and radio values by ToString(), so each is its own member.
+        EXPRESS, LOCAL, SERVER, MDB, OLEDB, INI, MSMYSQL, MSSQL_EXPRESS2005, MSSQL_EXPRESS2005_LOCAL, MSSQL_EXPRESS2014 };
+    public enum enm_DBOrderBy : int { ASC, DESC,
+        // Other names for the same order of received_date; pname orders by name.
+        Asc = ASC, receivedateASC = ASC, Desc = DESC, Descending = DESC, enm_OrderBy_DESC = DESC, receivedateDESC = DESC, pname };
     public enum enm_Activate : int { Off, On };
 
     public enum enm_MachineType : int { BCA,BPM,FA48,EX1300,
@@ -143,11 +147,16 @@ namespace ZENNENIX
         // Other names for the same alignments. uUCOM.fuDrawTextAlignPos reads Left/Right/Center across and
         // Top (text hangs below the point), Middle and Bottom (text ends at the point) down.
         Align_Left = Left, LEFT = Left, left = Left, Z_Left = Left, enmAlign_Left = Left, lc = Left, lt = Left,
-        Align_Right = Right, right = Right, enmAlign_Right = Right,
+        LEFT_Align = Left, Left_Align = Left, alLeft = Left, eLeftTop = Left, enmLeft = Left, start = Left, Middle_Left = Left,
+        Align_Right = Right, right = Right, enmAlign_Right = Right, RIGHT = Right, Right_Align = Right, alRight = Right, enmRight = Right, end = Right,
         Align_Center = Center, CENTER = Center, center = Center, Z_H_Center = Center, enmAlign_Center = Center, enmCenter = Center, ct = Center, TopCenter = Center,
-        Align_Center_TCT0 = Top, TOP = Top, top = Top, Z_Top = Top, enmAlign_Top = Top, enmUpCenter = Top,
+        Center_Align = Center, Horizontal_Center = Center, al_center = Center, eCenter = Center,
+        Align_Center_TCT0 = Top, TOP = Top, top = Top, Z_Top = Top, enmAlign_Top = Top, enmUpCenter = Top, Tab = Top, Charactor = Top, TopLeft = Top,
         Align_Center_TCT100 = Bottom, BOTTOM = Bottom, bottom = Bottom, Z_Bottom = Bottom, BottomCenter = Bottom, enmDownCenter = Bottom,
-        Align_Center_TCT50 = Middle, MIDDLE = Middle, Vcenter = Middle, Z_VCenter = Middle, enmAlign_Middle = Middle, MiddleCenter = Middle, l_mc = Middle, a_mc = Middle, t_mc = Middle };
+        Bottom_Align = Bottom, DOWN = Bottom, al_bottom = Bottom, eLeftBottom = Bottom, enmVerBottom = Bottom, eBase_Left = Bottom,
+        Align_Center_TCT50 = Middle, MIDDLE = Middle, Vcenter = Middle, Z_VCenter = Middle, enmAlign_Middle = Middle, MiddleCenter = Middle, l_mc = Middle, a_mc = Middle, t_mc = Middle,
+        Align_Middle = Middle, MID = Middle, Mid = Middle, VCenter = Middle, VCenter_Align = Middle, Veritical_Center = Middle, alCenter = Middle,
+        al_middle = Middle, enmVertraight = Middle, enmVerCenter = Middle, middle = Middle, Middle_Left_Tail = Middle };
     public enum enm_Direction : int { Left, Right,
         // Other names: Left pads in front ("7" -> "007"), Right pads behind.
         LEFT = Left, kLeft = Left, Front = Left, FRONT = Left, BEFORE = Left, Forword = Left, enmLeftFill = Left, enm_L = Left,
