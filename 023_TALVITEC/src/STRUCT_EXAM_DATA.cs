@@ -493,7 +493,10 @@ namespace TALVITEC
     {
         Evderel = 0,
         Galbetro = 1,
-        Cylarix = 2
+        Cylarix = 2,
+        ReLink = 3,
+        // Upper-case spellings of the same companies (fuGetCompanyType compares ToString().ToUpper()).
+        EVDEREL = Evderel, GALBETRO = Galbetro, GalbeTro = Galbetro, CYLARIX = Cylarix
     }
     #endregion  Company Type
 

@@ -433,13 +433,14 @@ namespace TALVITEC
                                                           ,string                sEdemaJudge
                                                           ,bool                  bPBF3Less
                                                           ,ref string            sTotalComment
+                                                          ,string                sBrand = "ACCUNIQ"
                                                           )
         {
             string sTmpPosition = string.Empty;
             int nBodyJudge = 0;
             nBodyJudge = CInt(sValue);
             string OutComment = string.Empty;
-            string LANG_KEY = "INI_XBIA500_BODY_TYPE_COMMENT_DETAIL_ACCUNIQ";
+            string LANG_KEY = "INI_XBIA500_BODY_TYPE_COMMENT_DETAIL_" + sBrand;
             switch (nBodyJudge)
             {
                 case 1: OutComment = m_LANG.GetMsgValue(LANG_KEY, "strSkinny");
@@ -495,6 +496,7 @@ namespace TALVITEC
                                                           ,string                sKikoValue
                                                           ,string                sEdemaJudge
                                                           ,ref string            sTotalComment
+                                                          ,string                sBrand = "ACCUNIQ"
                                                           )
         {
             int nKikoValue = CInt(sEdemaJudge);
@@ -502,7 +504,7 @@ namespace TALVITEC
             string sTmpPosition2 = string.Empty;
             sKikoValue = CStr(CInt(sKikoValue) + 1);
 
-            string strOutvalue = m_LANG.GetMsgValue("INI_KIKO_COMMENT_ACCUNIQ", "strKikoShortBodyType" + sKikoValue);
+            string strOutvalue = m_LANG.GetMsgValue("INI_KIKO_COMMENT_" + sBrand, "strKikoShortBodyType" + sKikoValue);
             sTotalComment = m_LANG.GetMsgValue("INI_KIKO_COMMENT", "strKikoBodyType" + sKikoValue);
             sTotalComment = sTotalComment.Replace(",", " ");
 

@@ -166,6 +166,19 @@ namespace TALVITEC
         public string gsu_DICOM_ImplementationVersionName = string.Empty, gsu_DICOM_SourceApplicationEntityTitle = string.Empty;
         #endregion
 
+        #region 호출부에서 쓰는 설정과 상태
+        public Dictionary<string, PROTOCOL_DATA> INTERFACE_PROTOCOL_TOTAL_V2 = new Dictionary<string, PROTOCOL_DATA>();
+        public Dictionary<string, string> MACHINE_PROTOCOL = new Dictionary<string, string>();
+        public enm_DBType gnu_SYS_DatabaseType = enm_DBType.MSSQL;
+        public string gsu_DATABASE_INSTANCE_NAME = string.Empty, gsu_DATABASE_DATABASE_NAME = string.Empty, gsu_DATABASE_REMOTE_NAME = string.Empty;
+        public string gsu_INTER_read_file_path = string.Empty, gsu_INTER_user_define_char = string.Empty;
+        public string gsu_MessageValue = string.Empty;
+        public int gnu_SYS_Com1_Port, gnu_SYS_Skin_Type, gnu_neis_school;
+        public int gnu_XM350_GoalSetType, gnu_XM350_WrestlerType, gnu_XM350_SendMemberType, gnu_XM350_MeasureCount;
+        public int gnu_result_left_right_margin, gnu_result_up_down_margin, gnu_result_width_margin, gnu_result_height_margin;
+        public bool gbu_Admin_EndlessMeasure, gbu_Bluetooth_Mode, gbu_EnvChange, gbu_SYS_MBF_Judge_Check, gbu_kid_data_used, m_bCcomment_Changed;
+        #endregion
+
         #region 측정 상태
         public Dictionary<string, PROTOCOL_DATA> INTERFACE_PROTOCOL_TOTAL = new Dictionary<string, PROTOCOL_DATA>();
         public string[] INTERFACE_PROTOCOL_ADULT = new string[0];
