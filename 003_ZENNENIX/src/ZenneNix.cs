@@ -147,8 +147,8 @@ namespace ZENNENIX
         // Other names for the same alignments. uUCOM.fuDrawTextAlignPos reads Left/Right/Center across and
         // Top (text hangs below the point), Middle and Bottom (text ends at the point) down.
         Align_Left = Left, LEFT = Left, left = Left, Z_Left = Left, enmAlign_Left = Left, lc = Left, lt = Left,
-        LEFT_Align = Left, Left_Align = Left, alLeft = Left, eLeftTop = Left, enmLeft = Left, start = Left, Middle_Left = Left,
-        Align_Right = Right, right = Right, enmAlign_Right = Right, RIGHT = Right, Right_Align = Right, alRight = Right, enmRight = Right, end = Right,
+        LEFT_Align = Left, Left_Align = Left, alLeft = Left, eLeftTop = Left, enmLeft = Left, start = Left, Middle_Left = Left, eLeft = Left, LC = Left,
+        Align_Right = Right, right = Right, enmAlign_Right = Right, RIGHT = Right, Right_Align = Right, alRight = Right, enmRight = Right, end = Right, RC = Right,
         Align_Center = Center, CENTER = Center, center = Center, Z_H_Center = Center, enmAlign_Center = Center, enmCenter = Center, ct = Center, TopCenter = Center,
         Center_Align = Center, Horizontal_Center = Center, al_center = Center, eCenter = Center,
         Align_Center_TCT0 = Top, TOP = Top, top = Top, Z_Top = Top, enmAlign_Top = Top, enmUpCenter = Top, Tab = Top, Charactor = Top, TopLeft = Top,
@@ -156,7 +156,7 @@ namespace ZENNENIX
         Bottom_Align = Bottom, DOWN = Bottom, al_bottom = Bottom, eLeftBottom = Bottom, enmVerBottom = Bottom, eBase_Left = Bottom,
         Align_Center_TCT50 = Middle, MIDDLE = Middle, Vcenter = Middle, Z_VCenter = Middle, enmAlign_Middle = Middle, MiddleCenter = Middle, l_mc = Middle, a_mc = Middle, t_mc = Middle,
         Align_Middle = Middle, MID = Middle, Mid = Middle, VCenter = Middle, VCenter_Align = Middle, Veritical_Center = Middle, alCenter = Middle,
-        al_middle = Middle, enmVertraight = Middle, enmVerCenter = Middle, middle = Middle, Middle_Left_Tail = Middle };
+        al_middle = Middle, enmVertraight = Middle, enmVerCenter = Middle, middle = Middle, Middle_Left_Tail = Middle, eMiddle = Middle };
     public enum enm_Direction : int { Left, Right,
         // Other names: Left pads in front ("7" -> "007"), Right pads behind.
         LEFT = Left, kLeft = Left, Front = Left, FRONT = Left, BEFORE = Left, Forword = Left, enmLeftFill = Left, enm_L = Left,
