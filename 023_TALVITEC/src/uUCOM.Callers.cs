@@ -90,6 +90,19 @@ namespace TALVITEC
         }
 
         /// <summary>
+        /// One alignment across (LC, RC ...), centred down.
+        /// </summary>
+        public void fuDrawTxtData(Graphics drawGraph, PointF drawPoint, Font drawFont, SolidBrush drawBrush, String sData, enm_Align nAlignHor)
+        {
+            fuDrawTxtData(drawGraph, drawPoint, drawFont, drawBrush, sData, nAlignHor, enm_Align.Middle);
+        }
+
+        public void fuDrawTxtData_Area(Graphics drawGraph, PointF drawPoint, Font drawFont, SolidBrush drawBrush, String sData, Single sngMaxWidth, enm_Align nAlignHor)
+        {
+            fuDrawTxtData_Area(drawGraph, drawPoint, drawFont, drawBrush, sData, sngMaxWidth, nAlignHor, enm_Align.Align_Center_TCT0);
+        }
+
+        /// <summary>
         /// Places the tile buttons from the top right corner leftwards, 22 apart, visible ones only, in
         /// the order close, help, zoom, save (the sections' designer layout: 254 wide, close at 227,10).
         /// </summary>
