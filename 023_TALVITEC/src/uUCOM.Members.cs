@@ -44,7 +44,7 @@ namespace TALVITEC
         public const int CNU_RESULT_STUDY_WIDTH = 794;
         public const int CNU_RESULT_STUDY_HEIGHT = 1123;
         public const float CFU_INCH_TO_CM = 2.54f;
-        public const float CFU_KG_TO_LB = 0.4536f;
+        public const float CFU_KG_TO_LB = 2.2046f;          // pounds per kilogram
         public const float cFIFTEEN = 15.0f;
 
         // Measure item codes of Get_Measure_Data_Limit_Value (enm_MeasureWanted).
