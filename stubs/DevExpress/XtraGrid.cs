@@ -1,0 +1,181 @@
+// Stand-in for the DevExpress WinForms suite: DevExpress.XtraGrid (a grid on DataGridView showing the rows of its DataSource).
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+
+namespace DevExpress.Data
+{
+    public class SelectionChangedEventArgs : EventArgs { }
+    public delegate void SelectionChangedEventHandler(object sender, SelectionChangedEventArgs e);
+}
+
+namespace DevExpress.Export { public enum ExportType { Default, DataAware, WYSIWYG } }
+
+namespace DevExpress.XtraPrinting
+{
+    public class XlsExportOptionsEx { public Export.ExportType ExportType { get; set; } }
+    public class XlsxExportOptionsEx { public Export.ExportType ExportType { get; set; } }
+}
+
+namespace DevExpress.XtraGrid
+{
+    public class ViewCollection : CollectionBase
+    {
+        public BaseView this[int i] => (BaseView)List[i];
+        public void Add(BaseView v) { if (!List.Contains(v)) List.Add(v); }
+        public void AddRange(BaseView[] vs) { foreach (var v in vs) Add(v); }
+    }
+
+    /// <summary>Shows the rows of its DataSource through its main view's columns.</summary>
+    public class GridControl : DataGridView
+    {
+        BaseView main; object ds;
+        public GridControl() { AutoGenerateColumns = false; AllowUserToAddRows = false; ReadOnly = true; SelectionMode = DataGridViewSelectionMode.FullRowSelect; RowHeadersVisible = false; }
+        public ViewCollection ViewCollection { get; } = new ViewCollection();
+        public ViewCollection Views => ViewCollection;
+        public object MenuManager { get; set; }
+        public BaseView MainView { get => main; set { main = value; if (value != null) { value.GridControl = this; ViewCollection.Add(value); } } }
+        public new object DataSource
+        {
+            get => ds;
+            set { ds = value; (main as GridView)?.PopulateFrom(Table); base.DataSource = value; }
+        }
+        internal DataTable Table => ds as DataTable ?? (ds as DataView)?.Table;
+        public void ForceInitialize() { }
+    }
+}
+
+namespace DevExpress.XtraGrid.Columns
+{
+    public class OptionsColumn { public bool AllowEdit { get; set; } = true; public bool ReadOnly { get; set; } }
+    public class GridColumn
+    {
+        internal readonly DataGridViewTextBoxColumn col = new DataGridViewTextBoxColumn { SortMode = DataGridViewColumnSortMode.Automatic };
+        public string Name { get => col.Name; set => col.Name = value; }
+        public string FieldName { get => col.DataPropertyName; set { col.DataPropertyName = value; if (string.IsNullOrEmpty(col.Name)) col.Name = value; } }
+        public string Caption { get => col.HeaderText; set => col.HeaderText = value; }
+        public int Width { get => col.Width; set => col.Width = Math.Max(value, 2); }
+        public bool Visible { get => col.Visible; set => col.Visible = value; }
+        public int VisibleIndex { get => col.DisplayIndex; set { if (col.DataGridView != null && value >= 0) col.DisplayIndex = Math.Min(value, col.DataGridView.Columns.Count - 1); } }
+        public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
+        public void BestFit() { if (col.DataGridView != null) col.Width = col.GetPreferredWidth(DataGridViewAutoSizeColumnMode.AllCells, true); }
+        public override string ToString() => FieldName;
+    }
+    public class GridColumnCollection : IEnumerable
+    {
+        readonly List<GridColumn> l = new List<GridColumn>(); readonly GridView v;
+        internal GridColumnCollection(GridView view) { v = view; }
+        public int Count => l.Count;
+        public GridColumn this[int i] => l[i];
+        public GridColumn this[string field] => l.FirstOrDefault(c => c.FieldName == field);
+        public GridColumn Add(GridColumn c) { l.Add(c); v.GridControl?.Columns.Add(c.col); return c; }
+        public void AddRange(GridColumn[] cs) { foreach (var c in cs) Add(c); }
+        public void Clear() { l.Clear(); v.GridControl?.Columns.Clear(); }
+        public IEnumerator GetEnumerator() => l.GetEnumerator();
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public enum ScrollVisibility { Never, Always, Auto }
+    public class BaseView : Component, ISupportInitialize
+    {
+        public string Name { get; set; }
+        public virtual GridControl GridControl { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
+        public void ExportToXls(string file, XtraPrinting.XlsExportOptionsEx o) => Export(file);
+        public void ExportToXlsx(string file, XtraPrinting.XlsxExportOptionsEx o) => Export(file);
+        /// <summary>Writes the visible columns' captions and cells as tab-separated text.</summary>
+        void Export(string file)
+        {
+            var g = GridControl; var cols = g.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToList();
+            using (var w = new StreamWriter(file, false, System.Text.Encoding.UTF8))
+            {
+                w.WriteLine(string.Join("\t", cols.Select(c => c.HeaderText)));
+                foreach (DataGridViewRow r in g.Rows) w.WriteLine(string.Join("\t", cols.Select(c => Convert.ToString(r.Cells[c.Index].Value))));
+            }
+        }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
+    public class GridOptionsView { public bool ShowGroupPanel { get; set; } = true; public bool ColumnAutoWidth { get; set; } = true; public bool ShowIndicator { get; set; } = true; }
+    public class GridOptionsSelection { public bool EnableAppearanceFocusedCell { get; set; } = true; public bool MultiSelect { get; set; } }
+    public class GridOptionsCustomization { public bool AllowColumnMoving { get; set; } = true; }
+    public class PopupMenuShowingEventArgs : EventArgs { public bool Allow { get; set; } = true; }
+    public delegate void PopupMenuShowingEventHandler(object sender, PopupMenuShowingEventArgs e);
+
+    /// <summary>The grid's columns and rows: cells are read and written in the bound table.</summary>
+    public class GridView : BaseView
+    {
+        GridControl g;
+        public GridView() { Columns = new GridColumnCollection(this); }
+        public GridColumnCollection Columns { get; }
+        public GridOptionsView OptionsView { get; } = new GridOptionsView();
+        public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
+        public GridOptionsCustomization OptionsCustomization { get; } = new GridOptionsCustomization();
+        public DrawFocusRectStyle FocusRectStyle { get; set; }
+        public ScrollVisibility HorzScrollVisibility { get; set; }
+        public event PopupMenuShowingEventHandler PopupMenuShowing;
+        public event Data.SelectionChangedEventHandler SelectionChanged;
+        public event KeyEventHandler KeyDown;
+        public event EventHandler Click, DoubleClick;
+        public override GridControl GridControl
+        {
+            get => g;
+            set
+            {
+                if (g == value) return;
+                g = value;
+                foreach (GridColumn c in Columns) g.Columns.Add(c.col);
+                g.SelectionChanged += (s, e) => SelectionChanged?.Invoke(this, new Data.SelectionChangedEventArgs());
+                g.KeyDown += (s, e) => KeyDown?.Invoke(this, e);
+                g.Click += (s, e) => Click?.Invoke(this, e);
+                g.DoubleClick += (s, e) => DoubleClick?.Invoke(this, e);
+                g.MouseUp += (s, e) => { if (e.Button == MouseButtons.Right) PopupMenuShowing?.Invoke(this, new PopupMenuShowingEventArgs()); };
+            }
+        }
+        internal void PopulateFrom(DataTable t)
+        {
+            if (t == null || Columns.Count > 0) return;
+            foreach (DataColumn dc in t.Columns) Columns.Add(new GridColumn { FieldName = dc.ColumnName, Caption = dc.ColumnName });
+        }
+        public int RowCount => g?.Rows.Count ?? 0;
+        public int FocusedRowHandle
+        {
+            get => g?.CurrentRow?.Index ?? -1;
+            set { if (g != null && value >= 0 && value < g.Rows.Count) g.CurrentCell = g.Rows[value].Cells.Cast<DataGridViewCell>().FirstOrDefault(c => c.Visible); }
+        }
+        /// <summary>Adds a row to the bound table (or the grid) and focuses it.</summary>
+        public void AddNewRow()
+        {
+            var t = g.Table;
+            if (t != null) t.Rows.Add(t.NewRow()); else g.Rows.Add();
+            FocusedRowHandle = g.Rows.Count - 1;
+        }
+        public void SetRowCellValue(int row, GridColumn col, object value)
+        {
+            if (g.Rows[row].DataBoundItem is DataRowView rv) rv[col.FieldName] = value ?? DBNull.Value;
+            else g.Rows[row].Cells[col.col.Index].Value = value;
+        }
+        public object GetRowCellValue(int row, GridColumn col) => GetRowCellValue(row, col.FieldName);
+        public object GetRowCellValue(int row, string field)
+        {
+            if (row < 0 || row >= RowCount) return null;
+            return g.Rows[row].DataBoundItem is DataRowView rv ? rv[field] : g.Rows[row].Cells[Columns[field].col.Index].Value;
+        }
+        public object GetFocusedRowCellValue(string field) => GetRowCellValue(FocusedRowHandle, field);
+        public void UpdateCurrentRow() { g.EndEdit(); (g.CurrentRow?.DataBoundItem as DataRowView)?.EndEdit(); }
+    }
+}
