@@ -130,6 +130,59 @@ namespace PRIRENOR
             m_COM = m_TempCOM;
         }
 
+        /// <summary>
+        /// Kiko height and weight tables, [sex, group, age]. Each language pack hands its own
+        /// arrays over before it calls SetLanguage.
+        /// </summary>
+        protected int[,,] KIKO_HEIGHT_TABLE;
+        protected int[,,] KIKO_WEIGHT_TABLE;
+
+        public int[,,] fuGetKikoHeightTable()
+        {
+            return KIKO_HEIGHT_TABLE;
+        }
+
+        public int[,,] fuGetKikoWeightTable()
+        {
+            return KIKO_WEIGHT_TABLE;
+        }
+
+        //*********************************************************************************************************************************************************
+        // 기능 설명  : 언어팩의 언어셋 파일(언어팩 dll과 같은 이름, 확장자 .lang)을 읽어 SetMsgValue로 저장한다.
+        //              한 줄이 한 행이며 탭으로 나눈다: FORM 섹션 컬럼 토글 값 Left Top Width Height 폰트 크기 굵게 글자색 배경색 배경이미지
+        //              (값이 빈 칸이면 설정 안함), INI 섹션 컬럼 값, COLUMN 섹션 컬럼 값. ';'로 시작하는 줄은 건너뛴다.
+        // 리턴정보   : 없음
+        //*********************************************************************************************************************************************************
+        protected void SetLanguage()
+        {
+            string sFile = Path.ChangeExtension(GetType().Assembly.Location, ".lang");
+
+            if (!File.Exists(sFile))
+            {
+                m_COM.fuSaveLog("SetLanguage", "not finded language file : " + sFile);
+                return;
+            }
+
+            foreach (string sLine in File.ReadAllLines(sFile, System.Text.Encoding.UTF8))
+            {
+                string[] s = sLine.Split('\t');
+                if (s.Length < 4 || sLine.StartsWith(";"))
+                    continue;
+
+                int nType = (int)Enum.Parse(typeof(enm_MSG_TYPE), s[0], true);
+                if (nType != (int)enm_MSG_TYPE.FORM)
+                {
+                    SetMsgValue(nType, s[1], s[2], s[3]);
+                    continue;
+                }
+
+                Func<int, string> F = i => i < s.Length ? s[i] : string.Empty;
+                Func<int, int> N = i => F(i) == string.Empty ? -1 : int.Parse(F(i));
+                Func<int, Color> C = i => F(i) == string.Empty ? m_COM.CC_NULL_COLOR : ColorTranslator.FromHtml(F(i));
+                SetMsgValue(nType, s[1], s[2], int.Parse(s[3]), F(4), N(5), N(6), N(7), N(8), F(9), F(10) == string.Empty ? -1.0F : float.Parse(F(10), System.Globalization.CultureInfo.InvariantCulture), N(11), C(12), C(13), F(14));
+            }
+        }
+
         //*********************************************************************************************************************************************************
         // 기능 설명  : 파일에서 읽어온 언어셋의 섹션, 컬럼, 값을 저장한다.(TOOGLE="DEF" 사용)
         // 리턴정보   : 없음
