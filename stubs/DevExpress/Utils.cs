@@ -8,9 +8,9 @@ namespace DevExpress.Utils
 {
     public enum HorzAlignment { Default, Near, Center, Far }
     public enum VertAlignment { Default, Top, Center, Bottom }
-    public enum WordWrap { Default, Wrap, NoWrap }
+    public enum WordWrap { Default, Wrap }
     public enum DefaultBoolean { True, False, Default }
-    public class AppearanceOptions { public bool UseFont { get; set; } public bool UseForeColor { get; set; } public bool UseBackColor { get; set; } public bool UseTextOptions { get; set; } public bool UseBorderColor { get; set; } public bool UseImage { get; set; } }
+    public class AppearanceOptions { public bool UseFont { get; set; } public bool UseForeColor { get; set; } public bool UseBackColor { get; set; } public bool UseTextOptions { get; set; } }
     public class TextOptions { public HorzAlignment HAlignment { get; set; } public VertAlignment VAlignment { get; set; } public WordWrap WordWrap { get; set; } }
     /// <summary>Colours and font of a control; on a control they are applied to it.</summary>
     public class AppearanceObject
@@ -21,9 +21,6 @@ namespace DevExpress.Utils
         public Font Font { get => f ?? c?.Font ?? Control.DefaultFont; set { f = value; if (c != null) c.Font = value; } }
         public Color ForeColor { get => fc; set { fc = value; if (c != null) c.ForeColor = value; } }
         public Color BackColor { get => bc; set { bc = value; if (c != null) c.BackColor = value; } }
-        public Color BackColor2 { get; set; }
-        public Color BorderColor { get; set; }
-        public Image Image { get; set; }
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();
     }
@@ -31,15 +28,12 @@ namespace DevExpress.Utils
 
 namespace DevExpress.LookAndFeel
 {
-    public enum LookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, Skin }
     /// <summary>Skin settings are kept and change nothing on screen.</summary>
     public class UserLookAndFeel
     {
         public static UserLookAndFeel Default { get; } = new UserLookAndFeel();
         public bool UseDefaultLookAndFeel { get; set; } = true;
-        public bool UseWindowsXPTheme { get; set; }
         public string SkinName { get; set; } = "DevExpress Style";
-        public LookAndFeelStyle Style { get; set; } = LookAndFeelStyle.Skin;
         public void SetSkinStyle(string skin) { SkinName = skin; }
     }
     public class DefaultLookAndFeel : Component

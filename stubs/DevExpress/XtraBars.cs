@@ -10,12 +10,12 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraBars
 {
-    public enum BarItemVisibility { Always, Never, OnlyInCustomizing, OnlyInRuntime }
-    public enum BarItemLinkAlignment { Default, Left, Right }
-    public enum BarStaticItemSize { None, Content, Spring }
-    public enum BarButtonStyle { Default, Check, DropDown, CheckDropDown }
+    public enum BarItemVisibility { Always, Never }
+    public enum BarItemLinkAlignment { Default, Right }
+    public enum BarStaticItemSize { None, Content }
+    public enum BarButtonStyle { Default, Check }
 
-    public class ItemClickEventArgs : EventArgs { public ItemClickEventArgs(BarItem item, object link) { Item = item; Link = link; } public BarItem Item { get; } public object Link { get; } }
+    public class ItemClickEventArgs : EventArgs { public ItemClickEventArgs(BarItem item, object link) { Item = item; } public BarItem Item { get; } }
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
 
     public class BarItemAppearances { public AppearanceObject Normal { get; } = new AppearanceObject(); public void SetFont(Font f) { Normal.Font = f; } }
@@ -29,7 +29,6 @@ namespace DevExpress.XtraBars
         public int Id { get; set; }
         public object Tag { get; set; }
         public int Width { get; set; }
-        public string Hint { get; set; }
         public StringAlignment TextAlignment { get; set; }
         public BarItemLinkAlignment Alignment { get; set; }
         public BarItemAppearances ItemAppearance { get; } = new BarItemAppearances();
@@ -39,14 +38,14 @@ namespace DevExpress.XtraBars
         public Image LargeGlyph { get => lgl; set { lgl = value; Sync(); } }
         public BarItemVisibility Visibility { get => vis; set { vis = value; Sync(); } }
         public bool Enabled { get => en; set { en = value; Sync(); } }
-        public void PerformClick() { if (en) OnClick(); }
+        internal void PerformClick() { if (en) OnClick(); }
         protected virtual void OnClick() => ItemClick?.Invoke(this, new ItemClickEventArgs(this, null));
         protected void Sync() { foreach (var v in views) Show(v); }
         protected virtual void Show(Control v)
         {
             if (!(v is TextBox || v is ComboBox)) v.Text = cap;
             if (v is ButtonBase b) b.Image = lgl ?? gl;
-            v.Enabled = en; v.Visible = vis != BarItemVisibility.Never && vis != BarItemVisibility.OnlyInCustomizing;
+            v.Enabled = en; v.Visible = vis != BarItemVisibility.Never;
             if (ItemAppearance.Normal.Options.UseFont || ItemAppearance.Normal.Font != Control.DefaultFont) v.Font = ItemAppearance.Normal.Font;
         }
         protected virtual Control NewView() { var b = new Button { AutoSize = true, TextImageRelation = TextImageRelation.ImageAboveText, FlatStyle = FlatStyle.Flat }; b.FlatAppearance.BorderSize = 0; b.Click += (s, e) => PerformClick(); return b; }
@@ -58,7 +57,7 @@ namespace DevExpress.XtraBars
         bool down;
         public BarButtonStyle ButtonStyle { get; set; }
         public bool Down { get => down; set { down = value; foreach (var v in views) if (v is Button b) b.FlatStyle = down ? FlatStyle.Standard : FlatStyle.Flat; } }
-        protected override void OnClick() { if (ButtonStyle == BarButtonStyle.Check || ButtonStyle == BarButtonStyle.CheckDropDown) Down = !Down; base.OnClick(); }
+        protected override void OnClick() { if (ButtonStyle == BarButtonStyle.Check) Down = !Down; base.OnClick(); }
     }
 
     public class BarStaticItem : BarItem
@@ -115,7 +114,6 @@ namespace DevExpress.XtraBars
     {
         internal Action<BarItem> added;
         public new BarItem Add(BarItem item) { base.Add(item); added?.Invoke(item); return item; }
-        public BarItem Add(BarItem item, bool beginGroup) => Add(item);
     }
     public class BarItems : List<BarItem> { }
     public class BarDockControl : Panel { }

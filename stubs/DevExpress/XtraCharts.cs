@@ -11,14 +11,14 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraCharts
 {
-    public enum ViewType { Bar, StackedBar, Line, Point, Area, Pie, Bar3D, StackedBar3D }
-    public enum ScaleType { Qualitative, Numerical, DateTime, Auto }
-    public enum ScaleMode { Automatic, Continuous, Manual }
-    public enum DateTimeMeasureUnit { Millisecond, Second, Minute, Hour, Day, Week, Month, Quarter, Year }
-    public enum DateTimeGridAlignment { Millisecond, Second, Minute, Hour, Day, Week, Month, Quarter, Year }
-    public enum AggregateFunction { None, Average, Sum, Minimum, Maximum, Count }
-    public enum LegendAlignmentHorizontal { LeftOutside, Left, Center, Right, RightOutside }
-    public enum LegendAlignmentVertical { TopOutside, Top, Center, Bottom, BottomOutside }
+    public enum ViewType { Bar, Line, Bar3D, StackedBar3D }
+    public enum ScaleType { Numerical, Auto }
+    public enum ScaleMode { Automatic, Manual }
+    public enum DateTimeMeasureUnit { Day, Minute }
+    public enum DateTimeGridAlignment { Day }
+    public enum AggregateFunction { None }
+    public enum LegendAlignmentHorizontal { RightOutside }
+    public enum LegendAlignmentVertical { Top }
 
     public class SeriesViewBase { public Color Color { get; set; } = Color.Empty; }
     public class LineSeriesView : SeriesViewBase { }
@@ -71,7 +71,6 @@ namespace DevExpress.XtraCharts
         public Legend Legend { get; } = new Legend();
         public void BeginInit() { }
         public void EndInit() { }
-        public void RefreshData() => Invalidate();
         public void ExportToImage(string file, System.Drawing.Imaging.ImageFormat format)
         {
             using (var bmp = new Bitmap(Math.Max(Width, 1), Math.Max(Height, 1))) { DrawToBitmap(bmp, new Rectangle(0, 0, bmp.Width, bmp.Height)); bmp.Save(file, format); }

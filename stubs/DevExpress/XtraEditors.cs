@@ -13,8 +13,8 @@ using DevExpress.XtraEditors.Repository;
 namespace DevExpress.XtraEditors
 {
     public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
-    public enum ImageLocation { Default, TopCenter, TopLeft, TopRight, MiddleCenter, MiddleLeft, MiddleRight, BottomCenter, BottomLeft, BottomRight }
-    public enum ImageAlignToText { None, LeftCenter, RightCenter, TopCenter, BottomCenter }
+    public enum ImageLocation { Default, TopCenter, TopLeft, MiddleCenter, MiddleLeft }
+    public enum ImageAlignToText { None, RightCenter }
 
     public static class WindowsFormsSettings { public static Font DefaultFont { get; set; } = Control.DefaultFont; }
 
@@ -32,8 +32,6 @@ namespace DevExpress.XtraEditors
         public LabelAutoSizeMode AutoSizeMode { get => asm; set { asm = value; AutoSize = value == LabelAutoSizeMode.Horizontal || value == LabelAutoSizeMode.Default; } }
         public new BorderStyles BorderStyle { get; set; }
         public ImageAlignToText ImageAlignToText { get; set; }
-        public bool LineVisible { get; set; }
-        public bool AllowHtmlString { get; set; }
     }
 
     public class SimpleButton : Button
@@ -46,12 +44,10 @@ namespace DevExpress.XtraEditors
         public bool AllowFocus { get => GetStyle(ControlStyles.Selectable); set => SetStyle(ControlStyles.Selectable, value); }
     }
 
-    /// <summary>A button that stays down; buttons of one GroupIndex on a parent act as options.</summary>
+    /// <summary>A button that stays down until clicked again.</summary>
     public class CheckButton : SimpleButton
     {
         bool chk;
-        public int GroupIndex { get; set; } = -1;
-        public bool AllowAllUnchecked { get; set; }
         public event EventHandler CheckedChanged;
         public bool Checked
         {
@@ -60,12 +56,10 @@ namespace DevExpress.XtraEditors
             {
                 if (chk == value) return;
                 chk = value; FlatStyle = chk ? FlatStyle.Flat : FlatStyle.Standard;
-                if (chk && GroupIndex >= 0 && Parent != null)
-                    foreach (Control o in Parent.Controls) if (o != this && o is CheckButton b && b.GroupIndex == GroupIndex) b.Checked = false;
                 CheckedChanged?.Invoke(this, EventArgs.Empty);
             }
         }
-        protected override void OnClick(EventArgs e) { if (!(Checked && GroupIndex >= 0 && !AllowAllUnchecked)) Checked = !Checked; base.OnClick(e); }
+        protected override void OnClick(EventArgs e) { Checked = !Checked; base.OnClick(e); }
     }
 
     public class TextEdit : TextBox
@@ -136,7 +130,6 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; }
         public AppearanceObject AppearanceCaption { get; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public bool ShowCaption { get; set; } = true;
     }
 
     public class PanelControl : Panel
@@ -225,10 +218,9 @@ namespace DevExpress.XtraEditors
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
+    public enum BorderStyles { Default, NoBorder, HotFlat, UltraFlat, Style3D }
     public enum TextEditStyles { Standard, HideTextEditor, DisableTextEditor }
-    public enum ButtonPredefines { Glyph, Ellipsis, Combo, DropDown, Close, Delete, OK, Plus, Minus }
-    public enum PictureSizeMode { Clip, Stretch, Zoom, StretchHorizontal, StretchVertical, Squeeze }
+    public enum ButtonPredefines { Glyph, Combo }
     public class EditorButton
     {
         public EditorButton() { }
@@ -288,7 +280,6 @@ namespace DevExpress.XtraEditors.Controls
         public void Remove(object o) => l.Remove(o);
         public void RemoveAt(int i) => l.RemoveAt(i);
         public void Clear() => l.Clear();
-        public bool Contains(object o) => l.Contains(o);
         public int IndexOf(object o) => l.IndexOf(o);
         public void BeginUpdate() { }
         public void EndUpdate() { }
@@ -298,7 +289,7 @@ namespace DevExpress.XtraEditors.Controls
 
 namespace DevExpress.XtraEditors.Mask
 {
-    public enum MaskType { None, DateTime, DateTimeAdvancingCaret, Numeric, RegEx, Regular, Simple, Custom }
+    public enum MaskType { None, Numeric, Simple }
     public class MaskProperties { public string EditMask { get; set; } = ""; public MaskType MaskType { get; set; } public bool UseMaskAsDisplayFormat { get; set; } }
 }
 
@@ -334,7 +325,6 @@ namespace DevExpress.XtraEditors.Repository
         public Mask.MaskProperties Mask { get; } = new Mask.MaskProperties();
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
         public TextEditStyles TextEditStyle { get; set; }
-        public string NullText { get; set; }
     }
     public class RepositoryItemComboBox : RepositoryItemTextEdit
     {
@@ -343,7 +333,6 @@ namespace DevExpress.XtraEditors.Repository
         public ComboBoxItemCollection Items { get; }
         TextEditStyles st;
         public new TextEditStyles TextEditStyle { get => st; set { st = value; if (c is ComboBox b) b.DropDownStyle = value == TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList; } }
-        public int DropDownRows { get; set; } = 7;
     }
     public class RepositoryItemCheckedComboBoxEdit : RepositoryItemTextEdit
     {
@@ -369,16 +358,11 @@ namespace DevExpress.XtraEditors.Repository
         ProgressBar P => c as ProgressBar;
         public int Maximum { get => P?.Maximum ?? 100; set { if (P != null) P.Maximum = value; } }
         public int Minimum { get => P?.Minimum ?? 0; set { if (P != null) P.Minimum = value; } }
-        public int Step { get => P?.Step ?? 10; set { if (P != null) P.Step = value; } }
-        public bool ShowTitle { get; set; }
     }
     public class RepositoryItemPictureEdit : RepositoryItem
     {
         public RepositoryItemPictureEdit() { }
         public RepositoryItemPictureEdit(Control owner) : base(owner) { }
-        PictureSizeMode sm;
-        public PictureSizeMode SizeMode { get => sm; set { sm = value; if (c is PictureBox p) p.SizeMode = value == PictureSizeMode.Zoom || value == PictureSizeMode.Squeeze ? PictureBoxSizeMode.Zoom : value == PictureSizeMode.Clip ? PictureBoxSizeMode.Normal : PictureBoxSizeMode.StretchImage; } }
-        public bool ShowMenu { get; set; } = true;
     }
     public class RepositoryItemRadioGroup : RepositoryItem
     {

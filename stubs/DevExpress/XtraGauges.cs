@@ -49,7 +49,6 @@ namespace DevExpress.XtraGauges.Win
     {
         static readonly Color[] lamp = { Color.Gray, Color.Gray, Color.Red, Color.Orange, Color.LimeGreen };
         public List<IGauge> Gauges { get; } = new List<IGauge>();
-        public bool AutoLayout { get; set; } = true;
         public XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         protected override void OnPaint(PaintEventArgs e)
         {

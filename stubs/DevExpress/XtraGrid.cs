@@ -17,7 +17,7 @@ namespace DevExpress.Data
     public delegate void SelectionChangedEventHandler(object sender, SelectionChangedEventArgs e);
 }
 
-namespace DevExpress.Export { public enum ExportType { Default, DataAware, WYSIWYG } }
+namespace DevExpress.Export { public enum ExportType { Default, DataAware } }
 
 namespace DevExpress.XtraPrinting
 {
@@ -46,9 +46,9 @@ namespace DevExpress.XtraGrid
         public new object DataSource
         {
             get => ds;
-            set { ds = value; (main as GridView)?.PopulateFrom(Table); base.DataSource = value; }
+            set { ds = value; (main as GridView)?.PopulateFrom(DataView?.Table); base.DataSource = value; }
         }
-        internal DataTable Table => ds as DataTable ?? (ds as DataView)?.Table;
+        internal DataView DataView => ds as DataView ?? (ds as DataTable)?.DefaultView;
         public void ForceInitialize() { }
     }
 }
@@ -66,7 +66,12 @@ namespace DevExpress.XtraGrid.Columns
         public bool Visible { get => col.Visible; set => col.Visible = value; }
         public int VisibleIndex { get => col.DisplayIndex; set { if (col.DataGridView != null && value >= 0) col.DisplayIndex = Math.Min(value, col.DataGridView.Columns.Count - 1); } }
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
-        public void BestFit() { if (col.DataGridView != null) col.Width = col.GetPreferredWidth(DataGridViewAutoSizeColumnMode.AllCells, true); }
+        /// <summary>Widens the column to its caption and its widest cell text.</summary>
+        public void BestFit()
+        {
+            var g = col.DataGridView; if (g == null) return;
+            col.Width = g.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[col.Index].FormattedValue)).Concat(new[] { col.HeaderText }).Max(t => TextRenderer.MeasureText(t, g.Font).Width) + 12;
+        }
         public override string ToString() => FieldName;
     }
     public class GridColumnCollection : IEnumerable
@@ -85,7 +90,7 @@ namespace DevExpress.XtraGrid.Columns
 
 namespace DevExpress.XtraGrid.Views.Base
 {
-    public enum ScrollVisibility { Never, Always, Auto }
+    public enum ScrollVisibility { Auto, Always }
     public class BaseView : Component, ISupportInitialize
     {
         public string Name { get; set; }
@@ -109,11 +114,11 @@ namespace DevExpress.XtraGrid.Views.Base
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
-    public class GridOptionsView { public bool ShowGroupPanel { get; set; } = true; public bool ColumnAutoWidth { get; set; } = true; public bool ShowIndicator { get; set; } = true; }
+    public enum DrawFocusRectStyle { None, RowFocus }
+    public class GridOptionsView { public bool ShowGroupPanel { get; set; } = true; public bool ColumnAutoWidth { get; set; } = true; }
     public class GridOptionsSelection { public bool EnableAppearanceFocusedCell { get; set; } = true; public bool MultiSelect { get; set; } }
     public class GridOptionsCustomization { public bool AllowColumnMoving { get; set; } = true; }
-    public class PopupMenuShowingEventArgs : EventArgs { public bool Allow { get; set; } = true; }
+    public class PopupMenuShowingEventArgs : EventArgs { }
     public delegate void PopupMenuShowingEventHandler(object sender, PopupMenuShowingEventArgs e);
 
     /// <summary>The grid's columns and rows: cells are read and written in the bound table.</summary>
@@ -140,6 +145,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 g = value;
                 foreach (GridColumn c in Columns) g.Columns.Add(c.col);
                 g.SelectionChanged += (s, e) => SelectionChanged?.Invoke(this, new Data.SelectionChangedEventArgs());
+                g.CurrentCellChanged += (s, e) => { if (g.CurrentRow != null) focused = g.CurrentRow.Index; };
                 g.KeyDown += (s, e) => KeyDown?.Invoke(this, e);
                 g.Click += (s, e) => Click?.Invoke(this, e);
                 g.DoubleClick += (s, e) => DoubleClick?.Invoke(this, e);
@@ -151,31 +157,26 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (t == null || Columns.Count > 0) return;
             foreach (DataColumn dc in t.Columns) Columns.Add(new GridColumn { FieldName = dc.ColumnName, Caption = dc.ColumnName });
         }
-        public int RowCount => g?.Rows.Count ?? 0;
+        int focused = -1;
+        DataView V => g?.DataView;
+        public int RowCount => V?.Count ?? g?.Rows.Count ?? 0;
+        /// <summary>Index of the focused row; with a bound table it is the row's place in the table's view, as the grid shows it.</summary>
         public int FocusedRowHandle
         {
-            get => g?.CurrentRow?.Index ?? -1;
-            set { if (g != null && value >= 0 && value < g.Rows.Count) g.CurrentCell = g.Rows[value].Cells.Cast<DataGridViewCell>().FirstOrDefault(c => c.Visible); }
+            get => focused;
+            set { focused = value; if (g != null && value >= 0 && value < g.Rows.Count) g.CurrentCell = g.Rows[value].Cells.Cast<DataGridViewCell>().FirstOrDefault(c => c.Visible); }
         }
         /// <summary>Adds a row to the bound table (or the grid) and focuses it.</summary>
         public void AddNewRow()
         {
-            var t = g.Table;
-            if (t != null) t.Rows.Add(t.NewRow()); else g.Rows.Add();
-            FocusedRowHandle = g.Rows.Count - 1;
+            if (V != null) V.Table.Rows.Add(V.Table.NewRow()); else g.Rows.Add();
+            FocusedRowHandle = RowCount - 1;
         }
         public void SetRowCellValue(int row, GridColumn col, object value)
         {
-            if (g.Rows[row].DataBoundItem is DataRowView rv) rv[col.FieldName] = value ?? DBNull.Value;
+            if (V != null) V[row][col.FieldName] = value ?? DBNull.Value;
             else g.Rows[row].Cells[col.col.Index].Value = value;
         }
-        public object GetRowCellValue(int row, GridColumn col) => GetRowCellValue(row, col.FieldName);
-        public object GetRowCellValue(int row, string field)
-        {
-            if (row < 0 || row >= RowCount) return null;
-            return g.Rows[row].DataBoundItem is DataRowView rv ? rv[field] : g.Rows[row].Cells[Columns[field].col.Index].Value;
-        }
-        public object GetFocusedRowCellValue(string field) => GetRowCellValue(FocusedRowHandle, field);
-        public void UpdateCurrentRow() { g.EndEdit(); (g.CurrentRow?.DataBoundItem as DataRowView)?.EndEdit(); }
+        public void UpdateCurrentRow() => g.EndEdit();
     }
 }
