@@ -18,7 +18,7 @@ namespace DevExpress.XtraBars
     public class ItemClickEventArgs : EventArgs { public ItemClickEventArgs(BarItem item, object link) { Item = item; } public BarItem Item { get; } }
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
 
-    public class BarItemAppearances { public AppearanceObject Normal { get; } = new AppearanceObject(); public void SetFont(Font f) { Normal.Font = f; } }
+    public class BarItemAppearances { readonly BarItem o; internal BarItemAppearances(BarItem owner) { o = owner; } public AppearanceObject Normal { get; } = new AppearanceObject(); public void SetFont(Font f) { Normal.Font = f; Normal.Options.UseFont = true; o.Sync(); } }
 
     /// <summary>A command shown by a control for each of its links; the controls follow its caption, image, state and visibility.</summary>
     public class BarItem : Component
@@ -31,7 +31,8 @@ namespace DevExpress.XtraBars
         public int Width { get; set; }
         public StringAlignment TextAlignment { get; set; }
         public BarItemLinkAlignment Alignment { get; set; }
-        public BarItemAppearances ItemAppearance { get; } = new BarItemAppearances();
+        public BarItemAppearances ItemAppearance { get; }
+        public BarItem() { ItemAppearance = new BarItemAppearances(this); }
         public event ItemClickEventHandler ItemClick, ItemDoubleClick;
         public string Caption { get => cap; set { cap = value; Sync(); } }
         public Image Glyph { get => gl; set { gl = value; Sync(); } }
@@ -40,13 +41,13 @@ namespace DevExpress.XtraBars
         public bool Enabled { get => en; set { en = value; Sync(); } }
         internal void PerformClick() { if (en) OnClick(); }
         protected virtual void OnClick() => ItemClick?.Invoke(this, new ItemClickEventArgs(this, null));
-        protected void Sync() { foreach (var v in views) Show(v); }
+        internal void Sync() { foreach (var v in views) Show(v); }
         protected virtual void Show(Control v)
         {
             if (!(v is TextBox || v is ComboBox)) v.Text = cap;
             if (v is ButtonBase b) b.Image = lgl ?? gl;
             v.Enabled = en; v.Visible = vis != BarItemVisibility.Never;
-            if (ItemAppearance.Normal.Options.UseFont || ItemAppearance.Normal.Font != Control.DefaultFont) v.Font = ItemAppearance.Normal.Font;
+            if (ItemAppearance.Normal.Options.UseFont) v.Font = ItemAppearance.Normal.Font;
         }
         protected virtual Control NewView() { var b = new Button { AutoSize = true, TextImageRelation = TextImageRelation.ImageAboveText, FlatStyle = FlatStyle.Flat }; b.FlatAppearance.BorderSize = 0; b.Click += (s, e) => PerformClick(); return b; }
         internal Control CreateView() { var v = NewView(); views.Add(v); v.DoubleClick += (s, e) => ItemDoubleClick?.Invoke(this, new ItemClickEventArgs(this, null)); Show(v); return v; }

@@ -25,7 +25,7 @@ namespace DevExpress.XtraEditors
 
     public class LabelControl : Label
     {
-        public LabelControl() { Appearance = new AppearanceObject(this); }
+        public LabelControl() { Appearance = new AppearanceObject(this); AutoSize = true; }
         public AppearanceObject Appearance { get; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         LabelAutoSizeMode asm = LabelAutoSizeMode.Default;
