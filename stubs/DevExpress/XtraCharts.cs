@@ -49,7 +49,8 @@ namespace DevExpress.XtraCharts
     public class AxisLabel { public string TextPattern { get; set; } }
     public class ScaleBreakOptions { public bool Enabled { get; set; } }
     public class DateTimeScaleOptions { public ScaleMode ScaleMode { get; set; } public DateTimeMeasureUnit MeasureUnit { get; set; } public DateTimeGridAlignment GridAlignment { get; set; } public AggregateFunction AggregateFunction { get; set; } }
-    public class AxisBase { public AxisLabel Label { get; } = new AxisLabel(); public DateTimeScaleOptions DateTimeScaleOptions { get; } = new DateTimeScaleOptions(); }
+    public class AxisRange { public object MinValue { get; private set; } public object MaxValue { get; private set; } public void SetMinMaxValues(object minValue, object maxValue) { MinValue = minValue; MaxValue = maxValue; } }
+    public class AxisBase { public AxisLabel Label { get; } = new AxisLabel(); public DateTimeScaleOptions DateTimeScaleOptions { get; } = new DateTimeScaleOptions(); public AxisRange WholeRange { get; } = new AxisRange(); }
     public class Axis2D : AxisBase { public bool Interlaced { get; set; } public Color InterlacedColor { get; set; } public string VisibleInPanesSerializable { get; set; } }
     public class Axis : Axis2D { public ScaleBreakOptions AutoScaleBreaks { get; } = new ScaleBreakOptions(); }
     public class AxisX : Axis { }
