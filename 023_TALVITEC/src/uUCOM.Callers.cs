@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
+using DevExpress.XtraCharts;
 using ZENNENIX;
 using PRIRENOR;
 
@@ -137,6 +138,24 @@ namespace TALVITEC
             catch (Exception ex)
             {
                 fuSaveLog("fuSectionHelpForm", ex);
+            }
+        }
+
+        /// <summary>
+        /// Fits the trend chart's axes to the data gathered so far: values from min to max with a tenth
+        /// of the span (at least 1) to spare either side, dates from the first to the last measurement.
+        /// </summary>
+        public void fuSetSeriesType(ChartControl chartTemp, Series seriesTemp, float sngMaxValue, float sngMinValue, DateTime dtMaxArg, DateTime dtMinArg)
+        {
+            try
+            {
+                float sngMargin = Math.Max((sngMaxValue - sngMinValue) / 10, 1);
+                ((XYDiagram)chartTemp.Diagram).AxisY.WholeRange.SetMinMaxValues(sngMinValue - sngMargin, sngMaxValue + sngMargin);
+                ((XYDiagram)chartTemp.Diagram).AxisX.WholeRange.SetMinMaxValues(dtMinArg, dtMaxArg);
+            }
+            catch (Exception ex)
+            {
+                fuSaveLog("fuSetSeriesType", ex);
             }
         }
 
