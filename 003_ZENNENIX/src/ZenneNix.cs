@@ -176,6 +176,14 @@ namespace ZENNENIX
         idcard = 410, kidcard = 411, no_cassette = 412, no_consent_or_id_card = 413, no_paper_or_paper_end = 414, none = 415,
         open_cassettecover = 416, open_frontcover = 417, out_of_media = 418, printing = 419, receiveDataAssayComplete = 420, receiveDataOKState = 421,
         serialing = 422, success_auth = 423, success_authenticity = 424, userResultData = 425, user_cancel = 426,
+        ACK_1 = 427, A_1 = 428, A_2 = 429, A_3 = 430, A_4 = 431, A_5 = 432,
+        A_6 = 433, A_6_Last_Print = 434, A_7 = 435, B15 = 436, B6 = 437, BillNormalCheckLockup1 = 438,
+        C6 = 439, ERROR_REMEASURE1 = 440, ERROR_REMEASURE2 = 441, ERROR_REMEASURE3 = 442, ERROR_REMEASURE4 = 443, ERROR_REMEASURE5 = 444,
+        ERROR_REMEASURE6 = 445, ERROR_REMEASURE9 = 446, EVENT_0 = 447, EVENT_57 = 448, E_6 = 449, Health1_Check = 450,
+        Health2_Check = 451, Health3_Check = 452, Health4_Check = 453, Health5_Check = 454, Measure_End_a4 = 455, Measure_End_b2 = 456,
+        Measure_End_c7 = 457, Measure_End_d5 = 458, Measure_End_e7 = 459, Measure_End_f7 = 460, Measure_End_g5 = 461, Measure_End_h5 = 462,
+        Measure_ack5_p = 463, P_1 = 464, P_1_Color = 465, QUERY_KID_99 = 466, Q_15 = 467, Q_6 = 468,
+        optionSetting1State = 469, optionSetting2State = 470,
     };
    
     /// <summary>
