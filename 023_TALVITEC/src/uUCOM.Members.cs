@@ -10,12 +10,12 @@ namespace TALVITEC
     // Codes used by the judging functions of uUCOM.9, .10, .12 and .13.
     public enum enm_MeasureWanted { WEIGHT, LBM, SLM, TBW, PROTEIN, MINERAL, BODYFAT, PBFRATE, MBF, SLM_PART_ARM, SLM_PART_FOOT, SLM_PART_TRUNK,
                                     LBM_PART_ARM, LBM_PART_FOOT, LBM_PART_TRUNK, BCM, BONESLIM, ICW, ECW }
-    public enum _enSC_ItemUse { NotUse, Use }
+    public enum _enSC_ItemUse { Use = 1 }
     public enum enm_StatusType { UNDER, IDEAL_WEIGHT, OVER }
     public enum enm_BMIJudgeType { UNDER, STANDARD, OVERWEIGHT }
     public enum enm_MBFGrade { BODY_SHORT, BODY_GOOD, BODY_TOO_MUCH }
-    public enum enm_ProteinGrade { BODY_SHORT, BODY_GOOD }
-    public enum enm_Gender { FEMALE, MALE }                        // "sex" 1 is male
+    public enum enm_ProteinGrade { BODY_SHORT }
+    public enum enm_Gender { MALE = 1 }                            // "sex" 1 is male
     public enum enm_UnitMode { KG, UNIT_English, LBM = UNIT_English } // gnu_SYS_UnitMode 0 metric, 1 British
     // control_guide_for_me (CheckControl_guide_for_me): 1 fat, 2 muscle, 3 diet.
     public enum enm_ControlGuideType { MBF = 1, Muscle, Diet }
