@@ -46,19 +46,31 @@ namespace ZenreLio.Tests
         }
 
         [Fact]
-        public void QrCodeImageDecodesToItsText()
+        public void ResultSheetQrCodeDecodesToTheMeasurementText()
         {
-            string text = "https://qr.scanlink.example/qview.aspx?bcadata=Mf2401011230AB12********X1035+1700@";
-            uCOM.Create_QRCode(dir + "\\QRCODE.BMP", text);
+            var ucom = new TALVITEC.uUCOM { gs_LogFullFileName = com.gs_LogFullFileName };
+            foreach (var field in new[] { "received_date", "id_number", "sex", "age", "height" })
+                ucom.INTERFACE_PROTOCOL_TOTAL.Add(field, new TALVITEC.PROTOCOL_DATA { COLTYPE = "T" });
+            ucom.SetInterData("received_date", "2024-12-13 10:45");
+            ucom.SetInterData("id_number", "AB12");
+            ucom.SetInterData("sex", "1");
+            ucom.SetInterData("age", "35");
+            ucom.SetInterData("height", "170.5");
+
+            // The result sheet's QR code, at the path the device libraries give.
+            ucom.Picture_Print_Measure_QRCODE_Create_BCA_160518("Mf", dir + "\\QRCODE.BMP");
             string file = Path.Combine(dir, "QRCODE.BMP");
 
             using (Bitmap bmp = new Bitmap(file))
                 Assert.Equal(bmp.Width, bmp.Height);
             Process zbar = Process.Start(new ProcessStartInfo("zbarimg", "--quiet --raw \"" + file + "\"")
             { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
-            string decoded = zbar.StandardOutput.ReadToEnd();
+            string decoded = zbar.StandardOutput.ReadToEnd().TrimEnd('\n');
             zbar.WaitForExit();
-            Assert.Equal(text, decoded.TrimEnd('\n'));
+            string head = ucom.gsu_SYS_QRCode_Http + "braledor?bcadata=Mf" + "EN0100" + "2412131045";
+            Assert.StartsWith(head, decoded);
+            string id = ucom.fuFormatSetLengthChar("AB12", TALVITEC.uUCOM.CNU_MATRIX_X_CNT, '*', enm_Direction.Left);
+            Assert.Equal(id + "1" + "035" + "1705", decoded.Substring(head.Length, id.Length + 8));
         }
     }
 }
