@@ -25,7 +25,7 @@ namespace ZENNENIX
     public enum enm_BMI : int { INTERNAL, EXTERNAL,INTERNAL_DH };
     public enum enm_WindowsType : int { WIN_OTHER, WIN_2000, WIN_XP, WIN_VISTA, WIN_7, WIN_8, WIN_81 };//윈도우 버전
     public enum enm_DBType : int { MSSQL, LOCALDB, MSSQL_2012 };
-    public enum enm_DBOrderBy : int { ASC, DESC };
+    public enum enm_DBOrderBy : int { ASC, DESC, pname, Asc = ASC, Desc = DESC, Descending = DESC, enm_OrderBy_DESC = DESC, receivedateASC = ASC, receivedateDESC = DESC };
     public enum enm_Activate : int { Off, On };
 
     public enum enm_MachineType : int { BCA,BPM,FA48,EX1300};
