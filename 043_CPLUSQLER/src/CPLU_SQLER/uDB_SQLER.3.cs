@@ -12,7 +12,6 @@ namespace CPLU_SQLER
     public sealed partial class uDB_SQLER : uDB_MSSQL
     {
         #region 생성자 선언
-        private uUCOM m_UCOM;
 
         #endregion
 

@@ -15,7 +15,6 @@ namespace CPLU_SQLER
     {
         #region Local Variable
 
-        private TALVITEC.uUCOM m_UCOM;
 
         #endregion
 

@@ -5,7 +5,6 @@ namespace CPLU_SQLER
 {
     public sealed partial class uDB_SQLER : CPLC_MSSQL.uDB_MSSQL
     {
-        private TALVITEC.uUCOM m_UCOM;
 
         #region - Get Method -
         /// <summary>

@@ -43,7 +43,7 @@ namespace CPLU_SQLER
         /// Each member name is used through ToString() as the literal database table name, so a
         /// member must be spelled exactly like its table, including case where the server collation
         /// is case-sensitive. The implicit numeric values follow declaration order, 0 through 10,
-        /// matching the order of TABLES_LIST.
+        /// matching the order of TABLES_LIST; the members after device_cert name tables only other parts use.
         /// </summary>
         public enum enm_DBTables
         {
@@ -57,7 +57,13 @@ namespace CPLU_SQLER
             member_interface_data,
             member_interface_data_ksg,
             easyx48h_data,
-            device_cert
+            device_cert,
+            person_unit_machine,
+            clinic_info,
+            machine_select_interface,
+            machine_setup,
+            smtp_setup,
+            Jnc_Exercise_Clinic_Log
         }
 
         /// <summary>
@@ -68,6 +74,8 @@ namespace CPLU_SQLER
         {
             v_member,
             v_data,
+            VIEW_CPD3000,
+            VIEW_CPD3200,
         }
 
         /// <summary>
