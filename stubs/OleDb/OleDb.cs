@@ -153,8 +153,9 @@ public class OleDbDataAdapter
                     for (int i = 0; i < r.FieldCount; i++)
                     {
                         object v;
-                        // A DATETIME written as text in another layout than ISO is read as SQL Server would.
-                        try { v = r.GetValue(i); } catch (FormatException) { v = DateTime.Parse(r.GetString(i), CultureInfo.CurrentCulture); }
+                        // A DATETIME written as text in another layout than ISO is read as SQL Server would;
+                        // an empty string, which SQL Server stores as 1900-01-01, is read as that date.
+                        try { v = r.GetValue(i); } catch (FormatException) { string s = r.GetString(i); v = s.Trim().Length == 0 ? new DateTime(1900, 1, 1) : DateTime.Parse(s, CultureInfo.CurrentCulture); }
                         row[i] = v is DBNull ? v : Convert.ChangeType(v, t.Columns[i].DataType, CultureInfo.InvariantCulture);
                     }
                     t.Rows.Add(row);
