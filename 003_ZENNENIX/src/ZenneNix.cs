@@ -24,13 +24,19 @@ namespace ZENNENIX
     /// </summary>
     public enum enm_BMI : int { INTERNAL, EXTERNAL,INTERNAL_DH };
     public enum enm_WindowsType : int { WIN_OTHER, WIN_2000, WIN_XP, WIN_VISTA, WIN_7, WIN_8, WIN_81 };//윈도우 버전
-    public enum enm_DBType : int { MSSQL, LOCALDB, MSSQL_2012 };
-    public enum enm_DBOrderBy : int { ASC, DESC, pname, Asc = ASC, Desc = DESC, Descending = DESC, enm_OrderBy_DESC = DESC, receivedateASC = ASC, receivedateDESC = DESC };
+    public enum enm_DBType : int { MSSQL, LOCALDB, MSSQL_2012,
+        // Names the programs compare with the registry and radio values by ToString(), so each is its own member.
+        EXPRESS, LOCAL, SERVER, MDB, OLEDB, INI, MSMYSQL, MSSQL_EXPRESS2005, MSSQL_EXPRESS2005_LOCAL, MSSQL_EXPRESS2014 };
+    public enum enm_DBOrderBy : int { ASC, DESC,
+        // Other names for the same order of received_date; pname orders by name.
+        Asc = ASC, receivedateASC = ASC, Desc = DESC, Descending = DESC, enm_OrderBy_DESC = DESC, receivedateDESC = DESC, pname };
     public enum enm_Activate : int { Off, On };
 
-    public enum enm_MachineType : int { BCA,BPM,FA48,EX1300};
+    public enum enm_MachineType : int { BCA,BPM,FA48,EX1300,
+        // Body types of the BCA devices (uUCOM picks print pages and section certifications by them).
+        Stand, Right, Wrestler, Braravia_Stand };
 
-    public enum enm_RoundType : int { ROUND,CEILING};
+    public enum enm_RoundType : int { ROUND,CEILING, Round = ROUND, kCeiling = CEILING };
 
     /// <summary>
     /// Flags are meant to be combined with bitwise OR, as with the Win32 PlaySound flags. SND_SYNC
@@ -128,15 +134,83 @@ namespace ZENNENIX
         SERIAL_RECONNECT = 32,
         SECONDARY_SERIAL_RECONNECT = 33,
         MESSAGE_RETURN_READY = 34,
+
+        // Names of the main program for the states above.
+        loopState = LOOP_STATE, loopStateStay = LOOP_STATE_STAY, bcaCertifyOKState = PORT_CERTIFY_SUCCESS, bcaCertifyNGState = PORT_CERTIFY_FAILED,
+        // States of the devices' own protocols, each its own value from 200 up.
+        A = 200, Ack = 201, AdsMode = 202, BeforeExamine = 203, BillErrorStatusCheck = 204, BillEtcMotorOn = 205,
+        BillFeedingStatus_R = 206, BillForeverCheckSensor = 207, BillInputDeviceSelectReset = 208, BillInputRecvOk_R = 209, BillInputRecvStop_R = 210, BillNoEtcTroubleCheck = 211,
+        BillReadyCheck = 212, BillStopBussinessEnd = 213, CONNECT = 214, CONNECT_OK = 215, Calibration = 216, CheckMachine = 217,
+        CommSucessReceived = 218, Connected = 219, DATA_RECEIVE = 220, DATA_RECEIVE_RETRY = 221, DATA_REQUEST = 222, DATA_REQUEST_RETRY = 223,
+        DEVICE_ERROR = 224, DEVICE_STATUS = 225, DataIsUsed = 226, Delete = 227, Device_Error = 228, Device_License_Fail = 229,
+        DoneChange = 230, DoneComplete = 231, DonePrintImage = 232, DoneTest = 233, DoneTrim = 234, DoneWaiting = 235,
+        DoneWrite = 236, ERROR_FAIL_COMPLETE_CMD = 237, ERROR_REMEASURE = 238, E_KidSendOkComingPrintEnd = 239, Empty_SendMemberInfo = 240, Get_Data_Call_Fail = 241,
+        Get_Data_Call_OK = 242, Health_Check = 243, Health_Check_Kids = 244, Health_Nine_Check = 245, INIT = 246, IdleMode_Ack = 247,
+        KID_WARNNING = 248, License_Fail = 249, License_Ok = 250, MACHINE_DATA_COMPLETE = 251, MACHINE_VERIFY_CHECK = 252, MACHINE_VERIFY_OK = 253,
+        MACHINE_WARNING = 254, MEASURE_CLOTHESAMOUNTERROR = 255, MEASURE_CLOTHESAMOUNTWARNING = 256, MEASURE_COMPLETE = 257, MEASURE_EXCESSCHANGE = 258, MEASURE_HEIGHTIMFORMATION = 259,
+        MEASURE_ING = 260, MEASURE_LOAD_SKIP_COMPLETE = 261, MEASURE_LOAD_START = 262, MEASURE_MUSCOVER = 263, MEASURE_RESISTANCE = 264, MEASURE_RETEST = 265,
+        MEASURE_START = 266, MEASURE_TIMEOUT = 267, MEASURE_WEIGHTABNORMITY = 268, MEASURE_WEIGHT_FINISH = 269, MEMBER_SEND = 270, MEMBER_SEND_OK = 271,
+        MachineCertification_Ack = 272, MachineCertification_Ack_Fail = 273, Machine_Model_Type = 274, MeasureMode_Ack = 275, MeasureMode_Nak = 276, Measure_ing = 277,
+        Message_Mode = 278, ModeStart_Ack = 279, ModeStart_AutoCommunCheckMode_Ack = 280, ModeStart_IdleMode_Ack = 281, ModeStart_MeasureMode_Ack = 282, ModeStart_NextMeasure_Ack = 283,
+        ModeStart_ResultInputMode_Ack = 284, ModeStart_ResultMode_Ack = 285, ModeStart_SampleDilutionMode_Ack = 286, ModeStart_SelectMode_Ack = 287, NextMode_Ack = 288, OnMachine = 289,
+        Other_Command_Error = 290, Other_Command_Error_InfoCheck = 291, P_end = 292, QCCheckOk = 293, QUERY = 294, QUERY_FAIL = 295,
+        QUERY_MEASURE = 296, QUERY_SUCCESS = 297, READY = 298, ReceiveError = 299, Receive_IMG_Complate = 300, ReceivedCaseMemberConfData = 301,
+        ReplayNSearch = 302, ReplyError = 303, ReplyInformation = 304, ReplyMachineInformation = 305, ReplyPrintImage = 306, ReplyPrintPreviewImage = 307,
+        ReplySearch = 308, Request = 309, ResponseCountFail = 310, ResponseVer = 311, Response_Check = 312, Response_SendMember = 313,
+        Response_Start = 314, ResultMode_Error = 315, Result_NotYet = 316, Result_OK = 317, SERIAL_CONNECT_OK = 318, SERIAL_DATA_CALL = 319,
+        SERIAL_DATA_FINISH_X_DATA = 320, SERIAL_DATA_RECEIVE = 321, SERIAL_DATA_RESEND = 322, SERIAL_DATA_RESEND_REQUEST = 323, SERIAL_DATA_SEND = 324, SERIAL_DATA_SEND_ACK = 325,
+        SERIAL_SEND = 326, SERIAL_SEND_BUSY = 327, SERIAL_SEND_CANCEL = 328, SERIAL_SEND_ERROR = 329, SERIAL_SEND_MEM_INIT = 330, SERIAL_SEND_NEXT = 331,
+        SERIAL_SEND_NO_MEMBER_DATA = 332, SERIAL_SEND_STATUS_OK = 333, SERIAL_SEND_VALUE_WEAKHARD = 334, SERIAL_STATUS_CONNECTION_OK = 335, STATUS_ERROR = 336, STATUS_MEASURE_END = 337,
+        STATUS_MEASURING = 338, STATUS_MEMBER_WAIT = 339, STATUS_MEMORY = 340, STATUS_PRINTING = 341, STATUS_READY = 342, STATUS_SETTING = 343,
+        SendMachineAuthNo_R = 344, SendMachineAuthOk_R = 345, SendMoneyCheck_R = 346, SendMoneyCheck_S = 347, SendMultiMode_S = 348, SendMultisInputMode_R = 349,
+        SendPreKikoMeasure = 350, SendPreUserMeasure = 351, SendReadyCheck_R_NoSettingDev = 352, SendSerialCheckError_R = 353, SendStatusAnalysis_R = 354, Send_Logo = 355,
+        Send_Logo_File_Control = 356, Send_Member_Fail = 357, Send_Member_Info_Ok = 358, Send_Member_Ok = 359, Send_Member_Ok_kid = 360, Send_PreData_Ok = 361,
+        Serial_Status_COM_VERSION_CHECK = 362, Serial_Status_EJECTING_PAPER = 363, Serial_Status_EJECTING_PAPER_KID = 364, Serial_Status_MACHINE_CERTIFY_BLACK = 365, Serial_Status_MACHINE_CERTIFY_WHITE = 366, Serial_Status_MACHINE_NAME_OK = 367,
+        Serial_Status_MACHINE_STATUS_BRAKE = 368, Serial_Status_MACHINE_STATUS_CARRYERROR = 369, Serial_Status_MACHINE_STATUS_CARTRIDGENOTFIT = 370, Serial_Status_MACHINE_STATUS_COVEROPEN = 371, Serial_Status_MACHINE_STATUS_FAIL = 372, Serial_Status_MACHINE_STATUS_NAK = 373,
+        Serial_Status_MACHINE_STATUS_PAPEREMPTY = 374, Serial_Status_MACHINE_STATUS_PAPERMOTORERROR = 375, Serial_Status_MACHINE_STATUS_PRINTING = 376, Serial_Status_MACHINE_STATUS_PRINTING_KID = 377, Serial_Status_MACHINE_STATUS_READY = 378, Serial_Status_MACHINE_STATUS_RIBBONERROR = 379,
+        Serial_Status_PRINTING = 380, Serial_Status_PRINTING_FINISH = 381, Serial_Status_SUCCESSFUL_PAPER_FEED = 382, StartTest = 383, Start_Check = 384, StatusModeRec = 385,
+        SubMainVersionApp = 386, Success = 387, Test_or_Message_Mode = 388, UnBalanced = 389, Use_Available = 390, Verify_Fail = 391,
+        Verify_Success = 392, WAIT = 393, WEIGHT_RETEST = 394, bpmFirstDataOKState = 395, bpmLastDataOKState = 396, bpmMomentaryDataOKState = 397,
+        checkSynEndColon = 398, checkSynStartCologne = 399, dataRecError = 400, dataRecOKState = 401, dataRequest = 402, device_error = 403,
+        device_off = 404, device_on = 405, device_reset = 406, fail_authenticity = 407, fail_or_cancel = 408, generalError = 409,
+        idcard = 410, kidcard = 411, no_cassette = 412, no_consent_or_id_card = 413, no_paper_or_paper_end = 414, none = 415,
+        open_cassettecover = 416, open_frontcover = 417, out_of_media = 418, printing = 419, receiveDataAssayComplete = 420, receiveDataOKState = 421,
+        serialing = 422, success_auth = 423, success_authenticity = 424, userResultData = 425, user_cancel = 426,
+        ACK_1 = 427, A_1 = 428, A_2 = 429, A_3 = 430, A_4 = 431, A_5 = 432,
+        A_6 = 433, A_6_Last_Print = 434, A_7 = 435, B15 = 436, B6 = 437, BillNormalCheckLockup1 = 438,
+        C6 = 439, ERROR_REMEASURE1 = 440, ERROR_REMEASURE2 = 441, ERROR_REMEASURE3 = 442, ERROR_REMEASURE4 = 443, ERROR_REMEASURE5 = 444,
+        ERROR_REMEASURE6 = 445, ERROR_REMEASURE9 = 446, EVENT_0 = 447, EVENT_57 = 448, E_6 = 449, Health1_Check = 450,
+        Health2_Check = 451, Health3_Check = 452, Health4_Check = 453, Health5_Check = 454, Measure_End_a4 = 455, Measure_End_b2 = 456,
+        Measure_End_c7 = 457, Measure_End_d5 = 458, Measure_End_e7 = 459, Measure_End_f7 = 460, Measure_End_g5 = 461, Measure_End_h5 = 462,
+        Measure_ack5_p = 463, P_1 = 464, P_1_Color = 465, QUERY_KID_99 = 466, Q_15 = 467, Q_6 = 468,
+        optionSetting1State = 469, optionSetting2State = 470,
     };
    
     /// <summary>
     /// Members follow the default numbering, so the position of each language is its integer value.
     /// </summary>
-    public enum enm_LANGuage : int { KOR, ENG, CHN, JPN, GER, POL, NOR,ITA,ARE}; 
+    public enum enm_LANGuage : int { KOR, ENG, CHN, JPN, GER, POL, NOR,ITA,ARE,
+        // Further languages and regional layouts; callers use these names only: ToString() is matched against the language lists of the sections (e.g. "KOR|ENG|THA|TUR|RUS|PRT") and names image folders.
+        THA, TUR, RUS, PRT, SPA, SWE, FIN, DAN, AFR, KOR_EN, IRN, SGP, KAZ, MAY };
 
-    public enum enm_Align : int { Left, Right, Center, Top, Bottom, Middle };
-    public enum enm_Direction : int { Left, Right };
+    public enum enm_Align : int { Left, Right, Center, Top, Bottom, Middle,
+        // Other names for the same alignments. uUCOM.fuDrawTextAlignPos reads Left/Right/Center across and
+        // Top (text hangs below the point), Middle and Bottom (text ends at the point) down.
+        Align_Left = Left, LEFT = Left, left = Left, Z_Left = Left, enmAlign_Left = Left, lc = Left, lt = Left,
+        LEFT_Align = Left, Left_Align = Left, alLeft = Left, eLeftTop = Left, enmLeft = Left, start = Left, Middle_Left = Left, eLeft = Left, LC = Left,
+        Align_Right = Right, right = Right, enmAlign_Right = Right, RIGHT = Right, Right_Align = Right, alRight = Right, enmRight = Right, end = Right, RC = Right,
+        Align_Center = Center, CENTER = Center, center = Center, Z_H_Center = Center, enmAlign_Center = Center, enmCenter = Center, ct = Center, TopCenter = Center,
+        Center_Align = Center, Horizontal_Center = Center, al_center = Center, eCenter = Center,
+        Align_Center_TCT0 = Top, TOP = Top, top = Top, Z_Top = Top, enmAlign_Top = Top, enmUpCenter = Top, Tab = Top, Charactor = Top, TopLeft = Top,
+        Align_Center_TCT100 = Bottom, BOTTOM = Bottom, bottom = Bottom, Z_Bottom = Bottom, BottomCenter = Bottom, enmDownCenter = Bottom,
+        Bottom_Align = Bottom, DOWN = Bottom, al_bottom = Bottom, eLeftBottom = Bottom, enmVerBottom = Bottom, eBase_Left = Bottom,
+        Align_Center_TCT50 = Middle, MIDDLE = Middle, Vcenter = Middle, Z_VCenter = Middle, enmAlign_Middle = Middle, MiddleCenter = Middle, l_mc = Middle, a_mc = Middle, t_mc = Middle,
+        Align_Middle = Middle, MID = Middle, Mid = Middle, VCenter = Middle, VCenter_Align = Middle, Veritical_Center = Middle, alCenter = Middle,
+        al_middle = Middle, enmVertraight = Middle, enmVerCenter = Middle, middle = Middle, Middle_Left_Tail = Middle, eMiddle = Middle };
+    public enum enm_Direction : int { Left, Right,
+        // Other names: Left pads in front ("7" -> "007"), Right pads behind.
+        LEFT = Left, kLeft = Left, Front = Left, FRONT = Left, BEFORE = Left, Forword = Left, enmLeftFill = Left, enm_L = Left,
+        right = Right, RIGHT = Right, efmRight = Right, enm_RightTo = Right, jstRight = Right, eRight = Right, Direction_RIGHT = Right, BACKWARD = Right, enmNarrationOnRight = Right };
 
     /// <summary>
     /// Default value leaves every string null and the port 0, so set each field before use.
@@ -145,6 +219,7 @@ namespace ZENNENIX
     {   
         public string sDicomFullFileName; //다이콤전체경로+파일명 
         public string sImageFullFileName; //이미지전체경로+파일명 
+        public string sImageFullFileName_1; //두 번째 페이지 이미지전체경로+파일명
         
         //다이콤 서버에 넘겨주기 위한 정보 시작
         
