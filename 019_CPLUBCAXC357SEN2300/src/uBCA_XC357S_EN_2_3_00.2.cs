@@ -118,7 +118,7 @@ namespace CPLU_BCA_XC357S_EN_2_3_00
                     // English labels are wider, so age and weight move 3 units right; height and
                     // sex stay where they are.
                     sngTabX = 0;
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENGLISH) { sngTabX = 3; }
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENG) { sngTabX = 3; }
                     //Age
                     m_UCOM.fuDrawTxtData(grBackground, new PointF(157.1f + sngTabX, 15.4f), fntText10b, fontBrush, m_UCOM.GetInterData("age"), enm_Align.RC);
                     //Weight
@@ -464,7 +464,7 @@ namespace CPLU_BCA_XC357S_EN_2_3_00
                                                 fntText10b, fontBrush, sTempText, 25f, enm_Align.RC);
 
                     sngTabX = 0f;
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENGLISH) { sngTabX = 2; }
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENG) { sngTabX = 2; }
                     m_UCOM.fuDrawTxtData(grBackground, new PointF(168.0f, 81.2f + sngTabX), fntText8, fontBrush, m_UCOM.GetInterData("bmi"), enm_Align.RC);
                     // The unit is written with spaces where the exponent goes, and the "2" is
                     // drawn next in a smaller font, 0.3 units higher, to act as a superscript.
@@ -660,13 +660,13 @@ namespace CPLU_BCA_XC357S_EN_2_3_00
                     sngWidthInterval = 0f; 
                     // English moves the BCM value 10 units right and the calorie value 5 units
                     // right, to leave room for longer labels.
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENGLISH) { sngTabX = 10f; }else{ sngTabX = 0; }
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENG) { sngTabX = 10f; }else{ sngTabX = 0; }
                     
                     m_UCOM.fuDrawTxtData(grBackground, new PointF(sngWidthXPoint + sngTabX, sngWidthYPoint + sngWidthYDiffPostion * 0), fntText10b, fontBrush, m_UCOM.GetInterData("bcm"), enm_Align.RC);
                     m_UCOM.fuDrawTxtData(grBackground, new PointF(sngWidthXPoint + sngTabX + sngWidthInterval, sngWidthYPoint + sngWidthYDiffPostion * 0), fntText9, fontBrush, "Kg   [" + m_UCOM.GetInterData("bcm_low") + " ~ " + m_UCOM.GetInterData("bcm_top") + "]", enm_Align.LC);
                     m_UCOM.fuDrawTxtData(grBackground, new PointF(sngWidthXPoint, sngWidthYPoint + sngWidthYDiffPostion * 1), fntText10b, fontBrush, m_UCOM.GetInterData("bmr"), enm_Align.RC);
                     m_UCOM.fuDrawTxtData(grBackground, new PointF(sngWidthXPoint + sngWidthInterval, sngWidthYPoint + sngWidthYDiffPostion * 1), fntText9, fontBrush, "Kcal", enm_Align.LC);
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENGLISH) { sngTabX = 5f; }else{ sngTabX = 0; }
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENG) { sngTabX = 5f; }else{ sngTabX = 0; }
                     
                     m_UCOM.fuDrawTxtData(grBackground, new PointF(sngWidthXPoint + sngTabX + 33f, sngWidthYPoint + sngWidthYDiffPostion * 1), fntText10b, fontBrush, m_UCOM.GetInterData("calory"), enm_Align.RC);
                     m_UCOM.fuDrawTxtData(grBackground, new PointF(sngWidthXPoint + sngTabX + 33f + sngWidthInterval, sngWidthYPoint + sngWidthYDiffPostion * 1), fntText9, fontBrush, "Kcal", enm_Align.LC);
@@ -1015,7 +1015,7 @@ namespace CPLU_BCA_XC357S_EN_2_3_00
                     //Height
                     m_UCOM.fuDrawTxtData(grBackground, new PointF(96.5f, 15.4f), fntText10b, fontBrush, m_UCOM.GetInterData("height"), enm_Align.RC);
                     sngTabX = 0;
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENGLISH) { sngTabX = 3; }
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENG) { sngTabX = 3; }
                     //Age
                     m_UCOM.fuDrawTxtData(grBackground, new PointF(157.1f + sngTabX, 15.4f), fntText10b, fontBrush, m_UCOM.GetInterData("age"), enm_Align.RC);
                     //Weight
@@ -1477,7 +1477,7 @@ namespace CPLU_BCA_XC357S_EN_2_3_00
                     else {sMeasureTemp = string.Empty;}
 
                     // Non-English sheets add an extra title line 4.5 units above the item title.
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENGLISH)
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENG)
                     {
 
                         m_UCOM.fuDrawTxtData(grBackground, new PointF(sWidthXPoint, sWidthYPoint - 4f), fntText10b, fontBrush, m_LANG.GetMsgValue("INI_STUDY_ITEM", "strStudyItemTitle"), enm_Align.LC);
@@ -1705,7 +1705,7 @@ namespace CPLU_BCA_XC357S_EN_2_3_00
                         if (nAge < 1) { nAge = 1; }
 
                         // Graph Body Start
-                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.KOREAN)
+                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.KOR)
                         {
                             // nAge - 1
                             sWidthXPoint = 17f;
@@ -1753,7 +1753,7 @@ namespace CPLU_BCA_XC357S_EN_2_3_00
                         pointDrawPoint = new PointF(sWidthXPoint + sWidthInterval * (nAge - sngTabX), sWidthYPoint - sngCalc * (sngHeight - sngTabY));
                         m_UCOM.fuDrawCircle(grBackground, fontBrush, new SizeF(sngWidthYDiffPostion, sngWidthYDiffPostion), pointDrawPoint, true);
  
-                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.KOREAN)
+                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.KOR)
                         {
                             sWidthXPoint = 17f;
                             sWidthYPoint = 208.5f;

@@ -744,7 +744,7 @@ namespace CPLU_BCA_XC357S_EN_2_3_00
 			string sPrevHeight = string.Empty;
 
 			// ID
-			sID = m_UCOM.fuFormatSetLengthChar(MemberID, m_UCOM.gnu_SYS_Use_ID_Number, ' ');
+			sID = m_UCOM.fuFormatSetLengthChar(MemberID, m_UCOM.gnu_SYS_Use_ID_Number, ' ', ZENNENIX.enm_Direction.Right);
 
 			// 이름
 			sName = MemberName.Trim();

@@ -44,12 +44,12 @@ namespace CPLU_BCA_XC357S_EN_2_3_00
 		/// Fixed language for this profile; the constructor also uses it when it has to load a
 		/// language library.
 		/// </summary>
-		public enm_LANGuage de_opt_language { get { return enm_LANGuage.ENGLISH; } }
+		public enm_LANGuage de_opt_language { get { return enm_LANGuage.ENG; } }
 
 		/// <summary>
 		/// This profile applies the Asian BMI only.
 		/// </summary>
-		public enm_BMI de_opt_Apply_BMI { get { return enm_BMI.Asian_only; } }
+		public enm_BMI de_opt_Apply_BMI { get { return enm_BMI.INTERNAL; } }
 
 
 		/// <summary>
@@ -187,7 +187,7 @@ namespace CPLU_BCA_XC357S_EN_2_3_00
 		/// <summary>
 		/// This model is a standing analyzer.
 		/// </summary>
-		public enm_MachineType de_opt_machine_type { get { return enm_MachineType.Standing; } }
+		public enm_MachineType de_opt_machine_type { get { return enm_MachineType.Stand; } }
 
 		/// <summary>
 		/// Member image area of 224 × 24 pixels; at one bit per pixel that is 224 × 24 / 8 = 672

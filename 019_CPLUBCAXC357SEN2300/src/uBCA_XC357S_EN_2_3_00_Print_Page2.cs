@@ -114,7 +114,7 @@ namespace CPLU_BCA_XC357S_EN_2_3_00
 							float AgeX = 0;
 							// Spanish labels are wider, so the age and weight values shift right
 							// by 3 units.
-							if (m_UCOM.gnu_SYS_Language == enm_LANGuage.lan_Spa)
+							if (m_UCOM.gnu_SYS_Language == enm_LANGuage.SPA)
 							{
 								AgeX = 3;
 							}
