@@ -185,7 +185,7 @@ namespace CPLU_BCA_X_SCAN_PLUS_950_EN_3_1_00
 
                     // The English template has wider labels, so age and weight move 5–6 units to
                     // the right.
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.INI_LANG_ENGLISH)
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENG)
                     {
                         m_UCOM.fuDrawTxtData(this_osGraphics, new PointF(162.1f, 15.4f), txtTITLE1, myBrush_Impedance, m_UCOM.GetInterData("age"), enm_Align.enmRight, enm_Align.enmVertraight);
                         m_UCOM.fuDrawTxtData(this_osGraphics, new PointF(135.6f, 15.4f), txtTITLE1, myBrush_Impedance, m_UCOM.GetInterData("weight"), enm_Align.enmRight, enm_Align.enmVertraight);
@@ -753,7 +753,7 @@ namespace CPLU_BCA_X_SCAN_PLUS_950_EN_3_1_00
                     // negative. Reversing that flag check would hide the score in the normal case.
                     if (m_UCOM.CInt(m_UCOM.GetInterData("IsTotalScore")) == 0 && m_UCOM.CInt(m_UCOM.GetInterData("total_score")) >= 0)
                     {
-                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.INI_LANG_ENGLISH)
+                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENG)
                         {
                             m_UCOM.fuDrawTxtData(this_osGraphics, new PointF(172, 180.6f), new Font("Times New Roman", 16, FontStyle.Bold), myBrush_Impedance, m_UCOM.GetInterData("total_score"), enm_Align.enmCenter, enm_Align.enmVerBottom);
                             m_UCOM.fuDrawTxtData(this_osGraphics, new PointF(172, 180.4f), new Font("Times New Roman", 12), myBrush_Impedance, " / 100", enm_Align.enmLeft, enm_Align.enmVerBottom);
@@ -1330,7 +1330,7 @@ namespace CPLU_BCA_X_SCAN_PLUS_950_EN_3_1_00
                         m_UCOM.fuDrawTxtData(this_osGraphics, new PointF(96.5f, 15.4f), txtTITLE1, myBrush_Impedance, m_UCOM.GetInterData("height"), enm_Align.enmRight, enm_Align.enmVertraight);
                     }
                     this_w = 0;
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.INI_LANG_ENGLISH)
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENG)
                     {
                         m_UCOM.fuDrawTxtData(this_osGraphics, new PointF(162.1f, 15.4f), txtTITLE1, myBrush_Impedance, m_UCOM.GetInterData("age"), enm_Align.enmRight, enm_Align.enmVertraight);
                         m_UCOM.fuDrawTxtData(this_osGraphics, new PointF(135.6f, 15.4f), txtTITLE1, myBrush_Impedance, m_UCOM.GetInterData("weight"), enm_Align.enmRight, enm_Align.enmVertraight);
@@ -1412,7 +1412,7 @@ namespace CPLU_BCA_X_SCAN_PLUS_950_EN_3_1_00
                     if (m_UCOM.CSng(m_UCOM.GetInterData("msf_quantity")) > 0)
                     {
                         m_UCOM.fuDrawTxtData(this_osGraphics, new PointF(this_l + (this_space * 1) + m_UCOM.sngCurrentX, this_y + (this_t * 2) + m_UCOM.sngCurrentY), txtTITLE1, myBrush_Impedance, m_UCOM.GetInterData("msf_quantity"), enm_Align.enmCenter, enm_Align.enmVertraight);
-                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.INI_LANG_KOREAN || m_UCOM.gnu_SYS_Language == enm_LANGuage.INI_LANG_JAPANESE)
+                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.KOR || m_UCOM.gnu_SYS_Language == enm_LANGuage.JPN)
                         {
                             m_UCOM.fuDrawTxtData(this_osGraphics, new PointF(this_l + (this_space * 1) - 1.0f + m_UCOM.sngCurrentX, this_y + (this_t * 2) + m_UCOM.sngCurrentY), txtTITLE2, myBrush_Impedance, "[" + m_UCOM.GetInterData("sfm_top") + " " + m_LANG.GetMsgValue("MSGBOX", "sfm_under") + "]", enm_Align.enmLeft, enm_Align.enmVertraight);
                         }
@@ -2146,7 +2146,7 @@ namespace CPLU_BCA_X_SCAN_PLUS_950_EN_3_1_00
                         // The Korean chart covers ages 1–9 from height 70; the other chart covers
                         // ages 5–15 from height 85. Age and height are clamped into each chart's
                         // range so the dot never falls outside the grid.
-                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.INI_LANG_KOREAN)
+                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.KOR)
                         {
                             //1~9살	                            
                             this_l = 17;
@@ -2216,7 +2216,7 @@ namespace CPLU_BCA_X_SCAN_PLUS_950_EN_3_1_00
                         this_pt = new PointF((this_l + (this_space * (vInt_ManAge - this_x_Val))), ((this_t - (this_height * (this_height_Val - this_y_Val)))));
                         m_UCOM.fuDrawCircle(this_osGraphics, myBrush_Impedance, new SizeF(this_adjust, this_adjust), this_pt, true);
 
-                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.INI_LANG_KOREAN)
+                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.KOR)
                         {
                             this_l = 17;
                             this_t = 208.5f;

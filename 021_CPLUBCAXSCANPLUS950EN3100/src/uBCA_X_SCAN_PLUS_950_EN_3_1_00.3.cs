@@ -239,7 +239,7 @@ namespace CPLU_BCA_X_SCAN_PLUS_950_EN_3_1_00
 
                     // English sheets place age and weight 5 units further right than other
                     // languages, at 162.1 / 135.6 instead of 157.1 / 129.6.
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENGLISH)
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENG)
                     {
                         m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(162.1f, 15.40f), fnt_Title, Black, m_UCOM.GetInterData("age"), (enm_Align)2, (enm_Align)3);
                         m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(135.6f - f_AreaX, 15.40f), fnt_Title, Black, m_UCOM.GetInterData("weight"), (enm_Align)2, (enm_Align)3);

@@ -9,35 +9,8 @@ using TALVITEC;
 
 namespace CPLU_BCA_X_SCAN_PLUS_950_EN_3_1_00
 {
-    public class uBCA_X_SCAN_PLUS_950_EN_3_1_00 : iDEVICE
+    public partial class uBCA_X_SCAN_PLUS_950_EN_3_1_00 : iDEVICE
     {
-        uUCOM m_UCOM = new uUCOM();
-        uLANG m_LANG = new uLANG();
-
-        public int nMemberFileWidth
-        {
-            get { return 125; }
-        }
-        public int nMemberFileHeight
-        {
-            get { return 82; }
-        }
-        public int nLogoFileSize
-        {
-            get { return 13350; }
-        }
-        public int nLogoFileWidth
-        {
-            get { return 855; }
-        }
-        public int nLogoFileHeight
-        {
-            get { return 123; }
-        }
-        public byte byteOnePixelValue
-        {
-            get { return 0xf0; }
-        }
         public bool GetPrintInterfaceData_Page3(Boolean bIsReal, ref Image imgMain,
                  string strTempQRFilePath)
         {

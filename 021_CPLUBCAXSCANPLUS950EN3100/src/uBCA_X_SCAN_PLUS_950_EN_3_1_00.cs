@@ -56,8 +56,8 @@ namespace CPLU_BCA_X_SCAN_PLUS_950_EN_3_1_00
         /// depend on instance state that the constructor has not yet set. Returning a constant
         /// meets that rule.
         /// </summary>
-        public ZENNENIX.enm_LANGuage de_opt_language { get { return ZENNENIX.enm_LANGuage.EN; } }
-        public ZENNENIX.enm_BMI de_opt_Apply_BMI { get { return ZENNENIX.enm_BMI.ASIA; } } // 적용 BMI 방식
+        public ZENNENIX.enm_LANGuage de_opt_language { get { return ZENNENIX.enm_LANGuage.ENG; } }
+        public ZENNENIX.enm_BMI de_opt_Apply_BMI { get { return ZENNENIX.enm_BMI.INTERNAL; } } // 적용 BMI 방식
         /// <summary>
         /// The limits come in pairs: age 1 to 99, height 50 to 220 and weight 10 to 270. Each min
         /// getter pairs with the max getter that follows it, and a pair only makes sense while the
@@ -151,7 +151,7 @@ namespace CPLU_BCA_X_SCAN_PLUS_950_EN_3_1_00
         public System.IO.Ports.StopBits de_opt_com2_stopbit { get { return System.IO.Ports.StopBits.Two; } }
 
         //Machine 종류 선언 변수
-        public ZENNENIX.enm_MachineType de_opt_machine_type { get { return ZENNENIX.enm_MachineType.Machine_Wide; } }
+        public ZENNENIX.enm_MachineType de_opt_machine_type { get { return ZENNENIX.enm_MachineType.BCA; } }
 
         // 출력부 관련 정의 변수
         //-- Member 표준 사이즈
