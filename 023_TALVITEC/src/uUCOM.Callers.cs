@@ -91,9 +91,9 @@ namespace TALVITEC
         }
 
         /// <summary>
-        /// One alignment across (LC, RC ...), centred down.
+        /// One alignment across (LC, RC ...; left when none is given), centred down.
         /// </summary>
-        public void fuDrawTxtData(Graphics drawGraph, PointF drawPoint, Font drawFont, SolidBrush drawBrush, String sData, enm_Align nAlignHor)
+        public void fuDrawTxtData(Graphics drawGraph, PointF drawPoint, Font drawFont, SolidBrush drawBrush, String sData, enm_Align nAlignHor = enm_Align.Left)
         {
             fuDrawTxtData(drawGraph, drawPoint, drawFont, drawBrush, sData, nAlignHor, enm_Align.Middle);
         }
