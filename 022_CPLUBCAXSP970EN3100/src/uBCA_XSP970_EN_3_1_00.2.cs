@@ -406,7 +406,7 @@ namespace CPLU_BCA_XSP970_EN_3_1_00
                         
                         // Korean sheets print the number before the localized word. Other
                         // languages put the word first, for example "[under 100]".
-                        if(m_UCOM.gnu_SYS_Language == enm_LANGuage.kor)
+                        if(m_UCOM.gnu_SYS_Language == enm_LANGuage.KOR)
                         {
                             m_UCOM.fuDrawTxtData(MainGraph, 
                                                   new PointF(sngGraphGraduationUnit + calc_x * 1 + 2 + m_UCOM.sngCurrentX, 
@@ -937,7 +937,7 @@ namespace CPLU_BCA_XSP970_EN_3_1_00
 
                     // Japanese sheets move the body measure value column to x 174, and all other
                     // languages use 165.
-                    if(m_UCOM.gnu_SYS_Language == enm_LANGuage.jpn)
+                    if(m_UCOM.gnu_SYS_Language == enm_LANGuage.JPN)
                     {
                         sngIndexCalc = 174f;
                     }
@@ -1077,7 +1077,7 @@ namespace CPLU_BCA_XSP970_EN_3_1_00
                     
                     // English sheets for machine "ME" use a longer title key, so the impedance
                     // value moves to +32 instead of +22.
-                    if(m_UCOM.gnu_SYS_Language == enm_LANGuage.eng && m_UCOM.GetInterData("machine_name").Equals("ME"))
+                    if(m_UCOM.gnu_SYS_Language == enm_LANGuage.ENG && m_UCOM.GetInterData("machine_name").Equals("ME"))
                     {
                         m_UCOM.fuDrawTxtData(MainGraph, new PointF(calc_x, calc_y - 4), fntSmallBold, BrushBlack, m_LANG.GetMsgValue("INI_STUDY_ITEM", "strStudyItemTitle_XSP970"), enm_Align.Left, enm_Align.Bottom);
                         m_UCOM.fuDrawTxtData(MainGraph, new PointF(calc_x + 32, calc_y - 4), fntSmall, BrushBlack, "( " + m_UCOM.GetInterData("impedance") + "Ω ) " + strObesity_Name, enm_Align.Left, enm_Align.Bottom);
@@ -1718,7 +1718,7 @@ namespace CPLU_BCA_XSP970_EN_3_1_00
                     if (m_UCOM.CSng(m_UCOM.GetInterData("msf_quantity")) > 0)
                     {
                         m_UCOM.fuDrawTxtData(MainGraph, new PointF(sngDevideLineLength + sngIndexCalc * 1 + m_UCOM.sngCurrentX, calc_weight + sngGraphGraduationUnit * 2 + m_UCOM.sngCurrentY), fntSmallBold, BrushBlack, m_UCOM.GetInterData("msf_quantity"), enm_Align.Center, enm_Align.Bottom);
-                        if(m_UCOM.gnu_SYS_Language == enm_LANGuage.kor)
+                        if(m_UCOM.gnu_SYS_Language == enm_LANGuage.KOR)
                         {
                             m_UCOM.fuDrawTxtData(MainGraph, new PointF(sngDevideLineLength + sngIndexCalc * 1 - 1 + m_UCOM.sngCurrentX, calc_weight + sngGraphGraduationUnit * 2 + m_UCOM.sngCurrentY), fntSmall, BrushBlack, 
                                 "[" + m_UCOM.GetInterData("sfm_top") + " " + m_LANG.GetMsgValue("MSGBOX", "sfm_under") + "]", 
@@ -2295,7 +2295,7 @@ namespace CPLU_BCA_XSP970_EN_3_1_00
                         strObesity_Name = string.Empty;
                     }
 
-                    if(m_UCOM.gnu_SYS_Language == enm_LANGuage.eng && m_UCOM.GetInterData("machine_name").Equals("ME"))
+                    if(m_UCOM.gnu_SYS_Language == enm_LANGuage.ENG && m_UCOM.GetInterData("machine_name").Equals("ME"))
                     {
                         m_UCOM.fuDrawTxtData(MainGraph, new PointF(calc_x, calc_y - 4), fntSmallBold, BrushBlack, m_LANG.GetMsgValue("INI_STUDY_ITEM", "strStudyItemTitle_XSP970"), enm_Align.Left, enm_Align.Bottom);
                         m_UCOM.fuDrawTxtData(MainGraph, new PointF(calc_x + 32, calc_y - 4), fntSmall, BrushBlack, "( " + m_UCOM.GetInterData("impedance") + "Ω ) " + strObesity_Name, enm_Align.Left, enm_Align.Bottom);
@@ -2592,7 +2592,7 @@ namespace CPLU_BCA_XSP970_EN_3_1_00
 
                     if(kids_count < 18)
                     {
-                        if(m_UCOM.gnu_SYS_Language == enm_LANGuage.kor)
+                        if(m_UCOM.gnu_SYS_Language == enm_LANGuage.KOR)
                         {
                             calc_x = 17f;
                             calc_y = 119.4f;
@@ -2644,7 +2644,7 @@ namespace CPLU_BCA_XSP970_EN_3_1_00
                         m_UCOM.fuDrawCircle(MainGraph, BrushBlack, new SizeF(calc_tempJKsize, calc_tempJKsize), ptHeightWeightGraphBar, true);
 
 
-                        if(m_UCOM.gnu_SYS_Language == enm_LANGuage.kor)
+                        if(m_UCOM.gnu_SYS_Language == enm_LANGuage.KOR)
                         {
                             calc_x = 17f;
                             calc_y = 208.5f;

@@ -196,15 +196,15 @@ namespace CPLU_BCA_XSP970_EN_3_1_00 {
                         string sConvert_feet = string.Empty;
                         string sConvert_Inch = string.Empty;
                         m_UCOM.fuGetUnitForInchToFtIn(m_UCOM.GetInterData("height"), ref sConvert_feet, ref sConvert_Inch);
-                        m_UCOM.fuDrawTxtData(gTemp, new PointF(89.4F, 15.4F), font_Bold, txtBrush, sConvert_feet, enm_Align.eRight);
-                        m_UCOM.fuDrawTxtData(gTemp, new PointF(101F, 15.4F), font_Bold, txtBrush, sConvert_Inch, enm_Align.eRight);
+                        m_UCOM.fuDrawTxtData(gTemp, new PointF(89.4F, 15.4F), font_Bold, txtBrush, sConvert_feet, enm_Align.Right);
+                        m_UCOM.fuDrawTxtData(gTemp, new PointF(101F, 15.4F), font_Bold, txtBrush, sConvert_Inch, enm_Align.Right);
                     }
                     else {
-                        m_UCOM.fuDrawTxtData(gTemp, new PointF(96.5F, 15.4F), font_Bold, txtBrush, m_UCOM.GetInterData("height"), enm_Align.eRight);
+                        m_UCOM.fuDrawTxtData(gTemp, new PointF(96.5F, 15.4F), font_Bold, txtBrush, m_UCOM.GetInterData("height"), enm_Align.Right);
                     }
 
-                    m_UCOM.fuDrawTxtData(gTemp, new PointF(157.1F, 15.4F), font_Bold, txtBrush, m_UCOM.GetInterData("age"), enm_Align.eRight);
-                    m_UCOM.fuDrawTxtData(gTemp, new PointF(130.6F, 15.4F), font_Bold, txtBrush, m_UCOM.GetInterData("weight"), enm_Align.eRight);
+                    m_UCOM.fuDrawTxtData(gTemp, new PointF(157.1F, 15.4F), font_Bold, txtBrush, m_UCOM.GetInterData("age"), enm_Align.Right);
+                    m_UCOM.fuDrawTxtData(gTemp, new PointF(130.6F, 15.4F), font_Bold, txtBrush, m_UCOM.GetInterData("weight"), enm_Align.Right);
                     // The sex value goes through CInt before being turned into a localized gender
                     // label.
                     m_UCOM.fuDrawTxtData(gTemp, new PointF(188, 15.4F), font_Bold, txtBrush, m_UCOM.GetMemberGender(m_LANG, m_UCOM.CInt(m_UCOM.GetInterData("sex"))));
@@ -226,7 +226,7 @@ namespace CPLU_BCA_XSP970_EN_3_1_00 {
                     if (m_UCOM.gnu_result_paper_a4_letter == 0) {
                         // On A4 the Chinese layout moves the following blocks 3 to the right.
                         // Letter paper uses no X shift but moves them up by 18.3.
-                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.CHI)
+                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.CHN)
                             m_UCOM.sngCurrentX = 3;
                         else m_UCOM.sngCurrentX = 0;
 
@@ -416,9 +416,9 @@ namespace CPLU_BCA_XSP970_EN_3_1_00 {
                     sngGapX2 = 12;
                     sngGapY2 = 230;
 
-                    // The alternate title key is used only when the language is ME and the machine
+                    // The alternate title key is used only when the language is ENG and the machine
                     // name is also "ME". Both conditions must hold.
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ME && m_UCOM.GetInterData("machine_name").Equals("ME"))
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENG && m_UCOM.GetInterData("machine_name").Equals("ME"))
                     {
                         m_UCOM.fuDrawTxtData(gTemp, new PointF(sngGapX2, sngGapY2 - 4), font_Bold, txtBrush, m_LANG.GetMsgValue("INI_STUDY_ITEM", "strStudyItemTitle_XSP970"));
                     }
@@ -487,7 +487,7 @@ namespace CPLU_BCA_XSP970_EN_3_1_00 {
                     // the same trunk values as the left table.
                     sngGapX2 = 135;
                     sngGapY2 = 230;
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ME && m_UCOM.GetInterData("machine_name").Equals("ME"))
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENG && m_UCOM.GetInterData("machine_name").Equals("ME"))
                     {
                         m_UCOM.fuDrawTxtData(gTemp, new PointF(sngGapX2, sngGapY2 - 4), font_Bold, txtBrush, m_LANG.GetMsgValue("INI_STUDY_ITEM", "strStudyItemTitle_XSP970"));
                     }
@@ -632,11 +632,11 @@ namespace CPLU_BCA_XSP970_EN_3_1_00 {
                     // Each segment percentage is passed through CInt before printing, so it
                     // appears as a whole number followed by "%". It is right-aligned at the given
                     // point in 22 pt bold.
-                    m_UCOM.fuDrawTxtData(gTemp, new PointF(76.80f, 68f), new Font(m_UCOM.gs_FontName, 22F, FontStyle.Bold), txtBrush, m_UCOM.CStr(m_UCOM.CInt(m_UCOM.GetInterData("part_left_hand_mbf_percent"))) + "%", enm_Align.eRight);
-                    m_UCOM.fuDrawTxtData(gTemp, new PointF(135f, 68f), new Font(m_UCOM.gs_FontName, 22F, FontStyle.Bold), txtBrush, m_UCOM.CStr(m_UCOM.CInt(m_UCOM.GetInterData("part_right_hand_mbf_percent"))) + "%", enm_Align.eRight);
-                    m_UCOM.fuDrawTxtData(gTemp, new PointF(74f, 172f), new Font(m_UCOM.gs_FontName, 22F, FontStyle.Bold), txtBrush, m_UCOM.CStr(m_UCOM.CInt(m_UCOM.GetInterData("part_left_foot_mbf_percent"))) + "%", enm_Align.eRight);
-                    m_UCOM.fuDrawTxtData(gTemp, new PointF(135f, 172f), new Font(m_UCOM.gs_FontName, 22F, FontStyle.Bold), txtBrush, m_UCOM.CStr(m_UCOM.CInt(m_UCOM.GetInterData("part_right_foot_mbf_percent"))) + "%", enm_Align.eRight);
-                    m_UCOM.fuDrawTxtData(gTemp, new PointF(107f, 112f), new Font(m_UCOM.gs_FontName, 22F, FontStyle.Bold), txtBrush, m_UCOM.CStr(m_UCOM.CInt(m_UCOM.GetInterData("part_trunk_mbf_percent"))) + "%", enm_Align.eRight);
+                    m_UCOM.fuDrawTxtData(gTemp, new PointF(76.80f, 68f), new Font(m_UCOM.gs_FontName, 22F, FontStyle.Bold), txtBrush, m_UCOM.CStr(m_UCOM.CInt(m_UCOM.GetInterData("part_left_hand_mbf_percent"))) + "%", enm_Align.Right);
+                    m_UCOM.fuDrawTxtData(gTemp, new PointF(135f, 68f), new Font(m_UCOM.gs_FontName, 22F, FontStyle.Bold), txtBrush, m_UCOM.CStr(m_UCOM.CInt(m_UCOM.GetInterData("part_right_hand_mbf_percent"))) + "%", enm_Align.Right);
+                    m_UCOM.fuDrawTxtData(gTemp, new PointF(74f, 172f), new Font(m_UCOM.gs_FontName, 22F, FontStyle.Bold), txtBrush, m_UCOM.CStr(m_UCOM.CInt(m_UCOM.GetInterData("part_left_foot_mbf_percent"))) + "%", enm_Align.Right);
+                    m_UCOM.fuDrawTxtData(gTemp, new PointF(135f, 172f), new Font(m_UCOM.gs_FontName, 22F, FontStyle.Bold), txtBrush, m_UCOM.CStr(m_UCOM.CInt(m_UCOM.GetInterData("part_right_foot_mbf_percent"))) + "%", enm_Align.Right);
+                    m_UCOM.fuDrawTxtData(gTemp, new PointF(107f, 112f), new Font(m_UCOM.gs_FontName, 22F, FontStyle.Bold), txtBrush, m_UCOM.CStr(m_UCOM.CInt(m_UCOM.GetInterData("part_trunk_mbf_percent"))) + "%", enm_Align.Right);
 
 
                     if (m_UCOM.gnu_result_paper_a4_letter == 0) {

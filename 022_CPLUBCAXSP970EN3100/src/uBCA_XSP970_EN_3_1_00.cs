@@ -15,7 +15,7 @@ namespace CPLU_BCA_XSP970_EN_3_1_00
     /// objects and the port backing fields. _IsMachineCertification is set only by its initializer
     /// and has no setter, so IsMachineCertification is always false in this class.
     /// </summary>
-    public sealed class uBCA_XSP970_EN_3_1_00 : iDEVICE
+    public sealed partial class uBCA_XSP970_EN_3_1_00 : iDEVICE
     {
         /// <summary>
         /// Dereferenced in the constructor without a null check, so it must be assigned by the time
@@ -47,11 +47,11 @@ namespace CPLU_BCA_XSP970_EN_3_1_00
         /// The constructor reads this value to choose which language library to load when none is
         /// passed in. Changing it changes that load.
         /// </summary>
-        public enm_LANGuage de_opt_language { get { return enm_LANGuage.KO; } }
+        public enm_LANGuage de_opt_language { get { return enm_LANGuage.KOR; } }
         #endregion de_opt_language
 
         #region 체질량 적용 (de_opt_Apply_BMI)
-        public enm_BMI de_opt_Apply_BMI { get { return enm_BMI.NEW; } }
+        public enm_BMI de_opt_Apply_BMI { get { return enm_BMI.INTERNAL_DH; } }
         #endregion 체질량 적용 (de_opt_Apply_BMI)
 
         #region 최소나이 (dn_opt_min_age)
@@ -291,7 +291,7 @@ namespace CPLU_BCA_XSP970_EN_3_1_00
         #endregion com2포트 stopbit (de_opt_com2_stopbit)
 
         #region 측정기 타입 (de_opt_machine_type)
-        public enm_MachineType de_opt_machine_type { get { return enm_MachineType.BONE; } }
+        public enm_MachineType de_opt_machine_type { get { return enm_MachineType.BCA; } }
         #endregion 측정기 타입 (de_opt_machine_type)
 
         #region 회원등록화면 만들때 필요한 사진사이즈(가로)
