@@ -199,7 +199,7 @@ namespace CPLU_BCA_X_SCAN_PLUS_950_EN_3_0_00
 
                     // English labels are wider, so age and weight are shifted 5 or 6 units to the
                     // right to clear them.
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.English)
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENG)
                     {
                         m_UCOM.fuDrawTxtData(gPrinter, new PointF(162.1F, 15.4F), f1, sb_black, m_UCOM.GetInterData("age"), enm_Align.Right, enm_Align.Middle);//나이
                         m_UCOM.fuDrawTxtData(gPrinter, new PointF(135.6F, 15.4F), f1, sb_black, m_UCOM.GetInterData("weight"), enm_Align.Right, enm_Align.Middle);//체중
@@ -1319,7 +1319,7 @@ namespace CPLU_BCA_X_SCAN_PLUS_950_EN_3_0_00
                         m_UCOM.fuDrawTxtData(gPrinter, new PointF(96.5F, 15.4F), f1, sb_black, m_UCOM.GetInterData("height"), enm_Align.Right, enm_Align.Middle);//키
                     }
 
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.English)
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENG)
                     {
                         m_UCOM.fuDrawTxtData(gPrinter, new PointF(162.1F, 15.4F), f1, sb_black, m_UCOM.GetInterData("age"), enm_Align.Right, enm_Align.Middle);//나이
                         m_UCOM.fuDrawTxtData(gPrinter, new PointF(135.6F, 15.4F), f1, sb_black, m_UCOM.GetInterData("weight"), enm_Align.Right, enm_Align.Middle);//체중
@@ -1436,7 +1436,7 @@ namespace CPLU_BCA_X_SCAN_PLUS_950_EN_3_0_00
                         m_UCOM.fuDrawTxtData(gPrinter, new PointF(sngTopPos + (sngDefaultLeft * 1) + m_UCOM.sngCurrentX, sngLowPos + (sngDefaultTop * 2) + m_UCOM.sngCurrentY), f1, sb_black, m_UCOM.GetInterData("msf_quantity"), enm_Align.Center, enm_Align.Middle);//MSF 
 
                         //MSF : 표준 범위
-                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.Korean || m_UCOM.gnu_SYS_Language == enm_LANGuage.Japanese)
+                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.KOR || m_UCOM.gnu_SYS_Language == enm_LANGuage.JPN)
                             m_UCOM.fuDrawTxtData(gPrinter, new PointF(sngTopPos + (sngDefaultLeft * 1) - 1 + m_UCOM.sngCurrentX, sngLowPos + (sngDefaultTop * 2) + m_UCOM.sngCurrentY), f2, sb_black, "[" + m_UCOM.GetInterData("sfm_top") + " " + m_LANG.GetMsgValue("MSGBOX", "sfm_under") + "]", enm_Align.Left, enm_Align.Middle);//MSF 
                         else
                             m_UCOM.fuDrawTxtData(gPrinter, new PointF(sngTopPos + (sngDefaultLeft * 1) - 1 + m_UCOM.sngCurrentX, sngLowPos + (sngDefaultTop * 2) + m_UCOM.sngCurrentY), f2, sb_black, "[" + m_LANG.GetMsgValue("MSGBOX", "sfm_under") + " " + m_UCOM.GetInterData("sfm_top") + "]", enm_Align.Left, enm_Align.Middle);//MSF 
@@ -2178,7 +2178,7 @@ namespace CPLU_BCA_X_SCAN_PLUS_950_EN_3_0_00
                         PointF tmppt = new PointF(0, 0);
 
                         //키 좌표 기준값
-                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.Korean)
+                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.KOR)
                         {
                             sngDefaultLeft = 17;
                             sngDefaultTop = 119.4F;
@@ -2225,7 +2225,7 @@ namespace CPLU_BCA_X_SCAN_PLUS_950_EN_3_0_00
                         m_UCOM.fuDrawCircle(gPrinter, sb_black, new SizeF(yPoi, yPoi), tmppt, true);
 
                         //몸무게 좌표 기준값
-                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.Korean)
+                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.KOR)
                         {
                             sngDefaultLeft = 17;
                             sngDefaultTop = 208.5F;

@@ -18,8 +18,8 @@ namespace CPLU_BCA_X_SCAN_PLUS_950_EN_3_0_00
         /// the host expects when choosing a device.
         /// </summary>
         public string ds_opt_machinename => "MW";
-        public enm_LANGuage de_opt_language => ZENNENIX.enm_LANGuage.ENGLISH;
-        public enm_BMI de_opt_Apply_BMI => ZENNENIX.enm_BMI.Eur;
+        public enm_LANGuage de_opt_language => ZENNENIX.enm_LANGuage.ENG;
+        public enm_BMI de_opt_Apply_BMI => ZENNENIX.enm_BMI.EXTERNAL;
         /// <summary>
         /// Accepted input ranges: age 1 to 99, height 50 to 220, weight 10 to 270.
         /// </summary>
@@ -108,7 +108,7 @@ namespace CPLU_BCA_X_SCAN_PLUS_950_EN_3_0_00
         /// <summary>
         /// This model is driven through a serial UART, which is why the COM settings above apply.
         /// </summary>
-        public enm_MachineType de_opt_machine_type => ZENNENIX.enm_MachineType.DEVICE_SERIAL_UART;
+        public enm_MachineType de_opt_machine_type => ZENNENIX.enm_MachineType.BCA;
         /// <summary>
         /// The member image is 224 by 24 pixels.
         /// </summary>
