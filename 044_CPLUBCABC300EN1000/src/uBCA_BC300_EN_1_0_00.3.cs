@@ -66,7 +66,7 @@ namespace CPLU_BCA_BC300_EN_1_0_00
                 GetGraphDivideData(bIsQRCode);
 
                 //인지아닌지
-                string key = m_UCOM.fuGetAccuniqUnitType().Trim();
+                string key = m_UCOM.fuGetUnitType().Trim();
 
                 // All three page background sets are resolved up front. The standard layout uses
                 // the page 1 names and the QR layout uses the page 3 names.
@@ -143,11 +143,11 @@ namespace CPLU_BCA_BC300_EN_1_0_00
 
 
                     // 외국어에 따른 수정.
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.distrct_english)
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENG)
                     {
                         sngStartPos = 100;
                     }
-                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.Chinese)
+                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.CHN)
                     {
                         sngStartPos = 106;
                     }
@@ -155,7 +155,7 @@ namespace CPLU_BCA_BC300_EN_1_0_00
                     {
                         sngStartPos = 106;
                     }
-                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.arabic)
+                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ARE)
                     {
                         sngStartPos = 107;
                     }
@@ -164,7 +164,7 @@ namespace CPLU_BCA_BC300_EN_1_0_00
                         sngStartPos = 97.5F;
                     }
                     // On Letter only, the date moves 1 unit further right, for example 100 becomes
-                    // 101 for distrct_english.
+                    // 101 for ENG.
                     if (m_UCOM.gnu_result_paper_a4_letter == 1)
                     {
                         sngStartPos = sngStartPos + 1;
@@ -187,15 +187,15 @@ namespace CPLU_BCA_BC300_EN_1_0_00
                        , enm_Align.Left, enm_Align.Middle);
 
 
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.distrct_english)
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENG)
                     {
                         sngStartPos = 22F + 0;
                     }
-                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.Chinese)
+                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.CHN)
                     {
                         sngStartPos = 23.5F + 0;
                     }
-                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.arabic)
+                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ARE)
                     {
                         sngStartPos = 25F + 0;
                     }
@@ -222,15 +222,15 @@ namespace CPLU_BCA_BC300_EN_1_0_00
                     }
 
                     // 외국어에 따른 수정.
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.distrct_english)
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENG)
                     {
                         sngStartPos = 45F;
                     }
-                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.Chinese)
+                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.CHN)
                     {
                         sngStartPos = 50F;
                     }
-                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.arabic)
+                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ARE)
                     {
                         sngStartPos = 49F;
                     }
@@ -241,15 +241,15 @@ namespace CPLU_BCA_BC300_EN_1_0_00
                     m_UCOM.fuDrawTxtData(printGraphics, new PointF(sngStartPos, 25.8F), PRINT_FONT_GRAPH_OPTION_DISP_80, PRINT_BRUSH_STR, m_UCOM.GetInterData("age"), enm_Align.Center, enm_Align.Middle);
 
                     // 외국어에 따른 수정.
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.distrct_english)
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENG)
                     {
                         sngStartPos = 65F;
                     }
-                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.Chinese)
+                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.CHN)
                     {
                         sngStartPos = 71F;
                     }
-                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.arabic)
+                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ARE)
                     {
                         sngStartPos = 67F;
                     }
@@ -800,7 +800,7 @@ namespace CPLU_BCA_BC300_EN_1_0_00
                     {
 
 
-                        // key is the unit text from fuGetAccuniqUnitType, trimmed. It is appended
+                        // key is the unit text from fuGetUnitType, trimmed. It is appended
                         // after each segmental value.
                         m_UCOM.fuDrawTxtData(printGraphics, new PointF(53.9F, 223.1F), PRINT_FONT_GRAPH_OPTION_DISP_80, PRINT_BRUSH_STR,
                             m_UCOM.GetInterData("right_hand_mbf") + " " + key, enm_Align.Center, enm_Align.Middle);
@@ -990,7 +990,7 @@ namespace CPLU_BCA_BC300_EN_1_0_00
                     // 12.2 up, with slightly taller rows.
                     if (m_UCOM.gnu_result_paper_a4_letter == 0)
                     {
-                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.kor)
+                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.KOR)
                         {
                             m_UCOM.sngCurrentX = 0;
                             m_UCOM.sngCurrentY = 3.8F;
@@ -1039,7 +1039,7 @@ namespace CPLU_BCA_BC300_EN_1_0_00
                     // 5.3.
                     if (m_UCOM.gnu_result_paper_a4_letter == 0)
                     {
-                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.arabic)
+                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ARE)
                         {
                             m_UCOM.sngCurrentX = 14.7F;
                             m_UCOM.sngCurrentY = 0;
@@ -1431,11 +1431,11 @@ namespace CPLU_BCA_BC300_EN_1_0_00
                     }
 
                     // 외국어에 따른 수정.
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.distrct_english)
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENG)
                     {
                         sngStartPos = 100;
                     }
-                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.Chinese)
+                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.CHN)
                     {
                         sngStartPos = 106;
                     }
@@ -1443,7 +1443,7 @@ namespace CPLU_BCA_BC300_EN_1_0_00
                     {
                         sngStartPos = 106;
                     }
-                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.arabic)
+                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ARE)
                     {
                         sngStartPos = 107;
                     }
@@ -1463,15 +1463,15 @@ namespace CPLU_BCA_BC300_EN_1_0_00
                     m_UCOM.fuDrawTxtData(printGraphics, new PointF(88, 19.3F), PRINT_FONT_GRAPH_OPTION_DISP_80, PRINT_BRUSH_STR, "/", enm_Align.Left, enm_Align.Middle);
                     m_UCOM.fuDrawTxtData(printGraphics, new PointF(90, 19.3F), PRINT_FONT_GRAPH_OPTION_DISP_80, PRINT_BRUSH_STR, m_UCOM.GetInterData("mname"), enm_Align.Left, enm_Align.Middle);
                     // 외국어에 따른 수정.
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.distrct_english)
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENG)
                     {
                         sngStartPos = 22 + 0F;
                     }
-                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.Chinese)
+                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.CHN)
                     {
                         sngStartPos = 23.5F + 0F;
                     }
-                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.arabic)
+                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ARE)
                     {
                         sngStartPos = 25F + 0F;
                     }
@@ -1494,15 +1494,15 @@ namespace CPLU_BCA_BC300_EN_1_0_00
                         m_UCOM.fuDrawTxtData(printGraphics, new PointF(sngStartPos + 2, 25.8F), PRINT_FONT_GRAPH_OPTION_DISP_80, PRINT_BRUSH_STR, m_UCOM.GetInterData("height"), enm_Align.Center, enm_Align.Middle);
                     }
                     // 외국어에 따른 수정.
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.distrct_english)
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENG)
                     {
                         sngStartPos = 45F;
                     }
-                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.Chinese)
+                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.CHN)
                     {
                         sngStartPos = 50F;
                     }
-                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.arabic)
+                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ARE)
                     {
                         sngStartPos = 50F;
                     }
@@ -1512,15 +1512,15 @@ namespace CPLU_BCA_BC300_EN_1_0_00
                     }
                     m_UCOM.fuDrawTxtData(printGraphics, new PointF(sngStartPos, 25.8F), PRINT_FONT_GRAPH_OPTION_DISP_80, PRINT_BRUSH_STR, m_UCOM.GetInterData("age"), enm_Align.Center, enm_Align.Middle);
                     // 외국어에 따른 수정.
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.distrct_english)
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENG)
                     {
                         sngStartPos = 65F;
                     }
-                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.Chinese)
+                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.CHN)
                     {
                         sngStartPos = 71F;
                     }
-                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.arabic)
+                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ARE)
                     {
                         sngStartPos = 67F;
                     }
@@ -1832,7 +1832,7 @@ namespace CPLU_BCA_BC300_EN_1_0_00
                     // For Japanese with man_age up to 12, the first row shows the Rohrer index
                     // instead of BMI. Its position is computed from the rohrer limits with the
                     // stored std, and the "Rohrer Index" caption is drawn at a fixed place.
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.japanese && m_UCOM.CInt(m_UCOM.GetInterData("man_age")) <= 12)
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.JPN && m_UCOM.CInt(m_UCOM.GetInterData("man_age")) <= 12)
                     {
                         if (m_UCOM.CSng(m_UCOM.GetInterData("rohrer_quantity")) > 0)
                         {
@@ -1981,7 +1981,7 @@ namespace CPLU_BCA_BC300_EN_1_0_00
                     sngStartPos = m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT;
                     sngPosX1 = 128F;
                     sngIntervalX = 1.5F;
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.japanese && m_UCOM.CInt(m_UCOM.GetInterData("man_age")) <= 12)
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.JPN && m_UCOM.CInt(m_UCOM.GetInterData("man_age")) <= 12)
                     {
                         if (m_UCOM.CSng(m_UCOM.GetInterData("rohrer_quantity")) > 0)
                         {
@@ -2034,7 +2034,7 @@ namespace CPLU_BCA_BC300_EN_1_0_00
 
                     // The protein, mineral and fat check marks are drawn for Korean only. A grade
                     // of 1 or less selects the first of the two positions.
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.kor)
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.KOR)
                     {
                         if (m_UCOM.CInt(m_UCOM.GetInterData("protein_grade")) <= 1)
                         {
@@ -2082,14 +2082,14 @@ namespace CPLU_BCA_BC300_EN_1_0_00
 
                     if (m_UCOM.gnu_result_paper_a4_letter == 0)
                     {
-                        // This shifts the body-type comment horizontally for the distrct_english
+                        // This shifts the body-type comment horizontally for the ENG
                         // and arabic sheets.
-                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.distrct_english)
+                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENG)
                         {
                             m_UCOM.sngCurrentX = 5;
                             m_UCOM.sngCurrentY = 0;
                         }
-                        else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.arabic)
+                        else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ARE)
                         {
                             m_UCOM.sngCurrentX = 7;
                             m_UCOM.sngCurrentY = -0.5F;
@@ -2119,7 +2119,7 @@ namespace CPLU_BCA_BC300_EN_1_0_00
                     }
                     if (m_UCOM.gnu_result_paper_a4_letter == 0)
                     {
-                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.kor)
+                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.KOR)
                         {
                             m_UCOM.sngCurrentX = 0;
                             m_UCOM.sngCurrentY = 0;
@@ -2152,7 +2152,7 @@ namespace CPLU_BCA_BC300_EN_1_0_00
 
                     // For languages other than Korean, the 15-unit shift set above is cancelled
                     // for the fat line only.
-                    if (m_UCOM.gnu_SYS_Language != enm_LANGuage.kor)
+                    if (m_UCOM.gnu_SYS_Language != enm_LANGuage.KOR)
                     {
                         m_UCOM.sngCurrentX = 0;
                     }
@@ -2189,7 +2189,7 @@ namespace CPLU_BCA_BC300_EN_1_0_00
 
                     // Arabic sheets move the three balance columns slightly right: 0.2, 0.6 and
                     // 0.6.
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.arabic)
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ARE)
                     {
                         aram = 0.2F;
                         zipkae = 0.6F;
@@ -2246,7 +2246,7 @@ namespace CPLU_BCA_BC300_EN_1_0_00
 
                     if (m_UCOM.gnu_result_paper_a4_letter == 0)
                     {
-                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.arabic)
+                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ARE)
                         {
                             m_UCOM.sngCurrentX = 11;
                             m_UCOM.sngCurrentY = 6;
@@ -2480,7 +2480,7 @@ namespace CPLU_BCA_BC300_EN_1_0_00
 
                     // In the QR layout the QR code image is printed only for Korean. Any "|" in
                     // the help text becomes a line break.
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.kor)
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.KOR)
                     {
                         if (m_UCOM.GetInterData("IsQRCode") == string.Empty || m_UCOM.GetInterData("IsQRCode") == "0")
                         {
@@ -2558,7 +2558,7 @@ namespace CPLU_BCA_BC300_EN_1_0_00
                         // These are the axis minimums for the curves. Korean uses a height axis
                         // starting at 70, and other languages use 85 with a weight axis starting
                         // at 10.
-                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.kor)
+                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.KOR)
                         {
                             X_MIN = 70;
                             X_MIN_USA = 0;

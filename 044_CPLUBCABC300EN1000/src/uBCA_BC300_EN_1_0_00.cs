@@ -53,7 +53,7 @@ namespace CPLU_BCA_BC300_EN_1_0_00
         {
             get
             {
-                return enm_LANGuage.Korean;
+                return enm_LANGuage.KOR;
             }
         }
 
@@ -61,7 +61,7 @@ namespace CPLU_BCA_BC300_EN_1_0_00
         {
             get
             {
-                return enm_BMI.BMI_IN;
+                return enm_BMI.INTERNAL;
             }
         }
 
@@ -503,7 +503,7 @@ namespace CPLU_BCA_BC300_EN_1_0_00
         {
             get
             {
-                return enm_MachineType.None;
+                return enm_MachineType.BCA;
             }
         }
 
