@@ -156,7 +156,7 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 
                     // The date column starts at a different X for each language, because the
                     // printed labels in front of it differ in width.
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.LANGUAGEJapan)
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.JPN)
                     {
                         sngGraphWidtharea1 = 100.0f;
                     }
@@ -190,7 +190,7 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 
                     // sngGraphWidtharea1 is reused from here as the height column position. It no
                     // longer holds the date position.
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.LANGUAGEJapan)
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.JPN)
                     {
                         sngGraphWidtharea1 = 22.0f;
                     }
@@ -220,7 +220,7 @@ namespace CPLU_BCA_BC510_EN_1_0_00
                         m_UCOM.fuDrawTxtData(f_curGRP, new PointF(sngGraphWidtharea1 + 2f, 25.8f), fnHumanInfo, baseBrush, m_UCOM.GetInterData("height"), enm_Align.RIGHT, enm_Align.MIDDLE);
                     }
 
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.LANGUAGEJapan)
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.JPN)
                     {
                         sngGraphWidtharea1 = 45.0f;
                     }
@@ -235,7 +235,7 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 
                     m_UCOM.fuDrawTxtData(f_curGRP, new PointF(sngGraphWidtharea1, 25.8f), fnHumanInfo, baseBrush, m_UCOM.GetInterData("age"), enm_Align.RIGHT, enm_Align.MIDDLE);
 
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.LANGUAGEJapan)
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.JPN)
                     {
                         sngGraphWidtharea1 = 65.0f;
                     }
@@ -628,7 +628,7 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 
                         // Only Taiwan has separate Letter positions for the mark. Other languages
                         // use one pair of positions for both papers.
-                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.LANGUAGEJapan)
+                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.JPN)
                         {
                             sngMarkLowPosX = 140.7f;
                             sngMarkHighPosX = 173.5f;
@@ -843,7 +843,7 @@ namespace CPLU_BCA_BC510_EN_1_0_00
                     // Chinese output places it 8 units further right.
                     string strImpedanceUnit = string.Empty;
 
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.LANGUAGEChina)
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.CHN)
                     {
                         m_UCOM.fuDrawTxtData(f_curGRP, new PointF(sngImpPosX + 30f, sngImpPosY - 5.7f), fnHumanInfo2, baseBrush, "( " + m_UCOM.GetInterData("impedance") + " ) " + strImpedanceUnit, enm_Align.LEFT, enm_Align.MIDDLE);
                     }

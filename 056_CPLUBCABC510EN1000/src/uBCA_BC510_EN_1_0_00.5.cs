@@ -1,3 +1,4 @@
+using System;
 using CPLI_DEVICE;
 using ZENNENIX;
 using TALVITEC;

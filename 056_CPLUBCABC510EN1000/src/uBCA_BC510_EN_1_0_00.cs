@@ -33,12 +33,12 @@ namespace CPLU_BCA_BC510_EN_1_0_00
         {
             // The constructor loads the language library for this value when none is passed in.
             // Changing it changes which library that fallback loads.
-            get { return ZENNENIX.enm_LANGuage.DEFAULT; }
+            get { return ZENNENIX.enm_LANGuage.ENG; }
         }
 
         public ZENNENIX.enm_BMI de_opt_Apply_BMI
         {
-            get { return ZENNENIX.enm_BMI.ASIAN; }
+            get { return ZENNENIX.enm_BMI.INTERNAL; }
         }
 
         /// <summary>
@@ -314,9 +314,7 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 
         public ZENNENIX.enm_MachineType de_opt_machine_type
         {
-            // The enum member is MB while ds_opt_machinename returns "Mb". Ordinary string
-            // comparison is case-sensitive, so the two spellings do not compare equal as strings.
-            get { return ZENNENIX.enm_MachineType.MB; }
+            get { return ZENNENIX.enm_MachineType.BCA; }
         }
 
         public int nMemberFileWidth
