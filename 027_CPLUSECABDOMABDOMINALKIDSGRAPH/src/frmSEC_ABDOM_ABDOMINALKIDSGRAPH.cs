@@ -309,7 +309,7 @@ namespace CPLU_SEC_ABDOM_ABDOMINALKIDSGRAPH
             // The image is chosen by unit mode and sex. Non-metric uses the "LB " variant, and
             // only sex 1 selects the male chart; any other value selects the female one. A missing
             // localized file falls back to the default print folder.
-            if (m_UCOM.gnu_SYS_UnitMode == ZENNENIX.enm_YnuUnitMode.Metric)
+            if (m_UCOM.gnu_SYS_UnitMode == (int)enm_UnitMode.KG)
             {
                 if (m_UCOM.CInt(m_UCOM.GetInterData("sex")) == 1)
                 {
@@ -368,7 +368,7 @@ namespace CPLU_SEC_ABDOM_ABDOMINALKIDSGRAPH
             nManAge = m_UCOM.fuGetMemberAge(m_UCOM.typeMemberInfo.birthday, 1);
             sngHeight = m_UCOM.CSng(m_UCOM.GetInterData("height"));
             
-            if (m_UCOM.gnu_SYS_UnitMode == ZENNENIX.enm_YnuUnitMode.English)
+            if (m_UCOM.gnu_SYS_UnitMode == (int)enm_UnitMode.UNIT_English)
             {
                 // In English unit mode the stored height is in inches and is converted to cm here,
                 // e.g. 50 in * 2.54 = 127 cm. All the clamps and origins below are in cm.

@@ -278,7 +278,7 @@ namespace CPLU_SEC_BLOOD_DATA
             // Italian shifts the value column 3.5 px to the right; every other language uses 0.
             const float xxxxx = 0;
             float fixJE = 0.0f;
-            if (m_UCOM.gnu_SYS_Language == ZENNENIX.enm_LANGuage.Italy)
+            if (m_UCOM.gnu_SYS_Language == ZENNENIX.enm_LANGuage.ITA)
                 fixJE = 3.5f;
             else
                 fixJE = 0;
@@ -455,7 +455,7 @@ namespace CPLU_SEC_BLOOD_DATA
                         // Only the first arm's pulse is shown, even when both arms were measured.
                         m_UCOM.fuDrawTxtData(gfxBG, new PointF(44 + fixJE, 43.5f), fntData, solidTXT, m_UCOM.CStr(nData_pulse1), enm_Align.al_center, enm_Align.al_middle);
 
-                        if (m_UCOM.gnu_SYS_Language == ZENNENIX.enm_LANGuage.Italy)
+                        if (m_UCOM.gnu_SYS_Language == ZENNENIX.enm_LANGuage.ITA)
                             m_UCOM.fuDrawTxtData(gfxBG, new PointF(43, 50.2f), fntData, solidTXT, strLo + " / " + strHi, enm_Align.al_center, enm_Align.al_middle);
                         else
                             m_UCOM.fuDrawTxtData(gfxBG, new PointF(45.5f, 50.7f), fntData, solidTXT, strLo + " / " + strHi, enm_Align.al_center, enm_Align.al_middle);
@@ -469,17 +469,17 @@ namespace CPLU_SEC_BLOOD_DATA
                         // These are the absolute differences between the arms, for example 132 and
                         // 125 systolic give 7. Their x positions depend on the display language;
                         // every language not listed shares the last pair.
-                        if (m_UCOM.gnu_SYS_Language == ZENNENIX.enm_LANGuage.English || m_UCOM.gnu_SYS_Language == ZENNENIX.enm_LANGuage.French)
+                        if (m_UCOM.gnu_SYS_Language == ZENNENIX.enm_LANGuage.ENG || m_UCOM.gnu_SYS_Language == ZENNENIX.enm_LANGuage.FRA)
                         {
                             m_UCOM.fuDrawTxtData(gfxBG, new PointF(57.5f, 59.5f), fntData, solidTXT, m_UCOM.CStr(Math.Abs(nData_sys1 - nData_sys2)), enm_Align.al_center, enm_Align.al_bottom);
                             m_UCOM.fuDrawTxtData(gfxBG, new PointF(98.5f, 59.5f), fntData, solidTXT, m_UCOM.CStr(Math.Abs(nData_dias1 - nData_dias2)), enm_Align.al_center, enm_Align.al_bottom);
                         }
-                        else if (m_UCOM.gnu_SYS_Language == ZENNENIX.enm_LANGuage.Germany)
+                        else if (m_UCOM.gnu_SYS_Language == ZENNENIX.enm_LANGuage.GER)
                         {
                             m_UCOM.fuDrawTxtData(gfxBG, new PointF(76, 59.5f), fntData, solidTXT, m_UCOM.CStr(Math.Abs(nData_sys1 - nData_sys2)), enm_Align.al_center, enm_Align.al_bottom);
                             m_UCOM.fuDrawTxtData(gfxBG, new PointF(109.5f, 59.5f), fntData, solidTXT, m_UCOM.CStr(Math.Abs(nData_dias1 - nData_dias2)), enm_Align.al_center, enm_Align.al_bottom);
                         }
-                        else if (m_UCOM.gnu_SYS_Language == ZENNENIX.enm_LANGuage.Italy)
+                        else if (m_UCOM.gnu_SYS_Language == ZENNENIX.enm_LANGuage.ITA)
                         {
                             m_UCOM.fuDrawTxtData(gfxBG, new PointF(51.5f, 59.0f), fntData, solidTXT, m_UCOM.CStr(Math.Abs(nData_sys1 - nData_sys2)), enm_Align.al_center, enm_Align.al_bottom);
                             m_UCOM.fuDrawTxtData(gfxBG, new PointF(81.5f, 59.0f), fntData, solidTXT, m_UCOM.CStr(Math.Abs(nData_dias1 - nData_dias2)), enm_Align.al_center, enm_Align.al_bottom);
@@ -582,7 +582,7 @@ namespace CPLU_SEC_BLOOD_DATA
                         m_UCOM.fuDrawTxtData(gfxBG, new PointF(44 + fixJE, 43.5f), fntData, solidTXT, m_UCOM.CStr(nData_pulse1), enm_Align.al_center, enm_Align.al_middle);
 
 
-                        if (m_UCOM.gnu_SYS_Language == ZENNENIX.enm_LANGuage.Italy)
+                        if (m_UCOM.gnu_SYS_Language == ZENNENIX.enm_LANGuage.ITA)
                             m_UCOM.fuDrawTxtData(gfxBG, new PointF(45.5f, 50.2f), fntData, solidTXT, strHi, enm_Align.al_center, enm_Align.al_middle);
                         else
                             m_UCOM.fuDrawTxtData(gfxBG, new PointF(45.5f, 50.7f), fntData, solidTXT, strHi, enm_Align.al_center, enm_Align.al_middle);

@@ -5,7 +5,6 @@ using DevExpress.XtraEditors;
 using ZENNENIX;
 using TALVITEC.MODULE;
 using PRIRENOR;
-using TALVITEC.MODULE.CORE;
 using CPLI_SECTION;
 
 namespace CPLU_SEC_BLOOD_PULSEWAVE

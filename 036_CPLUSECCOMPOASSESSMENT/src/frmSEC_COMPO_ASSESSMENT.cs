@@ -520,7 +520,7 @@ namespace CPLU_SEC_COMPO_ASSESSMENT
                     // gets the Rohrer index in kg/m³ on the same row. Other languages always use
                     // BMI. In this branch the unit and title labels are drawn only when the value
                     // is positive.
-                    if (m_UCOM.gnu_SYS_Language == ZENNENIX.enm_LANGuage.LANG_KOR)
+                    if (m_UCOM.gnu_SYS_Language == ZENNENIX.enm_LANGuage.KOR)
                     {
                         if (m_UCOM.CInt(m_UCOM.GetInterData("man_age")) > 12)
                         {
@@ -957,7 +957,7 @@ namespace CPLU_SEC_COMPO_ASSESSMENT
                     // only where its bar was drawn.
                     if (bC4100_Model == false)
                     {
-                        if (m_UCOM.gnu_SYS_Language == ZENNENIX.enm_LANGuage.LANG_KOR)
+                        if (m_UCOM.gnu_SYS_Language == ZENNENIX.enm_LANGuage.KOR)
                         {
                             if (m_UCOM.CInt(m_UCOM.GetInterData("man_age")) > 12)
                             {
