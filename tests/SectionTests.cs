@@ -42,9 +42,9 @@ namespace ZenreLio.Tests
                 ucom.SetInterData(kv.Item1, kv.Item2);
             }
 
-            // As uGridPanel places a 2 x 1 atom.
+            // As uGridPanel places a dropped 2 x 1 atom (its tag is "index|x|y|name-count").
             iSECTION sec = ucom.fuGetAssembly_uSection(new TestLangPack(ucom), ucom.gsu_App_Path + "CPLU_SEC_" + "BLOOD_Data" + ".dll");
-            sec.fuSetFormSize("BLOOD_Data-0-1", 245 * sec.dn_xblock_size, 255 * sec.dn_yblock_size, ucom.gsu_Img_Section_Path);
+            sec.fuSetFormSize("901|2|1|BLOOD_Data-1", 245 * sec.dn_xblock_size, 255 * sec.dn_yblock_size, ucom.gsu_Img_Section_Path);
             var img = (Bitmap)((Form)sec).BackgroundImage;
             Assert.Equal(new Size(490, 255), ((Form)sec).Size);
             Assert.Equal(new Size(490, 255), img.Size);
