@@ -4,6 +4,7 @@ using System;
 
 //Using for String
 using System.IO;
+using File = System.IO.File;
 using System.Text;
 
 namespace EVVANIA
