@@ -97,6 +97,9 @@ namespace CPLU_LANG_TR
             // Must come after m_UCOM is assigned, because the field is still null before that
             // line.
             ls_ImageIconPath = m_UCOM.gsu_Img_Icon_Path;
+            m_UCOM.gs_FontName = sFontName;
+            m_UCOM.gn_EcodeCode = nEcodeCode;
+            m_UCOM.gs_DBCollate = sDBCollate;
 			// Arrays are reference types, so the base class holds these same instances, not
 			// copies. Changing an element through KIKO_HEIGHT_TABLE or KIKO_WEIGHT_TABLE changes
 			// these tables too.

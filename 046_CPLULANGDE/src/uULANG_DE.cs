@@ -92,6 +92,9 @@ namespace CPLU_LANG_DE
             m_UCOM = m_TempCOM;
             // ｱｲｺﾝ画像ﾊﾟｽ
             ls_ImageIconPath = m_UCOM.gsu_Img_Icon_Path;
+            m_UCOM.gs_FontName = sFontName;
+            m_UCOM.gn_EcodeCode = nEcodeCode;
+            m_UCOM.gs_DBCollate = sDBCollate;
             // Both tables are handed over by reference, so the base sees these same arrays; each
             // is indexed [sex, group, age], 2 x 7 x 17.
             KIKO_HEIGHT_TABLE = HEIGHT_TABLE;

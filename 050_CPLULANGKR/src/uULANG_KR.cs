@@ -94,6 +94,9 @@ namespace CPLU_LANG_KR
 
 			// 경로 설정				
 			ls_ImageIconPath = m_UCOM.gsu_Img_Icon_Path;
+			m_UCOM.gs_FontName = sFontName;
+			m_UCOM.gn_EcodeCode = nEcodeCode;
+			m_UCOM.gs_DBCollate = sDBCollate;
             // Arrays are shared by reference, so a change made through either field shows up in
             // both.
             KIKO_HEIGHT_TABLE = HEIGHT_TABLE;

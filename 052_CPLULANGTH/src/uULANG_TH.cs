@@ -82,6 +82,9 @@ namespace CPLU_LANG_TH
 
             // The icon path is taken from the shared settings object passed in, not held here.
             ls_ImageIconPath = m_UCOM.gsu_Img_Icon_Path;
+            m_UCOM.gs_FontName = sFontName;
+            m_UCOM.gn_EcodeCode = nEcodeCode;
+            m_UCOM.gs_DBCollate = sDBCollate;
 
             // Array assignment shares the instance, so the base fields and these readonly fields
             // refer to the same arrays. Changing an element through either changes both.

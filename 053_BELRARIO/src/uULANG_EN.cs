@@ -109,6 +109,9 @@ namespace BELRARIO
             // m_UCOM has been assigned just above, so this read cannot see an unassigned field. A
             // null m_TempCOM still throws here.
             ls_ImageIconPath = m_UCOM.gsu_Img_Icon_Path;
+            m_UCOM.gs_FontName = sFontName;
+            m_UCOM.gn_EcodeCode = nEcodeCode;
+            m_UCOM.gs_DBCollate = sDBCollate;
 
             // 키코 수율율 계산 테이블 설정
             KIKO_HEIGHT_TABLE = HEIGHT_TABLE;

@@ -87,6 +87,9 @@ namespace CPLU_LANG_RU
 
             // 画像格納先を取得します。
             ls_ImageIconPath = m_UCOM.gsu_Img_Icon_Path;
+            m_UCOM.gs_FontName = sFontName;
+            m_UCOM.gn_EcodeCode = nEcodeCode;
+            m_UCOM.gs_DBCollate = sDBCollate;
 
             // 身長/体重を格納します。
             KIKO_HEIGHT_TABLE = HEIGHT_TABLE;

@@ -99,6 +99,9 @@ namespace CPLU_LANG_PL
             // A null m_TempCOM fails here with a NullReferenceException, because base.Init has
             // already been called with it.
             ls_ImageIconPath = m_UCOM.gsu_Img_Icon_Path;
+            m_UCOM.gs_FontName = sFontName;
+            m_UCOM.gn_EcodeCode = nEcodeCode;
+            m_UCOM.gs_DBCollate = sDBCollate;
 
             // This copies the array reference, not the data, so the base sees the same instance.
             // readonly only blocks reassigning the field, not changing its elements.

@@ -41,6 +41,9 @@ namespace CPLU_LANG_NO
 
             m_UCOM = m_TempCOM;
             ls_ImageIconPath = m_UCOM.gsu_Img_Icon_Path;
+            m_UCOM.gs_FontName = sFontName;
+            m_UCOM.gn_EcodeCode = nEcodeCode;
+            m_UCOM.gs_DBCollate = sDBCollate;
 
             KIKO_HEIGHT_TABLE = HEIGHT_TABLE;
             KIKO_WEIGHT_TABLE = WEIGHT_TABLE;
