@@ -1749,14 +1749,13 @@ namespace ZENNENIX
             // gs_LogFullFileName may contain "{(date)}", which is replaced by today's date in
             // gs_DATETIME_SHORT_FORMAT, so each day gets its own file.
             string sLogFullFilename = gs_LogFullFileName;
-            string sNewLogFullFilename = sLogFullFilename.Replace("{(date)}", string.Format("{0:" + gs_DATETIME_SHORT_FORMAT + "}", DateTime.Now));
+            string sNewLogFullFilename = sLogFullFilename.Replace("{(date)}", string.Format("{0:" + gs_DATETIME_SHORT_FORMAT + "}", DateTime.Now).Replace('/', '-'));
 
             string sLogDateTime = string.Format("{0:" + gs_DATETIME_DATETIME_FORMAT + "}", DateTime.Now);
 
             // '/' is a path separator, and in a .NET date format "/" prints the culture's date
-            // separator, which may itself be '/'. Both strings turn it into '-' so a date never
+            // separator, which may itself be '/'. Both dates turn it into '-' so a date never
             // splits the path.
-            sNewLogFullFilename = sNewLogFullFilename.Replace('/', '-');
             sLogDateTime = sLogDateTime.Replace('/', '-');
 
             string sText = string.Empty;
