@@ -86,6 +86,7 @@ namespace ZenreLio.Tests
             ucom.fuSetDatatypeDicomInfo(ucom, info, 16, 8);
 
             Assert.False(File.Exists(info.sDicomFullFileName));
+            Assert.Contains("Jpeg File Not Found for DICOM File", File.ReadAllText(ucom.gs_LogFullFileName));
         }
     }
 }
