@@ -682,7 +682,7 @@ namespace CPLU_SEC_MAINTITLE
                     float sngRetouch = 0f;
                     // In English, the ID and name are lifted 0.4 units. The name block reuses the
                     // same offset, so change both together.
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.en)
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENG)
                     { sngRetouch = -0.4f; }
                     else { sngRetouch = 0f; }
 
@@ -692,7 +692,7 @@ namespace CPLU_SEC_MAINTITLE
 
                     string mnamedata = m_UCOM.GetInterData("mname");
 
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.en)
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENG)
                     {
                         // English names longer than 13 characters are split and drawn in 7pt. The
                         // first 13 characters go 3.5 units higher, and the rest go on the normal

@@ -4,7 +4,6 @@ using TALVITEC;
 using TALVITEC.MODULE;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using System;
 using System.Drawing;
