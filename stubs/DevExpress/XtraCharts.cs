@@ -34,8 +34,10 @@ namespace DevExpress.XtraCharts
     }
     public class SeriesPointCollection : List<SeriesPoint> { }
 
-    public class Series
+    public class Series : ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public Series() { }
         public Series(string name, ViewType type) { Name = name; View = type == ViewType.Line ? (SeriesViewBase)new LineSeriesView() : new BarSeriesView(); }
         public string Name { get; set; }
@@ -55,7 +57,7 @@ namespace DevExpress.XtraCharts
     public class Axis : Axis2D { public ScaleBreakOptions AutoScaleBreaks { get; } = new ScaleBreakOptions(); }
     public class AxisX : Axis { }
     public class AxisY : Axis { }
-    public class Diagram { }
+    public class Diagram : ISupportInitialize { public void BeginInit() { } public void EndInit() { } }
     public class XYDiagram2D : Diagram { public bool EnableAxisXScrolling { get; set; } public bool EnableAxisYScrolling { get; set; } public bool EnableAxisXZooming { get; set; } public bool EnableAxisYZooming { get; set; } }
     public class XYDiagram : XYDiagram2D { public AxisX AxisX { get; } = new AxisX(); public AxisY AxisY { get; } = new AxisY(); public bool Rotated { get; set; } }
     public class Legend { public DefaultBoolean Visibility { get; set; } = DefaultBoolean.Default; public LegendAlignmentHorizontal AlignmentHorizontal { get; set; } = LegendAlignmentHorizontal.RightOutside; public LegendAlignmentVertical AlignmentVertical { get; set; } }
