@@ -124,8 +124,10 @@ namespace DevExpress.XtraEditors
         protected override void OnValueChanged(EventArgs e) { base.OnValueChanged(e); EditValueChanged?.Invoke(this, e); }
     }
 
-    public class GroupControl : GroupBox
+    public class GroupControl : GroupBox, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public GroupControl() { Appearance = new AppearanceObject(this); AppearanceCaption = new AppearanceObject(this); }
         public AppearanceObject Appearance { get; }
         public AppearanceObject AppearanceCaption { get; }
