@@ -15,6 +15,7 @@ using PRIRENOR;
 using CPLC_MSSQL;
 using TALVITEC;
 using CPLU_SQLER;
+using ZenreLio;
 
 namespace CPE_DatabaseManager
 {
@@ -87,7 +88,7 @@ namespace CPE_DatabaseManager
             if(this.rgDatabseType.EditValue.Equals(enm_DBType.LOCALDB.ToString()))
             {
                 // Localdb
-                if(this.m_UCOM.m_enmCompanyType == enum_Company_Type.CYLARIX_HC) // HC
+                if(this.m_UCOM.m_enmCompanyType == enum_Company_Type.CYLARIX) // HC
                 {
                     this.m_UCOM.gsu_DATABASE_INSTANCE_NAME = @"CYLARIX_HC_BODY(LOCAL)";
                     this.m_UCOM.gsu_DATABASE_DATABASE_NAME = @"CYLARIX_HC_DB_LOCAL";
@@ -113,7 +114,7 @@ namespace CPE_DatabaseManager
             else if (this.rgDatabseType.EditValue.Equals(enm_DBType.MSSQL.ToString()))
             {
                 // MsSQL
-                if (this.m_UCOM.m_enmCompanyType == enum_Company_Type.CYLARIX_HC) // HC
+                if (this.m_UCOM.m_enmCompanyType == enum_Company_Type.CYLARIX) // HC
                 {
                     this.m_UCOM.gsu_DATABASE_INSTANCE_NAME = @"CYLARIX_HC_BODY";
                     this.m_UCOM.gsu_DATABASE_DATABASE_NAME = @"CYLARIX_HC_DB";
@@ -139,7 +140,7 @@ namespace CPE_DatabaseManager
             else if (this.rgDatabseType.EditValue.Equals(enm_DBType.MSMYSQL.ToString()))
             {
                 // MsMYSQL
-                if (this.m_UCOM.m_enmCompanyType == enum_Company_Type.CYLARIX_HC) // HC
+                if (this.m_UCOM.m_enmCompanyType == enum_Company_Type.CYLARIX) // HC
                 {
                     this.m_UCOM.gsu_DATABASE_INSTANCE_NAME = @"CYLARIX_HC_BODY";
                     this.m_UCOM.gsu_DATABASE_DATABASE_NAME = @"CYLARIX_HC_DB";
@@ -582,12 +583,12 @@ namespace CPE_DatabaseManager
             // The instance name is chosen again from the company type alone, independent of the
             // selected database type. For an unlisted company type, the previous instance name is
             // used.
-            if (this.m_UCOM.m_enmCompanyType == enum_Company_Type.CYLARIX_HC) // HC
+            if (this.m_UCOM.m_enmCompanyType == enum_Company_Type.CYLARIX) // HC
             {
                 this.m_UCOM.gsu_DATABASE_INSTANCE_NAME = @"CYLARIX_HC_BODY(LOCAL)";
                 this.m_UCOM.gsu_DATABASE_DATABASE_NAME = @"CYLARIX_HC_DB_LOCAL";
             }
-            else if (this.m_UCOM.m_enmCompanyType == enum_Company_Type.CONTACT_PLUS) // EVDEREL
+            else if (this.m_UCOM.m_enmCompanyType == enum_Company_Type.EVDEREL) // EVDEREL
             {
                 this.m_UCOM.gsu_DATABASE_INSTANCE_NAME = @"EVDEREL_BODY(LOCAL)";
                 this.m_UCOM.gsu_DATABASE_DATABASE_NAME = @"EVDEREL_DB_LOCAL";
@@ -1609,7 +1610,7 @@ namespace CPE_DatabaseManager
             this.cmbMachine.Properties.Items.Clear();
             // The machine list is rebuilt from the library files found each time admin mode is
             // entered.
-            String[] sDirs = m_UCOM.fuGetSearchLibraryFile("CPLU_" + enm_MachineType.CPLU.ToString());
+            String[] sDirs = m_UCOM.fuGetSearchLibraryFile("CPLU_" + enm_MachineType.BCA.ToString());
             for (int i = 0; i < sDirs.Length; i++)
             {
                 // Characters 0 to 4 are cut off, so a "CPLU_" prefix does not appear in the

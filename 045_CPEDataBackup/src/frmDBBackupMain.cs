@@ -78,7 +78,7 @@ namespace CPE_DataBackup
             }
             catch { }
 
-            if (m_UCOM.m_enmCompanyType == enum_Company_Type.CYLARIX_HC)
+            if (m_UCOM.m_enmCompanyType == enum_Company_Type.CYLARIX)
             {
                 sDatabaseType = m_UCOM.fuReadRegistry(Microsoft.Win32.Registry.LocalMachine, @"SOFTWARE\CYLARIX_Healthcare\DATABASE", "DatabseType");
                 sDocumentPath = @"C:\CYLARIX_Healthcare\";
@@ -103,7 +103,7 @@ namespace CPE_DataBackup
                     m_UCOM.gsu_DATABASE_INSTANCE_NAME = "GALBETRO_BODY";
                     m_UCOM.gsu_DATABASE_DATABASE_NAME = "GALBETRO_DB";
                 }
-                else if (m_UCOM.m_enmCompanyType == enum_Company_Type.CYLARIX_HC)
+                else if (m_UCOM.m_enmCompanyType == enum_Company_Type.CYLARIX)
                 {
                     m_UCOM.gsu_DATABASE_INSTANCE_NAME = "CYLARIX_HC_BODY";
                     m_UCOM.gsu_DATABASE_DATABASE_NAME = "CYLARIX_HC_DB";
@@ -124,7 +124,7 @@ namespace CPE_DataBackup
                     m_UCOM.gsu_DATABASE_INSTANCE_NAME = "GALBETRO_BODY(LOCAL)";
                     m_UCOM.gsu_DATABASE_DATABASE_NAME = "GALBETRO_DB_LOCAL";
                 }
-                else if (m_UCOM.m_enmCompanyType == enum_Company_Type.CYLARIX_HC)
+                else if (m_UCOM.m_enmCompanyType == enum_Company_Type.CYLARIX)
                 {
                     m_UCOM.gsu_DATABASE_INSTANCE_NAME = "CYLARIX_HC_BODY(LOCAL)";
                     m_UCOM.gsu_DATABASE_DATABASE_NAME = "CYLARIX_HC_DB_LOCAL";
@@ -145,7 +145,7 @@ namespace CPE_DataBackup
                     m_UCOM.gsu_DATABASE_INSTANCE_NAME = "GALBETRO_BODY";
                     m_UCOM.gsu_DATABASE_DATABASE_NAME = "GALBETRO_DB";
                 }
-                else if (m_UCOM.m_enmCompanyType == enum_Company_Type.CYLARIX_HC)
+                else if (m_UCOM.m_enmCompanyType == enum_Company_Type.CYLARIX)
                 {
                     m_UCOM.gsu_DATABASE_INSTANCE_NAME = "CYLARIX_HC_BODY";
                     m_UCOM.gsu_DATABASE_DATABASE_NAME = "CYLARIX_HC_DB";
@@ -166,7 +166,7 @@ namespace CPE_DataBackup
                     m_UCOM.gsu_DATABASE_INSTANCE_NAME = "GALBETRO_BODY(LOCAL)";
                     m_UCOM.gsu_DATABASE_DATABASE_NAME = "GALBETRO_DB_LOCAL";
                 }
-                else if (m_UCOM.m_enmCompanyType == enum_Company_Type.CYLARIX_HC)
+                else if (m_UCOM.m_enmCompanyType == enum_Company_Type.CYLARIX)
                 {
                     m_UCOM.gsu_DATABASE_INSTANCE_NAME = "CYLARIX_HC_BODY(LOCAL)";
                     m_UCOM.gsu_DATABASE_DATABASE_NAME = "CYLARIX_HC_DB_LOCAL";
