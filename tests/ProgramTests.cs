@@ -95,7 +95,7 @@ namespace ZenreLio.Tests
             uDB_SQLER db;
             uDB_SQLER_MDB mdb = Databases(out db);
             var lang = new TestLangPack(ucom);
-            if (DateTime.Now.Second > 50) Thread.Sleep(12000);
+            if (DateTime.Now.Second > 55) Thread.Sleep((61 - DateTime.Now.Second) * 1000);
             using (var auto = new frmDBBackupAuto(ucom, lang, db, mdb))
             {
                 auto.Show();
