@@ -192,6 +192,8 @@ namespace ZENNENIX
     public enum enm_LANGuage : int { KOR, ENG, CHN, JPN, GER, POL, NOR,ITA,ARE,
         // Further languages and regional layouts; callers use these names only: ToString() is matched against the language lists of the sections (e.g. "KOR|ENG|THA|TUR|RUS|PRT") and names image folders.
         THA, TUR, RUS, PRT, SPA, SWE, FIN, DAN, AFR, KOR_EN, IRN, SGP, KAZ, MAY,
+        // French, which the blood pressure section's layout branches name.
+        FRA,
         // Layouts named only by the result sheets of devices 020, 044 and 056.
         IA, ChineseHongKong, LANGUAGETaiwan };
 
