@@ -63,7 +63,7 @@ namespace CPLU_BCA_XC357S_EN_2_3_00
                 if (!bResultSheetState)
                 {
                     // BackGround Image
-                    rtnValue = m_UCOM.GetPrintInterfaceBackground(bIsReal, sPrintColorPage1, sPrintBlackPage1, sPrintPreviewPage1, ref nHDC, ref grBackground, ref grUser, ref mtfImage, ref imgMain);
+                    rtnValue = m_UCOM.GetPrintInterfaceBackground(bIsReal, sPrintColorPage1, sPrintBlackPage1, sPrintPreviewPage1, ref nHDC, ref grUser, ref grBackground, ref mtfImage, ref imgMain);
                     // The exception is caught by the outer handler, so the page returns false, but
                     // the finally block still disposes and reloads imgMain.
                     if (!rtnValue)
@@ -969,7 +969,7 @@ namespace CPLU_BCA_XC357S_EN_2_3_00
                 {
                     //성장 및 소아형 A4 Graph Kide
                     // BackGround Image
-                    rtnValue = m_UCOM.GetPrintInterfaceBackground(bIsReal, sPrintColorPage3, sPrintBlackPage3, sPrintPreviewPage3, ref nHDC, ref grBackground, ref grUser, ref mtfImage, ref imgMain);
+                    rtnValue = m_UCOM.GetPrintInterfaceBackground(bIsReal, sPrintColorPage3, sPrintBlackPage3, sPrintPreviewPage3, ref nHDC, ref grUser, ref grBackground, ref mtfImage, ref imgMain);
                     if (!rtnValue)
                     {
                         throw new ArgumentException("background image load error");
