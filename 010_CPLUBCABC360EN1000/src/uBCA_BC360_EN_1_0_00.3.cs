@@ -155,7 +155,7 @@ namespace CPLU_BCA_BC360_EN_1_0_00
                     {
                         sngTop = 106;
                     }
-                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.PTG)
+                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.PRT)
                     {
                         sngTop = 106;
                     }
@@ -2326,7 +2326,7 @@ namespace CPLU_BCA_BC360_EN_1_0_00
                     {
                         sngTop = 106;
                     }
-                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.PTG)
+                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.PRT)
                     {
                         sngTop = 106;
                     }

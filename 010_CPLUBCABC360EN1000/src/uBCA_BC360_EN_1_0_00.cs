@@ -7,7 +7,7 @@ namespace CPLU_BCA_BC360_EN_1_0_00
 	/// Fixed profile for one analyzer model. Most option properties return literals, so a setting
 	/// changes only by editing this file.
 	/// </summary>
-	public class uBCA_BC360_EN_1_0_00 : CPLI_DEVICE.iDEVICE
+	public partial class uBCA_BC360_EN_1_0_00 : CPLI_DEVICE.iDEVICE
 {
 	/// <summary>
 	/// Both references are set only in the constructor, and m_LANG may be swapped there for a
@@ -40,7 +40,7 @@ namespace CPLU_BCA_BC360_EN_1_0_00
 	{
 		// The constructor also passes this value when it has to load a language library itself, so
 		// changing it changes both the reported language and the library that gets loaded.
-		get { return ZENNENIX.enm_LANGuage.enm_en; }
+		get { return ZENNENIX.enm_LANGuage.ENG; }
 	}
 
 	/// <summary>
@@ -48,7 +48,7 @@ namespace CPLU_BCA_BC360_EN_1_0_00
 	/// </summary>
 	public ZENNENIX.enm_BMI de_opt_Apply_BMI
 	{
-		get { return ZENNENIX.enm_BMI.enm_BMI_Kor; }
+		get { return ZENNENIX.enm_BMI.INTERNAL; }
 	}
 
 	public int dn_opt_min_age
@@ -480,7 +480,7 @@ namespace CPLU_BCA_BC360_EN_1_0_00
 	/// </summary>
 	public ZENNENIX.enm_MachineType de_opt_machine_type
 	{
-		get { return ZENNENIX.enm_MachineType.enm_Bia; }
+		get { return ZENNENIX.enm_MachineType.BCA; }
 	}
 
 	/// <summary>

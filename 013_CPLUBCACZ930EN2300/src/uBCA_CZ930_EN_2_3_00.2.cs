@@ -344,7 +344,7 @@ namespace CPLU_BCA_CZ930_EN_2_3_00
 
                                                     , m_UCOM.CSng(m_UCOM.GetInterData("bmi_min_limit"))
                                                     , m_UCOM.CSng(m_UCOM.GetInterData("bmi_low_limit"))
-                                                    , m_UCOM.CSng(m_UCOM.GetDivide((m_UCOM.CSng(m_UCOM.GetInterData("bmi_low_limit")) + m_UCOM.CSng(m_UCOM.GetInterData("bmi_top_limit"))) / 2))
+                                                    , m_UCOM.CSng(m_UCOM.GetDivide((m_UCOM.CSng(m_UCOM.GetInterData("bmi_low_limit")) + m_UCOM.CSng(m_UCOM.GetInterData("bmi_top_limit"))) / 2, 0, 2))
                                                     , m_UCOM.CSng(m_UCOM.GetInterData("bmi_top_limit"))
                                                     , m_UCOM.CSng(m_UCOM.GetInterData("bmi_max_limit"))                     // 기준 값 5
 
@@ -381,7 +381,7 @@ namespace CPLU_BCA_CZ930_EN_2_3_00
 
                                                     , m_UCOM.CSng(m_UCOM.GetInterData("pbf_min_limit"))
                                                     , m_UCOM.CSng(m_UCOM.GetInterData("pbf_low_limit"))
-                                                    , m_UCOM.CSng(m_UCOM.GetDivide((m_UCOM.CSng(m_UCOM.GetInterData("pbf_low_limit")) + m_UCOM.CSng(m_UCOM.GetInterData("pbf_top_limit"))) / 2))
+                                                    , m_UCOM.CSng(m_UCOM.GetDivide((m_UCOM.CSng(m_UCOM.GetInterData("pbf_low_limit")) + m_UCOM.CSng(m_UCOM.GetInterData("pbf_top_limit"))) / 2, 0, 2))
                                                     , m_UCOM.CSng(m_UCOM.GetInterData("pbf_top_limit"))
                                                     , m_UCOM.CSng(m_UCOM.GetInterData("pbf_max_limit"))
 
@@ -417,7 +417,7 @@ namespace CPLU_BCA_CZ930_EN_2_3_00
 
                                                     , m_UCOM.CSng(m_UCOM.GetInterData("muscle_min_limit"))
                                                     , m_UCOM.CSng(m_UCOM.GetInterData("muscle_low_limit"))
-                                                    , m_UCOM.CSng(m_UCOM.GetDivide((m_UCOM.CSng(m_UCOM.GetInterData("muscle_low_limit")) + m_UCOM.CSng(m_UCOM.GetInterData("muscle_top_limit"))) / 2))
+                                                    , m_UCOM.CSng(m_UCOM.GetDivide((m_UCOM.CSng(m_UCOM.GetInterData("muscle_low_limit")) + m_UCOM.CSng(m_UCOM.GetInterData("muscle_top_limit"))) / 2, 0, 2))
                                                     , m_UCOM.CSng(m_UCOM.GetInterData("muscle_top_limit"))
                                                     , m_UCOM.CSng(m_UCOM.GetInterData("muscle_max_limit"))
 
@@ -459,7 +459,7 @@ namespace CPLU_BCA_CZ930_EN_2_3_00
 
                                                     , m_UCOM.CSng(m_UCOM.GetInterData("bone_slim_min"))
                                                     , m_UCOM.CSng(m_UCOM.GetInterData("bone_slim_low"))
-                                                    , m_UCOM.CSng(m_UCOM.GetDivide((m_UCOM.CSng(m_UCOM.GetInterData("bone_slim_low")) + m_UCOM.CSng(m_UCOM.GetInterData("bone_slim_top"))) / 2))
+                                                    , m_UCOM.CSng(m_UCOM.GetDivide((m_UCOM.CSng(m_UCOM.GetInterData("bone_slim_low")) + m_UCOM.CSng(m_UCOM.GetInterData("bone_slim_top"))) / 2, 0, 2))
                                                     , m_UCOM.CSng(m_UCOM.GetInterData("bone_slim_top"))
                                                     , m_UCOM.CSng(m_UCOM.GetInterData("bone_slim_max"))
 
@@ -660,7 +660,7 @@ namespace CPLU_BCA_CZ930_EN_2_3_00
                                                     , m_UCOM.CSng(m_UCOM.GetInterData("vfa"))
                                                     , m_UCOM.CSng(m_UCOM.GetInterData("vfa_min"))
                                                     , m_UCOM.CSng(m_UCOM.GetInterData("vfa_low"))
-                                                    , m_UCOM.CSng(m_UCOM.GetDivide((m_UCOM.CSng(m_UCOM.GetInterData("vfa_low")) + m_UCOM.CSng(m_UCOM.GetInterData("vfa_top"))) / 2))
+                                                    , m_UCOM.CSng(m_UCOM.GetDivide((m_UCOM.CSng(m_UCOM.GetInterData("vfa_low")) + m_UCOM.CSng(m_UCOM.GetInterData("vfa_top"))) / 2, 0, 2))
                                                     , m_UCOM.CSng(m_UCOM.GetInterData("vfa_top"))
                                                     , m_UCOM.CSng(m_UCOM.GetInterData("vfa_max"))
                                                     , 33.3f
@@ -713,7 +713,7 @@ namespace CPLU_BCA_CZ930_EN_2_3_00
                                                     , m_UCOM.CSng(m_UCOM.GetInterData("whr_rate"))
                                                     , m_UCOM.CSng(m_UCOM.GetInterData("whr_min"))
                                                     , m_UCOM.CSng(m_UCOM.GetInterData("whr_low"))
-                                                    , m_UCOM.CSng(m_UCOM.GetDivide((m_UCOM.CSng(m_UCOM.GetInterData("whr_low")) + m_UCOM.CSng(m_UCOM.GetInterData("whr_top"))) / 2))
+                                                    , m_UCOM.CSng(m_UCOM.GetDivide((m_UCOM.CSng(m_UCOM.GetInterData("whr_low")) + m_UCOM.CSng(m_UCOM.GetInterData("whr_top"))) / 2, 0, 2))
                                                     , m_UCOM.CSng(m_UCOM.GetInterData("whr_top"))
                                                     , m_UCOM.CSng(m_UCOM.GetInterData("whr_max"))
                                                     , 33.3f
@@ -777,7 +777,7 @@ namespace CPLU_BCA_CZ930_EN_2_3_00
                                             , new PointF(m_UCOM.typeGRAPH_CONTROL_TARGET_Info.sngGRAPH_CONTROL_TARGET_START_POINT, sngControlTargetGraphLowWidth)
                                             , new PointF(m_UCOM.typeGRAPH_CONTROL_TARGET_Info.sngGRAPH_CONTROL_TARGET_TOTAL_WIDTH, sngControlTargetGraphLowWidth)
                                             , sngControlTargetGraphTotalWidth
-                                            , m_UCOM.CSng(strGraphPercent));
+                                            , m_UCOM.CSng(strGraphPercent), "");
 
                     m_UCOM.fuDrawDevideLine(gp2
                                                 , FT1
@@ -824,7 +824,7 @@ namespace CPLU_BCA_CZ930_EN_2_3_00
                                             , new PointF(m_UCOM.typeGRAPH_CONTROL_TARGET_Info.sngGRAPH_CONTROL_TARGET_START_POINT, sngControlTargetGraphLowWidth)
                                             , new PointF(m_UCOM.typeGRAPH_CONTROL_TARGET_Info.sngGRAPH_CONTROL_TARGET_TOTAL_WIDTH, sngControlTargetGraphLowWidth)
                                             , sngControlTargetGraphTotalWidth
-                                            , m_UCOM.CSng(strGraphPercent));
+                                            , m_UCOM.CSng(strGraphPercent), "");
 
                     m_UCOM.fuDrawDevideLine(gp2
                                                 , FT1
@@ -869,7 +869,7 @@ namespace CPLU_BCA_CZ930_EN_2_3_00
                                             , new PointF(m_UCOM.typeGRAPH_CONTROL_TARGET_Info.sngGRAPH_CONTROL_TARGET_START_POINT, sngControlTargetGraphLowWidth)
                                             , new PointF(m_UCOM.typeGRAPH_CONTROL_TARGET_Info.sngGRAPH_CONTROL_TARGET_TOTAL_WIDTH, sngControlTargetGraphLowWidth)
                                             , sngControlTargetGraphTotalWidth
-                                            , m_UCOM.CSng(strGraphPercent));
+                                            , m_UCOM.CSng(strGraphPercent), "");
 
                     m_UCOM.fuDrawDevideLine(gp2
                                                 , FT1
@@ -907,7 +907,7 @@ namespace CPLU_BCA_CZ930_EN_2_3_00
                     Font FT3;
                     // Japanese uses a 9pt font for the body-type comment and every other language
                     // uses 11pt.
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.jp)
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.JPN)
                     {
                         FT3 = new Font(m_UCOM.gs_FontName, 9, FontStyle.Bold);
                     }

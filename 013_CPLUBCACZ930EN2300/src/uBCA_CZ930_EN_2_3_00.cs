@@ -13,7 +13,7 @@ namespace CPLU_BCA_CZ930_EN_2_3_00
     /// <summary>
     /// The uBCA_CZ930_EN_2_3_00 class.
     /// </summary>
-    public class uBCA_CZ930_EN_2_3_00 : iDEVICE
+    public partial class uBCA_CZ930_EN_2_3_00 : iDEVICE
     {
         /// <summary>
         /// The m_ ucom.
@@ -55,7 +55,7 @@ namespace CPLU_BCA_CZ930_EN_2_3_00
         /// <value>
         /// The de_opt_language.
         /// </value>
-        public enm_LANGuage de_opt_language { get { return enm_LANGuage.KOR_ko_KR; } }
+        public enm_LANGuage de_opt_language { get { return enm_LANGuage.KOR; } }
 
         /// <summary>
         /// Gets the de_opt_Apply_BMI.
@@ -63,7 +63,7 @@ namespace CPLU_BCA_CZ930_EN_2_3_00
         /// <value>
         /// The de_opt_Apply_BMI.
         /// </value>
-        public enm_BMI de_opt_Apply_BMI { get { return enm_BMI.PBFRate_40; } }
+        public enm_BMI de_opt_Apply_BMI { get { return enm_BMI.INTERNAL; } }
 
         /// <summary>
         /// Gets the dn_opt_min_age.
@@ -460,7 +460,7 @@ namespace CPLU_BCA_CZ930_EN_2_3_00
         /// <value>
         /// The de_opt_machine_type.
         /// </value>
-        public enm_MachineType de_opt_machine_type { get { return enm_MachineType.Body; } }
+        public enm_MachineType de_opt_machine_type { get { return enm_MachineType.BCA; } }
 
         /// <summary>
         /// Gets the n member file width.

@@ -24,8 +24,8 @@ namespace CPLU_XC350_CN_5_0_00
 
         public String ds_opt_region { get { return "BCA_XC350_CN_5_0_00"; } }
         public String ds_opt_machinename { get { return string.Empty; } }
-        public enm_LANGuage de_opt_language { get { return enm_LANGuage.chinese_088; } }
-        public enm_BMI de_opt_Apply_BMI { get { return enm_BMI.kg_cm; } }
+        public enm_LANGuage de_opt_language { get { return enm_LANGuage.CHN; } }
+        public enm_BMI de_opt_Apply_BMI { get { return enm_BMI.INTERNAL; } }
         public int dn_opt_min_age { get { return 1; } }
         public int dn_opt_max_age { get { return 99; } }
         public int dn_opt_min_height { get { return 50; } }
@@ -86,7 +86,7 @@ namespace CPLU_XC350_CN_5_0_00
         //------------------------------
         //  환경 설정 실행파일 존재 시다른 장비 가능 여부
         //------------------------------
-        public enm_MachineType de_opt_machine_type { get { return enm_MachineType.In350; } }
+        public enm_MachineType de_opt_machine_type { get { return enm_MachineType.BCA; } }
 
         //------------------------------
         //  기본 이미지 
@@ -558,7 +558,7 @@ namespace CPLU_XC350_CN_5_0_00
             SolidBrush brush = new SolidBrush(Color.DarkGray);
 
             String strTempUnit = string.Empty;
-            String strTempUnitMode = m_UCOM.fuGetAccuniqUnitType().Trim();
+            String strTempUnitMode = m_UCOM.fuGetUnitType().Trim();
 
             if (m_UCOM.gnu_SYS_UnitMode == 0)
             {

@@ -51,12 +51,12 @@ namespace CPLU_BCA_XC350_EN_2_0_00
 
         public enm_LANGuage de_opt_language
         {
-            get { return enm_LANGuage.English; }
+            get { return enm_LANGuage.ENG; }
         }
 
         public enm_BMI de_opt_Apply_BMI
         {
-            get { return enm_BMI.BMI_ASIA; }
+            get { return enm_BMI.INTERNAL; }
         }
 
         public int dn_opt_min_age
@@ -886,7 +886,7 @@ namespace CPLU_BCA_XC350_EN_2_0_00
 
                     m_UCOM.fuDrawTxtData(drawText, new PointF(27.8F, 15.4F), fontBold9, drawBrush, m_UCOM.GetInterData("received_date"), enm_Align.LEFT, enm_Align.MID);
 
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.Spanish)
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.SPA)
                     {
                         m_UCOM.fuDrawTxtData(drawText, new PointF(25, 9.7F), fontBold9, drawBrush, m_UCOM.GetInterData("id_number"), enm_Align.LEFT, enm_Align.MID);
                     }
@@ -898,7 +898,7 @@ namespace CPLU_BCA_XC350_EN_2_0_00
 
                     m_UCOM.fuDrawTxtData(drawText, new PointF(96.5F, 15.4F), fontBold9, drawBrush, m_UCOM.fuGetUnitForInchToFtIn(m_UCOM.GetInterData("height")) + " " + sTempUnit, enm_Align.RIGHT, enm_Align.MID);
 
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.Japanese)
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.JPN)
                     {
                         m_UCOM.fuDrawTxtData(drawText, new PointF(162.1F, 15.4F), fontBold9, drawBrush, m_UCOM.GetInterData("age"), enm_Align.RIGHT, enm_Align.MID);
                         m_UCOM.fuDrawTxtData(drawText, new PointF(135.6F, 15.4F), fontBold9, drawBrush, m_UCOM.GetInterData("weight") + " " + sTemp_WeightUnit, enm_Align.RIGHT, enm_Align.MID);
@@ -909,7 +909,7 @@ namespace CPLU_BCA_XC350_EN_2_0_00
                         m_UCOM.fuDrawTxtData(drawText, new PointF(129.6F, 15.4F), fontBold9, drawBrush, m_UCOM.GetInterData("weight") + " " + sTemp_WeightUnit, enm_Align.RIGHT, enm_Align.MID);
                     }
 
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.Russian)
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.RUS)
                     {
                         m_UCOM.fuDrawTxtData(drawText, new PointF(188.5F, 15.4F), fontBold9, drawBrush, m_UCOM.GetMemberGender(m_LANG, m_UCOM.CInt(m_UCOM.GetInterData("sex"))), enm_Align.LEFT, enm_Align.MID);
                     }
@@ -1203,7 +1203,7 @@ namespace CPLU_BCA_XC350_EN_2_0_00
                     m_UCOM.fuDrawTxtData(drawText, new PointF(45.2F, 279.0F), fontRegular7, drawBrush, "[kg/m  ]", enm_Align.LEFT, enm_Align.MID);
                     m_UCOM.fuDrawTxtData(drawText, new PointF(51.7F, 278.0F), fontRegular6, drawBrush, "2", enm_Align.LEFT, enm_Align.MID);
                     
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.Russian)
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.RUS)
                     {
                         m_UCOM.fuDrawTxtData(drawText, new PointF(16.4f, 259.40f), fontRegular7, drawBrush, m_UCOM.GetInterData("pbf_rate") + "%", enm_Align.CENTER, enm_Align.BOTTOM);
                     }
@@ -1251,7 +1251,7 @@ namespace CPLU_BCA_XC350_EN_2_0_00
                     sngY_CM = 6.2F;    //간격
 
                     // In Japanese layouts, the impedance row and the marker drop by 2 units.
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.Japanese)
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.JPN)
                     {
                         sngTemp = 2;
                     }
@@ -1309,7 +1309,7 @@ namespace CPLU_BCA_XC350_EN_2_0_00
 
                     // The background artwork differs per language, so each language has its own
                     // coordinate set. Others use the final branch.
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.Japanese)
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.JPN)
                     {
                         //'체수분량
                         m_UCOM.fuDrawTxtData(drawText, new PointF(148F, 56.8F), fontRegular8, drawBrush, m_UCOM.GetInterData("tbw_quantity"), enm_Align.CENTER, enm_Align.BOTTOM);
@@ -1334,7 +1334,7 @@ namespace CPLU_BCA_XC350_EN_2_0_00
                         m_UCOM.fuDrawTxtData(drawText, new PointF(198.8F, 78.3F), fontRegular8, drawBrush, m_UCOM.GetInterData("weight"), enm_Align.CENTER, enm_Align.BOTTOM);
                         m_UCOM.fuDrawTxtData(drawText, new PointF(198.8F, 78.3F), fontRegular8, drawBrush, sWeightText, enm_Align.LEFT, enm_Align.BOTTOM);
                     }
-                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.English)
+                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENG)
                     {
                         ////'체수분량
                         m_UCOM.fuDrawTxtData(drawText, new PointF(166.1F, 56.5F), fontRegular9, drawBrush, m_UCOM.GetInterData("tbw_quantity"), enm_Align.CENTER, enm_Align.BOTTOM);
@@ -1358,7 +1358,7 @@ namespace CPLU_BCA_XC350_EN_2_0_00
                         m_UCOM.fuDrawTxtData(drawText, new PointF(143.1F, 76.2F), fontRegular9, drawBrush, m_UCOM.GetInterData("weight"), enm_Align.CENTER, enm_Align.BOTTOM);
                         m_UCOM.fuDrawTxtData(drawText, new PointF(143.1F, 76.2F), fontRegular9, drawBrush, sWeightText, enm_Align.LEFT, enm_Align.BOTTOM);
                     }
-                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.Russian)
+                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.RUS)
                     {
                         ////'체수분량
                         m_UCOM.fuDrawTxtData(drawText, new PointF(198.800003F, 53.8F), fontRegular7, drawBrush, m_UCOM.GetInterData("tbw_quantity"), enm_Align.CENTER, enm_Align.BOTTOM);
@@ -1377,7 +1377,7 @@ namespace CPLU_BCA_XC350_EN_2_0_00
                         m_UCOM.fuDrawTxtData(drawText, new PointF(147.8F, 74.8F), fontRegular7, drawBrush, m_UCOM.GetInterData("tbw_quantity"), enm_Align.CENTER, enm_Align.BOTTOM);
                         m_UCOM.fuDrawTxtData(drawText, new PointF(147.8F, 74.8F), fontRegular7, drawBrush, sWeightText, enm_Align.LEFT, enm_Align.BOTTOM);
                     }
-                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.Spanish)
+                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.SPA)
                     {
                         ////'체수분량
                         m_UCOM.fuDrawTxtData(drawText, new PointF(167f, 55.3F), fontRegular9, drawBrush, m_UCOM.GetInterData("tbw_quantity"), enm_Align.CENTER, enm_Align.BOTTOM);
@@ -1472,7 +1472,7 @@ namespace CPLU_BCA_XC350_EN_2_0_00
                     strTemp = m_LANG.GetMsgValue("MSGBOX", "impedance_comment_xc357s");
                     m_UCOM.fuDrawTxtData_Area(drawText, new PointF(11.0F, 290f), fontRegular7, drawBrush, strTemp, 120);
 
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.Spanish)
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.SPA)
                     {
 
                         m_UCOM.fuDrawTxtData(drawText, new PointF(187.0F, 289.299988F), fontRegular7, drawBrush, sTemp_BMR, enm_Align.LEFT, enm_Align.MID);

@@ -195,7 +195,7 @@ namespace CPLU_BCA_XC356_EN_3_1_00
 
                     // This English-only nudge of -0.1 is overwritten straight away by the
                     // paper-size reset below, so it has no effect on this page.
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENGLISH)
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENG)
                     {
                         m_UCOM.sngCurrentY = -0.1f;
                     }
@@ -241,7 +241,7 @@ namespace CPLU_BCA_XC356_EN_3_1_00
 
                         // English form labels are wider, so age and weight move 5 to 6 units to
                         // the right.
-                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENGLISH)
+                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENG)
                         {
                             m_UCOM.fuDrawTxtData(gPreview, new PointF(162.1f, 15.4f), fMember, m_sbBlack, m_UCOM.GetInterData("age"), enm_Align.Right, enm_Align.Middle);    //연령     
                             m_UCOM.fuDrawTxtData(gPreview, new PointF(135.6f, 15.4f), fMember, m_sbBlack, m_UCOM.GetInterData("weight"), enm_Align.Right, enm_Align.Middle);    //몸무게
@@ -253,7 +253,7 @@ namespace CPLU_BCA_XC356_EN_3_1_00
 
                         }
 
-                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.THAI)
+                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.THA)
                         {
                             m_UCOM.fuDrawTxtData(gPreview, new PointF(187.0f, 15.4f), fMember, m_sbBlack, m_UCOM.GetMemberGender(m_LANG, m_UCOM.CInt(m_UCOM.GetInterData("sex"))), enm_Align.Left, enm_Align.Middle);  //남녀
                         }
@@ -569,12 +569,12 @@ namespace CPLU_BCA_XC356_EN_3_1_00
 
                     // The daily-control and calorie cells sit at different positions on the
                     // Korean, Thai and other forms.
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.KOREAN)
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.KOR)
                     {
                         m_UCOM.fuDrawTxtData(gPreview, new PointF(82.0f, 236.0f), fMember, m_sbBlack, m_UCOM.GetInterData("inter_OneDayControl"), enm_Align.Right, enm_Align.Bottom);
                         m_UCOM.fuDrawTxtData(gPreview, new PointF(42.0f, 236.0f), fMember, m_sbBlack, m_UCOM.GetInterData("calory"), enm_Align.Right, enm_Align.Bottom);
                     }
-                    else if(m_UCOM.gnu_SYS_Language == enm_LANGuage.THAI)
+                    else if(m_UCOM.gnu_SYS_Language == enm_LANGuage.THA)
                     {
                         m_UCOM.fuDrawTxtData(gPreview, new PointF(46.0f, 235.5f), fMember, m_sbBlack, m_UCOM.GetInterData("inter_OneDayControl"), enm_Align.Right, enm_Align.Bottom);
                         m_UCOM.fuDrawTxtData(gPreview, new PointF(112.0f, 235.5f), fMember, m_sbBlack, m_UCOM.GetInterData("calory"), enm_Align.Right, enm_Align.Bottom);
@@ -595,7 +595,7 @@ namespace CPLU_BCA_XC356_EN_3_1_00
 
                         m_UCOM.fuDrawTxtData(gPreview, new PointF(53.8f, 250.3f), fMember, m_sbBlack, m_UCOM.GetInterData("inter_ExerciseControl"), enm_Align.Right, enm_Align.Bottom);
 
-                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENGLISH)
+                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENG)
                         {
                             // English draws the two parts separately, 2 units apart. This needs at
                             // least one "|"; without one, index [1] throws and the page fails.
@@ -702,12 +702,12 @@ namespace CPLU_BCA_XC356_EN_3_1_00
 
                         Font fJudge;
                        
-                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENGLISH)
+                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENG)
                         {
                             fJudge = fFormaula;
                             sngPrintXOffset = -4;
                         }
-                        else if(m_UCOM.gnu_SYS_Language == enm_LANGuage.THAI)
+                        else if(m_UCOM.gnu_SYS_Language == enm_LANGuage.THA)
                         {
                             sngBoundaryLeft = 163.0f;
                             fJudge = fGen;
@@ -768,7 +768,7 @@ namespace CPLU_BCA_XC356_EN_3_1_00
                         sngLineWidth = 5;
                         sngCurrentX = 2;
 
-                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.THAI)
+                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.THA)
                         {
                             sngBoundaryLeft = 163.0f;
                             sngBoundaryTop = 128.5f;
@@ -893,7 +893,7 @@ namespace CPLU_BCA_XC356_EN_3_1_00
                         {
                             strTemp = m_UCOM.GetDivide(m_UCOM.GetInterData("edema"), 0, 3);
 
-                            if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENGLISH)
+                            if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENG)
                             {
                                 m_UCOM.fuDrawTxtData(gPreview, new PointF(172, 150.5f), fMember, m_sbBlack, "( " + strTemp + " )", enm_Align.Left, enm_Align.Middle); 
                             }
@@ -970,7 +970,7 @@ namespace CPLU_BCA_XC356_EN_3_1_00
                         //종합점수
                         if (m_UCOM.CInt(m_UCOM.GetInterData("IsTotalScore")) == 0 && m_UCOM.CInt(m_UCOM.GetInterData("total_score")) >= 0)
                         {
-                            if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENGLISH)
+                            if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENG)
                             {
                                 sngX = 10;
                             }
@@ -1312,7 +1312,7 @@ namespace CPLU_BCA_XC356_EN_3_1_00
                         m_UCOM.sngCurrentY = 0.0f;
                     }
 
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENGLISH)
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENG)
                     {
                         m_UCOM.sngCurrentY = -0.1f;
                     }
@@ -1342,7 +1342,7 @@ namespace CPLU_BCA_XC356_EN_3_1_00
                             m_UCOM.fuDrawTxtData(gPreview, new PointF(96.5f, 15.4f), fMember, m_sbBlack, m_UCOM.GetInterData("height"), enm_Align.Right, enm_Align.Middle);    //키
                         }
 
-                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENGLISH)
+                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENG)
                         {
                             m_UCOM.fuDrawTxtData(gPreview, new PointF(162.1f, 15.4f), fMember, m_sbBlack, m_UCOM.GetInterData("age"), enm_Align.Right, enm_Align.Middle);    //연령     
                             m_UCOM.fuDrawTxtData(gPreview, new PointF(135.6f, 15.4f), fMember, m_sbBlack, m_UCOM.GetInterData("weight"), enm_Align.Right, enm_Align.Middle);    //몸무게
@@ -1665,7 +1665,7 @@ namespace CPLU_BCA_XC356_EN_3_1_00
 
                         Font fJudge;
 
-                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENGLISH)
+                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENG)
                         {
                             fJudge = fFormaula;
                             sngPrintXOffset = -2;
@@ -2064,7 +2064,7 @@ namespace CPLU_BCA_XC356_EN_3_1_00
                     if (nTemp < 18)
                     {
                         // 키값 찍기
-                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.KOREAN)
+                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.KOR)
                         {
                             sngBoundaryLeft = 17f;
                             sngBoundaryTop = 119.40f;
@@ -2159,7 +2159,7 @@ namespace CPLU_BCA_XC356_EN_3_1_00
                         m_UCOM.fuDrawCircle(gPreview, m_sbBlack, new SizeF(sngLineWidth, sngLineWidth), pntTitle, true);
 
                         // 몸무게 찍기
-                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.KOREAN)
+                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.KOR)
                         {
                             sngBoundaryLeft = 17;
                             sngBoundaryTop = 208.50f;

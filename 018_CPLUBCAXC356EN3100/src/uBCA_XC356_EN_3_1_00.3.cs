@@ -177,7 +177,7 @@ namespace CPLU_BCA_XC356_EN_3_1_00
 
                     // With the Vietnamese language the header text is drawn 0.1 higher. The offset
                     // is reset to 0 for every other language.
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.vi)
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.VIETNAM)
                     {
                         m_UCOM.sngCurrentY = -0.1F;
                     }
@@ -210,7 +210,7 @@ namespace CPLU_BCA_XC356_EN_3_1_00
 
                     // Vietnamese moves age and weight 5 and 6 units right, to 162.1 and 135.6, to
                     // fit that template's labels.
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.vi)
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.VIETNAM)
                     {
                         m_UCOM.fuDrawTxtData(objImgPrintGraphicsOfMain, new PointF(162.1F, 15.4F), objFontOfModelBL, objSolidBrushOfColor, m_UCOM.GetInterData("age"), enm_Align.end, enm_Align.middle);
                         m_UCOM.fuDrawTxtData(objImgPrintGraphicsOfMain, new PointF(135.6F, 15.4F), objFontOfModelBL, objSolidBrushOfColor, m_UCOM.GetInterData("weight"), enm_Align.end, enm_Align.middle);

@@ -8,7 +8,7 @@ namespace CPLU_BCA_XC356_EN_3_1_00
     /// the only state an instance carries is the common helper and the language library given to
     /// the constructor.
     /// </summary>
-    public class uBCA_XC356_EN_3_1_00 : CPLI_DEVICE.iDEVICE
+    public partial class uBCA_XC356_EN_3_1_00 : CPLI_DEVICE.iDEVICE
     {
         //System 변수==============================
         TALVITEC.uUCOM m_UCOM;
@@ -27,12 +27,12 @@ namespace CPLU_BCA_XC356_EN_3_1_00
         #endregion
         #region 기계 언어
         // 기계 언어
-        public ZENNENIX.enm_LANGuage de_opt_language { get { return ZENNENIX.enm_LANGuage.English; } }
+        public ZENNENIX.enm_LANGuage de_opt_language { get { return ZENNENIX.enm_LANGuage.ENG; } }
         #endregion
 
         #region BODY METER 기본 환경 설정
         // BODY METER 기본 환경 설정
-        public ZENNENIX.enm_BMI de_opt_Apply_BMI { get { return ZENNENIX.enm_BMI.Kor_BMI; } }
+        public ZENNENIX.enm_BMI de_opt_Apply_BMI { get { return ZENNENIX.enm_BMI.INTERNAL; } }
         /// <summary>
         /// The age, height and weight limits come in min/max pairs. Each minimum must stay at or
         /// below its maximum, or no input can fall inside the range.
@@ -122,7 +122,7 @@ namespace CPLU_BCA_XC356_EN_3_1_00
         #endregion
 
         #region 기계 설계 종류
-        public ZENNENIX.enm_MachineType de_opt_machine_type { get { return ZENNENIX.enm_MachineType.Not_Mannual_Button; } } // 수동버튼기계 인지를 구분하는 변수(1:수동버튼관련, 0:자동 or G Mode(입력 버튼이 있지만 자동출력일때),2:수동버튼기계로 No Mannual 모양(Test용, Debug용))
+        public ZENNENIX.enm_MachineType de_opt_machine_type { get { return ZENNENIX.enm_MachineType.BCA; } } // 수동버튼기계 인지를 구분하는 변수(1:수동버튼관련, 0:자동 or G Mode(입력 버튼이 있지만 자동출력일때),2:수동버튼기계로 No Mannual 모양(Test용, Debug용))
         #endregion
 
         #region Member 매개변수
