@@ -29,10 +29,10 @@ namespace CPLU_BCA_XC350_EN_1_0_00
         public string ds_opt_machinename { get { return string.Empty; } }
         #endregion
         #region " 언어 "            //언어
-        public enm_LANGuage de_opt_language { get { return enm_LANGuage.ENGLISH; } }
+        public enm_LANGuage de_opt_language { get { return enm_LANGuage.ENG; } }
         #endregion
         #region " BMI 적용 클래스 여부 설정 "   // BMI 적용/미적용
-        public enm_BMI de_opt_Apply_BMI { get { return enm_BMI.IS_BMI; } }
+        public enm_BMI de_opt_Apply_BMI { get { return enm_BMI.EXTERNAL; } }
         #endregion
         #region " 적용 나이 최소범위 "
         public int dn_opt_min_age { get { return 1; } }
@@ -214,7 +214,7 @@ namespace CPLU_BCA_XC350_EN_1_0_00
         #endregion
 
         #region " 해당 지역별 지원 모델 "
-        public enm_MachineType de_opt_machine_type { get { return enm_MachineType.XC350_us_001; } }
+        public enm_MachineType de_opt_machine_type { get { return enm_MachineType.BCA; } }
         #endregion
 
         #region " 회원 Image 처리 필요 정보 기초 값 "
@@ -878,7 +878,7 @@ namespace CPLU_BCA_XC350_EN_1_0_00
 
                     #region "회원정보(연령/체중/성별)"
 
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.RUSSIAN)
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.RUS)
                     {
                         //회원 나이
                         m_UCOM.fuDrawTxtData(drawGraph1, new PointF(162.1F, 15.4F), PrintFont, printBrush,
@@ -1735,7 +1735,7 @@ namespace CPLU_BCA_XC350_EN_1_0_00
                     y = 246.5F;
 
                     sngHeight = 6.2F;
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.RUSSIAN)
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.RUS)
                     {
                         rejisterLeft = 2.0F;
                     }
@@ -1798,7 +1798,7 @@ namespace CPLU_BCA_XC350_EN_1_0_00
                     }
                     #endregion
                     #region  " 성분 분석 표 출력 "
-                    if (enm_LANGuage.RUSSIAN == m_UCOM.gnu_SYS_Language)
+                    if (enm_LANGuage.RUS == m_UCOM.gnu_SYS_Language)
                     {
                         // TBW
                         m_UCOM.fuDrawTxtData(drawGraph1, new PointF(148.0F, 56.8F),
@@ -1937,7 +1937,7 @@ namespace CPLU_BCA_XC350_EN_1_0_00
 
                     }
 
-                    else if (enm_LANGuage.ENGLISH == m_UCOM.gnu_SYS_Language)
+                    else if (enm_LANGuage.ENG == m_UCOM.gnu_SYS_Language)
                     {
                         // TBW
                         m_UCOM.fuDrawTxtData(drawGraph1, new PointF(166.1F, 56.5F),
