@@ -1,0 +1,88 @@
+using System;
+using System.Text;
+using CPLI_DEVICE;
+using PRIRENOR;
+using TALVITEC;
+using Xunit;
+using ZENNENIX;
+
+namespace ZenreLio.Tests
+{
+    /// <summary>Device libraries 010 013 014 015 016 018: loaded from bin/ by region name, and their frame rules.</summary>
+    public class DeviceTests
+    {
+        readonly uUCOM ucom = new uUCOM { gsu_App_Path = System.IO.Path.GetDirectoryName(typeof(DeviceTests).Assembly.Location) + "/" };
+
+        iDEVICE Load(string sRegion)
+        {
+            ucom.gs_LogFullFileName = System.IO.Path.GetTempFileName();
+            return ucom.fuLoadFromDeviceLibrary(sRegion, new uLANG());
+        }
+
+        static byte[] Frame(string s) { return Encoding.ASCII.GetBytes(s); }
+
+        [Theory]
+        [InlineData("BCA_BC360_EN_1_0_00")]
+        [InlineData("BCA_CZ930_EN_2_3_00")]
+        [InlineData("BCA_XC350_CN_5_0_00")]
+        [InlineData("BCA_XC350_EN_1_0_00")]
+        [InlineData("BCA_XC350_EN_2_0_00")]
+        [InlineData("BCA_XC356_EN_3_1_00")]
+        public void LoaderCreatesTheDeviceOfItsRegionFromBin(string sRegion)
+        {
+            iDEVICE device = Load(sRegion);
+
+            Assert.NotNull(device);
+            Assert.Equal(sRegion, device.ds_opt_region);
+            Assert.True(ucom.fuGetDeviceDefaultVarient(device));
+            Assert.Equal(sRegion, ucom.gsu_SYS_Region);
+        }
+
+        [Fact]
+        public void BC360StatusFrameReportsPaperEndAndTakesTheUnitMode()
+        {
+            iDEVICE device = Load("BCA_BC360_EN_1_0_00");
+
+            // "A" reply, code 6 (paper), byte 6 = 1 (paper end), byte 7 = 1 (pound/inch unit).
+            Assert.Equal(enm_Serial_Status.no_paper_or_paper_end, device.fuReceive_Data_Analyze(Frame("\u0002A6000110\u0003\0")));
+            Assert.Equal(1, ucom.gnu_SYS_UnitMode);
+            Assert.Equal(1, ucom.gnu_result_paper_a4_letter);
+            // A short frame keeps the unit mode; byte 6 not 1 is another media fault.
+            Assert.Equal(enm_Serial_Status.out_of_media, device.fuReceive_Data_Analyze(Frame("\u0002A60000")));
+            Assert.Equal(1, ucom.gnu_SYS_UnitMode);
+        }
+
+        [Fact]
+        public void CZ930LicenceReplyGrantsAndARefusalRevokesCertification()
+        {
+            iDEVICE device = Load("BCA_CZ930_EN_2_3_00");
+
+            Assert.Equal(enm_Serial_Status.License_Ok, device.fuReceive_Data_Analyze(new byte[] { 2, (byte)'Q', 6, 3 }));
+            Assert.True(device.IsMachineCertification);
+            Assert.Equal(enm_Serial_Status.License_Fail, device.fuReceive_Data_Analyze(new byte[] { 2, (byte)'Q', 21, 3 }));
+            Assert.False(device.IsMachineCertification);
+        }
+
+        [Fact]
+        public void XC350CNStartFrameNamesTheKidsCheckAndKeepsTheMemberTypeAndCount()
+        {
+            iDEVICE device = Load("BCA_XC350_CN_5_0_00");
+
+            Assert.Equal(enm_Serial_Status.Health_Check_Kids, device.fuReceive_Data_Analyze(new byte[] { 2, (byte)'S', (byte)'I', (byte)'2', (byte)'1', (byte)'1', 4, 3 }));
+            Assert.Equal(1, ucom.gnu_XM350_SendMemberType);
+            Assert.Equal(4, ucom.gnu_XM350_MeasureCount);
+        }
+
+        [Fact]
+        public void XC350ENMemberFrameLaysOutIdGenderAgeAndHeight()
+        {
+            iDEVICE device = Load("BCA_XC350_EN_1_0_00");
+            ucom.fuGetDeviceDefaultVarient(device);
+
+            byte[] frame = device.fuGetSendMember("A12", "Kim", 1, 35, 35, 1990, 170.5f, 60f);
+
+            // FI, ID padded behind to 9, gender, age, height x10, pressure 0000, unit mode 0, WHR 99 when unset, wrestler 0.
+            Assert.Equal(ucom.fuGetCheckSendData(Frame("FIA12      1003517050000099" + "0"), true), frame);
+        }
+    }
+}
