@@ -1,4 +1,8 @@
 using System;
+using System.Drawing;
+using System.Globalization;
+using System.IO;
+using System.Threading;
 using System.Text;
 using CPLI_DEVICE;
 using PRIRENOR;
@@ -8,16 +12,13 @@ using ZENNENIX;
 
 namespace ZenreLio.Tests
 {
-    /// <summary>Device libraries 010 013 014 015 016 018: loaded from bin/ by region name, and their frame rules.</summary>
+    /// <summary>Device libraries 010 013 014 015 016 018: loaded from bin/ by region name, and their frame rules and a result page.</summary>
     public class DeviceTests
     {
-        readonly uUCOM ucom = new uUCOM { gsu_App_Path = System.IO.Path.GetDirectoryName(typeof(DeviceTests).Assembly.Location) + "/" };
+        readonly uUCOM ucom = new uUCOM { gsu_App_Path = Path.GetDirectoryName(typeof(DeviceTests).Assembly.Location) + "/",
+                                          gs_LogFullFileName = Path.Combine(Path.GetTempPath(), "device-tests.log") };
 
-        iDEVICE Load(string sRegion)
-        {
-            ucom.gs_LogFullFileName = System.IO.Path.GetTempFileName();
-            return ucom.fuLoadFromDeviceLibrary(sRegion, new uLANG());
-        }
+        iDEVICE Load(string sRegion) { return ucom.fuLoadFromDeviceLibrary(sRegion, new uLANG()); }
 
         static byte[] Frame(string s) { return Encoding.ASCII.GetBytes(s); }
 
@@ -83,6 +84,29 @@ namespace ZenreLio.Tests
 
             // FI, ID padded behind to 9, gender, age, height x10, pressure 0000, unit mode 0, WHR 99 when unset, wrestler 0.
             Assert.Equal(ucom.fuGetCheckSendData(Frame("FIA12      1003517050000099" + "0"), true), frame);
+        }
+
+        [Fact]
+        public void BC360PreviewPageIsDrawnOnItsBackground()
+        {
+            iDEVICE device = ucom.fuLoadFromDeviceLibrary("BCA_BC360_EN_1_0_00", new TestLangPack(ucom));
+            ucom.fuGetDeviceDefaultVarient(device);
+            // The page backgrounds are read from IMG\PRINT\<language>\ under the program folder (059_ZenreLio).
+            ucom.fuSetGSAppImagePath(Path.GetFullPath(Path.Combine(ucom.gsu_App_Path, "..", "059_ZenreLio")) + "/");
+            CultureInfo ci = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            Image img = null;
+            try { Assert.True(device.GetPrintInterfaceData_Page1(false, 0, ref img, "")); }
+            finally { Thread.CurrentThread.CurrentCulture = ci; }
+
+            // The blank page-size background now carries the sheet's text and graph frames.
+            Bitmap bmp = (Bitmap)img;
+            Assert.Equal(new Size(794, 1123), bmp.Size);
+            bool bDrawn = false;
+            for (int y = 0; y < bmp.Height && !bDrawn; y += 3)
+                for (int x = 0; x < bmp.Width && !bDrawn; x += 3)
+                    bDrawn = bmp.GetPixel(x, y).ToArgb() != Color.White.ToArgb();
+            Assert.True(bDrawn);
         }
     }
 }
