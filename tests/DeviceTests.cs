@@ -87,6 +87,30 @@ namespace ZenreLio.Tests
         }
 
         [Fact]
+        public void XC350ENVersionReplyPicksTheLongerFieldListForX4()
+        {
+            iDEVICE device = Load("BCA_XC350_EN_2_0_00");
+            ucom.gsu_SYS_SubMain_Version = "X3";
+            Assert.Equal(44, device.fuGetInterfaceProtocol_adult().Length);
+
+            // "VI" reply: the sub-main version sits at offsets 20 and 21.
+            Assert.Equal(enm_Serial_Status.CONNECT_OK, device.fuReceive_Data_Analyze(Frame("\u0002VI" + new string('0', 17) + "X4\u0003\0")));
+            Assert.Equal("X4", ucom.gsu_SYS_SubMain_Version);
+            Assert.Equal(57, device.fuGetInterfaceProtocol_adult().Length);
+        }
+
+        [Fact]
+        public void XC356PreviousMeasureAckAdvancesOnlyFromACheckedState()
+        {
+            iDEVICE device = Load("BCA_XC356_EN_3_1_00");
+
+            ucom.gn_SerialStatus = enm_Serial_Status.QCCheckOk;
+            Assert.Equal(enm_Serial_Status.AdsMode, device.fuReceive_Data_Analyze(new byte[] { 2, (byte)'P', 6, 3 }));
+            ucom.gn_SerialStatus = enm_Serial_Status.IdleMode_Ack;
+            Assert.Equal(enm_Serial_Status.IdleMode_Ack, device.fuReceive_Data_Analyze(new byte[] { 2, (byte)'P', 6, 3 }));
+        }
+
+        [Fact]
         public void BC360PreviewPageIsDrawnOnItsBackground()
         {
             iDEVICE device = ucom.fuLoadFromDeviceLibrary("BCA_BC360_EN_1_0_00", new TestLangPack(ucom));
