@@ -769,7 +769,7 @@ namespace CPLU_BCA_CZ930_EN_2_3_00
                                                                 , m_UCOM.typeGRAPH_CONTROL_TARGET_Info.sngGRAPH_CONTROL_TARGET_TOP_WIDTH
                                                                 , m_UCOM.typeGRAPH_CONTROL_TARGET_Info.sngGRAPH_CONTROL_TARGET_TOTAL_WIDTH);
 
-                    // This overload is called without the value text, so only the bar is drawn on
+                    // Called with an empty value text, so only the bar is drawn on
                     // this graph.
                     m_UCOM.fuDrawLineData(gp2
                                             , FT1
