@@ -34,8 +34,9 @@ namespace ZenreLio.Tests
         [Fact]
         public void BloodDataPlacedOnTheGridDrawsTheSecondArmAloneAsTheFirst()
         {
-            // The section images shipped with the main program (libgdiplus opens no backslash path, so the folder is given as is).
-            ucom.gsu_Img_Section_Path = Path.GetFullPath(sBin + "../059_ZenreLio/IMG/SECTION/ENG") + "/";
+            // The section images shipped with the main program, found by the program's own '\' paths.
+            ucom.gnu_SYS_Language = enm_LANGuage.ENG;
+            ucom.fuSetGSAppImagePath(Path.GetFullPath(sBin + "../059_ZenreLio") + "\\");
             foreach (var kv in new[] { ("sys_se", "130"), ("dias_se", "80") })
             {
                 ucom.INTERFACE_PROTOCOL_TOTAL.Add(kv.Item1, new PROTOCOL_DATA { COLTYPE = "T" });
