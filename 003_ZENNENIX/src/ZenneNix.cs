@@ -194,8 +194,8 @@ namespace ZENNENIX
         THA, TUR, RUS, PRT, SPA, SWE, FIN, DAN, AFR, KOR_EN, IRN, SGP, KAZ, MAY,
         // French, which the blood pressure section's layout branches name.
         FRA,
-        // Layouts named only by the result sheets of devices 020, 044 and 056.
-        IA, ChineseHongKong, LANGUAGETaiwan };
+        // Languages named only by device result sheets (their layout branches).
+        CED, main_049, main_050, VIETNAM, id };
 
     public enum enm_Align : int { Left, Right, Center, Top, Bottom, Middle,
         // Other names for the same alignments. uUCOM.fuDrawTextAlignPos reads Left/Right/Center across and

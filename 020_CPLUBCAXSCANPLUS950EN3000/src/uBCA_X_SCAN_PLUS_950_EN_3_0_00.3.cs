@@ -181,7 +181,7 @@ namespace CPLU_BCA_X_SCAN_PLUS_950_EN_3_0_00
                         }
 
                         // 20200615 성장기 만 나이 표시 수정
-                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.IA)
+                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.VIETNAM)
                         {
                             m_UCOM.fuDrawTxtData(objScreenGraphics_DATA, new PointF(162.1F, 15.4F), font2b, sbBrushK, m_UCOM.GetInterData(universalClass.uInfo.APP.Print.age), enm_Align.Right, enm_Align.Mid);
                             m_UCOM.fuDrawTxtData(objScreenGraphics_DATA, new PointF(135.6F, 15.4F), font2b, sbBrushK, m_UCOM.GetInterData(universalClass.uInfo.APP.Print.weight), enm_Align.Right, enm_Align.Mid); // 체중

@@ -143,15 +143,15 @@ namespace CPLU_BCA_BC300_EN_1_0_00
 
 
                     // 외국어에 따른 수정.
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENG)
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.GER)
                     {
                         sngStartPos = 100;
                     }
-                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.CHN)
+                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.CED)
                     {
                         sngStartPos = 106;
                     }
-                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ChineseHongKong)
+                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.PRT)
                     {
                         sngStartPos = 106;
                     }
@@ -164,7 +164,7 @@ namespace CPLU_BCA_BC300_EN_1_0_00
                         sngStartPos = 97.5F;
                     }
                     // On Letter only, the date moves 1 unit further right, for example 100 becomes
-                    // 101 for ENG.
+                    // 101 for GER.
                     if (m_UCOM.gnu_result_paper_a4_letter == 1)
                     {
                         sngStartPos = sngStartPos + 1;
@@ -187,11 +187,11 @@ namespace CPLU_BCA_BC300_EN_1_0_00
                        , enm_Align.Left, enm_Align.Middle);
 
 
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENG)
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.GER)
                     {
                         sngStartPos = 22F + 0;
                     }
-                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.CHN)
+                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.CED)
                     {
                         sngStartPos = 23.5F + 0;
                     }
@@ -222,11 +222,11 @@ namespace CPLU_BCA_BC300_EN_1_0_00
                     }
 
                     // 외국어에 따른 수정.
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENG)
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.GER)
                     {
                         sngStartPos = 45F;
                     }
-                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.CHN)
+                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.CED)
                     {
                         sngStartPos = 50F;
                     }
@@ -241,11 +241,11 @@ namespace CPLU_BCA_BC300_EN_1_0_00
                     m_UCOM.fuDrawTxtData(printGraphics, new PointF(sngStartPos, 25.8F), PRINT_FONT_GRAPH_OPTION_DISP_80, PRINT_BRUSH_STR, m_UCOM.GetInterData("age"), enm_Align.Center, enm_Align.Middle);
 
                     // 외국어에 따른 수정.
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENG)
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.GER)
                     {
                         sngStartPos = 65F;
                     }
-                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.CHN)
+                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.CED)
                     {
                         sngStartPos = 71F;
                     }
@@ -1431,15 +1431,15 @@ namespace CPLU_BCA_BC300_EN_1_0_00
                     }
 
                     // 외국어에 따른 수정.
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENG)
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.GER)
                     {
                         sngStartPos = 100;
                     }
-                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.CHN)
+                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.CED)
                     {
                         sngStartPos = 106;
                     }
-                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ChineseHongKong)
+                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.PRT)
                     {
                         sngStartPos = 106;
                     }
@@ -1463,11 +1463,11 @@ namespace CPLU_BCA_BC300_EN_1_0_00
                     m_UCOM.fuDrawTxtData(printGraphics, new PointF(88, 19.3F), PRINT_FONT_GRAPH_OPTION_DISP_80, PRINT_BRUSH_STR, "/", enm_Align.Left, enm_Align.Middle);
                     m_UCOM.fuDrawTxtData(printGraphics, new PointF(90, 19.3F), PRINT_FONT_GRAPH_OPTION_DISP_80, PRINT_BRUSH_STR, m_UCOM.GetInterData("mname"), enm_Align.Left, enm_Align.Middle);
                     // 외국어에 따른 수정.
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENG)
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.GER)
                     {
                         sngStartPos = 22 + 0F;
                     }
-                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.CHN)
+                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.CED)
                     {
                         sngStartPos = 23.5F + 0F;
                     }
@@ -1494,11 +1494,11 @@ namespace CPLU_BCA_BC300_EN_1_0_00
                         m_UCOM.fuDrawTxtData(printGraphics, new PointF(sngStartPos + 2, 25.8F), PRINT_FONT_GRAPH_OPTION_DISP_80, PRINT_BRUSH_STR, m_UCOM.GetInterData("height"), enm_Align.Center, enm_Align.Middle);
                     }
                     // 외국어에 따른 수정.
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENG)
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.GER)
                     {
                         sngStartPos = 45F;
                     }
-                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.CHN)
+                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.CED)
                     {
                         sngStartPos = 50F;
                     }
@@ -1512,11 +1512,11 @@ namespace CPLU_BCA_BC300_EN_1_0_00
                     }
                     m_UCOM.fuDrawTxtData(printGraphics, new PointF(sngStartPos, 25.8F), PRINT_FONT_GRAPH_OPTION_DISP_80, PRINT_BRUSH_STR, m_UCOM.GetInterData("age"), enm_Align.Center, enm_Align.Middle);
                     // 외국어에 따른 수정.
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENG)
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.GER)
                     {
                         sngStartPos = 65F;
                     }
-                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.CHN)
+                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.CED)
                     {
                         sngStartPos = 71F;
                     }
@@ -2082,9 +2082,9 @@ namespace CPLU_BCA_BC300_EN_1_0_00
 
                     if (m_UCOM.gnu_result_paper_a4_letter == 0)
                     {
-                        // This shifts the body-type comment horizontally for the ENG
+                        // This shifts the body-type comment horizontally for the GER
                         // and arabic sheets.
-                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENG)
+                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.GER)
                         {
                             m_UCOM.sngCurrentX = 5;
                             m_UCOM.sngCurrentY = 0;

@@ -156,11 +156,11 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 
                     // The date column starts at a different X for each language, because the
                     // printed labels in front of it differ in width.
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.JPN)
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.GER)
                     {
                         sngGraphWidtharea1 = 100.0f;
                     }
-                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.LANGUAGETaiwan)
+                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.CED)
                     {
                         sngGraphWidtharea1 = 106.0f;
                     }
@@ -190,11 +190,11 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 
                     // sngGraphWidtharea1 is reused from here as the height column position. It no
                     // longer holds the date position.
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.JPN)
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.GER)
                     {
                         sngGraphWidtharea1 = 22.0f;
                     }
-                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.LANGUAGETaiwan)
+                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.CED)
                     {
                         sngGraphWidtharea1 = 23.5f;
                     }
@@ -220,11 +220,11 @@ namespace CPLU_BCA_BC510_EN_1_0_00
                         m_UCOM.fuDrawTxtData(f_curGRP, new PointF(sngGraphWidtharea1 + 2f, 25.8f), fnHumanInfo, baseBrush, m_UCOM.GetInterData("height"), enm_Align.RIGHT, enm_Align.MIDDLE);
                     }
 
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.JPN)
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.GER)
                     {
                         sngGraphWidtharea1 = 45.0f;
                     }
-                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.LANGUAGETaiwan)
+                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.CED)
                     {
                         sngGraphWidtharea1 = 50.0f;
                     }
@@ -235,11 +235,11 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 
                     m_UCOM.fuDrawTxtData(f_curGRP, new PointF(sngGraphWidtharea1, 25.8f), fnHumanInfo, baseBrush, m_UCOM.GetInterData("age"), enm_Align.RIGHT, enm_Align.MIDDLE);
 
-                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.JPN)
+                    if (m_UCOM.gnu_SYS_Language == enm_LANGuage.GER)
                     {
                         sngGraphWidtharea1 = 65.0f;
                     }
-                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.LANGUAGETaiwan)
+                    else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.CED)
                     {
                         sngGraphWidtharea1 = 71.0f;
                     }
@@ -628,12 +628,12 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 
                         // Only Taiwan has separate Letter positions for the mark. Other languages
                         // use one pair of positions for both papers.
-                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.JPN)
+                        if (m_UCOM.gnu_SYS_Language == enm_LANGuage.GER)
                         {
                             sngMarkLowPosX = 140.7f;
                             sngMarkHighPosX = 173.5f;
                         }
-                        else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.LANGUAGETaiwan)
+                        else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.CED)
                         {
                             if (m_UCOM.gnu_result_paper_a4_letter == 0)
                             {
