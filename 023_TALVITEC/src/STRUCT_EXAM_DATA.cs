@@ -508,7 +508,9 @@ namespace TALVITEC
         Cylarix = 2,
         ReLink = 3,
         // Upper-case spellings of the same companies (fuGetCompanyType compares ToString().ToUpper()).
-        EVDEREL = Evderel, GALBETRO = Galbetro, GalbeTro = Galbetro, CYLARIX = Cylarix
+        EVDEREL = Evderel, GALBETRO = Galbetro, GalbeTro = Galbetro, CYLARIX = Cylarix,
+        // Further company types the main program's machine checks name.
+        Default = 4, M0820 = 5, M0822 = 6
     }
     #endregion  Company Type
 
