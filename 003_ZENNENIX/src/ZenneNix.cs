@@ -191,7 +191,7 @@ namespace ZENNENIX
     /// </summary>
     public enum enm_LANGuage : int { KOR, ENG, CHN, JPN, GER, POL, NOR,ITA,ARE,
         // Further languages and regional layouts; callers use these names only: ToString() is matched against the language lists of the sections (e.g. "KOR|ENG|THA|TUR|RUS|PRT") and names image folders.
-        THA, TUR, RUS, PRT, SPA, SWE, FIN, DAN, AFR, KOR_EN, IRN, SGP, KAZ, MAY };
+        THA, TUR, RUS, PRT, SPA, SWE, FIN, DAN, AFR, KOR_EN, IRN, SGP, KAZ, MAY, AP_US };
 
     public enum enm_Align : int { Left, Right, Center, Top, Bottom, Middle,
         // Other names for the same alignments. uUCOM.fuDrawTextAlignPos reads Left/Right/Center across and
