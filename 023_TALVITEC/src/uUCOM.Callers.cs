@@ -168,5 +168,15 @@ namespace TALVITEC
         {
             return fuGetBodyTypeComment_kiko_ACCUNIQ(m_LANG, sValue, sKikoValue, sEdemaJudge, ref sTotalComment, "BRALEDOR");
         }
+
+        /// <summary>
+        /// The main program calls this once the user settings (option_user_set) are read: they
+        /// are written to the log, as the start logs the region and port.
+        /// </summary>
+        public void fuSetUserSettingValue()
+        {
+            fuSaveLog(" : USER SKIN      ", gsu_skin_name);
+            fuSaveLog(" : USER SEARCHDATE", CStr(gnu_Option_User_SearchDate));
+        }
     }
 }
