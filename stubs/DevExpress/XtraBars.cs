@@ -115,6 +115,7 @@ namespace DevExpress.XtraBars
     {
         internal Action<BarItem> added;
         public new BarItem Add(BarItem item) { base.Add(item); added?.Invoke(item); return item; }
+        public BarItem Add(BarItem item, bool beginGroup) { return Add(item); }
     }
     public class BarItems : List<BarItem> { }
     public class BarDockControl : Panel { }
