@@ -64,6 +64,8 @@ public class OleDbConnection
         Db = null;
     }
 
+    public void Dispose() { Close(); }
+
     public OleDbTransaction BeginTransaction()
     {
         return new OleDbTransaction(Tx = TSql.Open(this).BeginTransaction());
