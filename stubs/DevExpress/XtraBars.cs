@@ -57,6 +57,7 @@ namespace DevExpress.XtraBars
     {
         bool down;
         public BarButtonStyle ButtonStyle { get; set; }
+        public int LargeWidth { get; set; }
         public bool Down { get => down; set { down = value; foreach (var v in views) if (v is Button b) b.FlatStyle = down ? FlatStyle.Standard : FlatStyle.Flat; } }
         protected override void OnClick() { if (ButtonStyle == BarButtonStyle.Check) Down = !Down; base.OnClick(); }
     }
