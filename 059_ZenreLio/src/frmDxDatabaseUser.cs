@@ -62,7 +62,7 @@ namespace ZenreLio
             fuGetDBAccounts();
 
             // Chinese uses its own font family; every other language uses the default one.
-            if (m_UCOM.gnu_SYS_Language == enm_LANGuage.LAN_CHINESE)
+            if (m_UCOM.gnu_SYS_Language == enm_LANGuage.CHN)
                 strFontName = m_UCOM.g_sChinaFontName;
             else
                 strFontName =m_UCOM.g_sDefaultFontName;

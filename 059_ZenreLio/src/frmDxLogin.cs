@@ -7,7 +7,6 @@ using TALVITEC;
 using PRIRENOR;
 using ZENNENIX;
 using CPLI_DEVICE;
-using DevExpress.BonusSkins;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;

@@ -45,7 +45,7 @@ namespace ZenreLio
             string get_font_name = this.m_UCOM.g_sDefaultFontName;
             // Chinese uses its own font and every other language uses the default. Only the family
             // name changes, and the size is kept.
-            if (this.m_UCOM.gnu_SYS_Language == enm_LANGuage.CN)
+            if (this.m_UCOM.gnu_SYS_Language == enm_LANGuage.CHN)
             {
                 get_font_name = this.m_UCOM.g_sChinaFontName;
             }
@@ -173,7 +173,7 @@ namespace ZenreLio
                 this.m_SQLER_MDB.SetSystemOption("member_device", "device_port_number", get_Result_LoadFromDeviceLibrary.dn_opt_com1_port);
                 this.m_SQLER_MDB.SetSystemOption("member_device", "device_com1_baudrate", get_Result_LoadFromDeviceLibrary.dn_opt_com1_baudrate);
                 // EN_US gets DANDT as the age type and every other language gets YANDM.
-                if (this.m_UCOM.gnu_SYS_Language == enm_LANGuage.EN_US)
+                if (this.m_UCOM.gnu_SYS_Language == enm_LANGuage.ENG)
                 {
                     this.m_SQLER_MDB.SetSystemOption("member_device", "device_age_type", (int)enm_Device_Age.DANDT);
                 }

@@ -3,7 +3,6 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using TALVITEC;
 using ZENNENIX;
 using PRIRENOR;

@@ -19,14 +19,11 @@ using CPLU_SQLER_MDB;
 using GALVATRO;
 using CPLC_BLUETOOTH;
 using DevExpress.XtraBars;
-using DevExpress.Skins;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraSplashScreen;
-using BraledorFont;
 using System.Linq;
 using System.ServiceProcess;
 
-using DevExpress.XtraEditors.ViewInfo;
 
 namespace ZenreLio
 {
@@ -71,7 +68,7 @@ namespace ZenreLio
                         bSuccess = false; goto FUNCTION_END;
                     }
 
-                    if (m_UCOM.gnu_SYS_Language.Equals(enm_LANGuage.CHINA))
+                    if (m_UCOM.gnu_SYS_Language.Equals(enm_LANGuage.CHN))
                     {
                         DevExpress.XtraEditors.WindowsFormsSettings.DefaultFont = new Font(m_UCOM.g_sChinaFontName, 9F);
 
@@ -155,7 +152,7 @@ namespace ZenreLio
                         this.Text = "CONTACT PLUS_FA48";
                     }
 
-                    if (m_UCOM.m_enmCompanyType == TALVITEC.enum_Company_Type.CYLARIX_HC)
+                    if (m_UCOM.m_enmCompanyType == TALVITEC.enum_Company_Type.CYLARIX)
                     {
                         string sRegValue = m_UCOM.fuReadRegistry(Registry.LocalMachine, "SOFTWARE\\" + m_UCOM.GetCompanyFolderName_English() + "\\DATABASE", "DatabseType"); ;
                         sDBType = sRegValue;
@@ -190,7 +187,7 @@ namespace ZenreLio
                             m_UCOM.gsu_DATABASE_INSTANCE_NAME = m_UCOM.GetDatabaseName_English() + "_BODY";
                             m_UCOM.gsu_DATABASE_DATABASE_NAME = m_UCOM.GetDatabaseName_English() + "_DB";
                         }
-                        else if (m_UCOM.m_enmCompanyType == TALVITEC.enum_Company_Type.CYLARIX_HC)
+                        else if (m_UCOM.m_enmCompanyType == TALVITEC.enum_Company_Type.CYLARIX)
                         {
                             m_UCOM.gsu_DATABASE_INSTANCE_NAME = m_UCOM.GetDatabaseName_English() + "_HC_BODY";
                             m_UCOM.gsu_DATABASE_DATABASE_NAME = m_UCOM.GetDatabaseName_English() + "_HC_DB";
@@ -209,7 +206,7 @@ namespace ZenreLio
                             m_UCOM.gsu_DATABASE_INSTANCE_NAME = m_UCOM.GetDatabaseName_English() + "_BODY(LOCAL)";
                             m_UCOM.gsu_DATABASE_DATABASE_NAME = m_UCOM.GetDatabaseName_English() + "_DB_LOCAL";
                         }
-                        else if (m_UCOM.m_enmCompanyType == TALVITEC.enum_Company_Type.CYLARIX_HC)
+                        else if (m_UCOM.m_enmCompanyType == TALVITEC.enum_Company_Type.CYLARIX)
                         {
                             m_UCOM.gsu_DATABASE_INSTANCE_NAME = m_UCOM.GetDatabaseName_English() + "_HC_BODY(LOCAL)";
                             m_UCOM.gsu_DATABASE_DATABASE_NAME = m_UCOM.GetDatabaseName_English() + "_HC_DB_LOCAL";
@@ -228,7 +225,7 @@ namespace ZenreLio
                             m_UCOM.gsu_DATABASE_INSTANCE_NAME = m_UCOM.GetDatabaseName_English() + "_BODY";
                             m_UCOM.gsu_DATABASE_DATABASE_NAME = m_UCOM.GetDatabaseName_English() + "_DB";
                         }
-                        else if (m_UCOM.m_enmCompanyType == TALVITEC.enum_Company_Type.CYLARIX_HC)
+                        else if (m_UCOM.m_enmCompanyType == TALVITEC.enum_Company_Type.CYLARIX)
                         {
                             m_UCOM.gsu_DATABASE_INSTANCE_NAME = m_UCOM.GetDatabaseName_English() + "_HC_BODY";
                             m_UCOM.gsu_DATABASE_DATABASE_NAME = m_UCOM.GetDatabaseName_English() + "_HC_DB";
@@ -247,7 +244,7 @@ namespace ZenreLio
                             m_UCOM.gsu_DATABASE_INSTANCE_NAME = m_UCOM.GetDatabaseName_English() + "_BODY(LOCAL)";
                             m_UCOM.gsu_DATABASE_DATABASE_NAME = m_UCOM.GetDatabaseName_English() + "_DB_LOCAL";
                         }
-                        else if (m_UCOM.m_enmCompanyType == TALVITEC.enum_Company_Type.CYLARIX_HC)
+                        else if (m_UCOM.m_enmCompanyType == TALVITEC.enum_Company_Type.CYLARIX)
                         {
                             m_UCOM.gsu_DATABASE_INSTANCE_NAME = m_UCOM.GetDatabaseName_English() + "_HC_BODY(LOCAL)";
                             m_UCOM.gsu_DATABASE_DATABASE_NAME = m_UCOM.GetDatabaseName_English() + "_HC_DB_LOCAL";
@@ -271,7 +268,7 @@ namespace ZenreLio
                         {
                             SplashScreenManager.ShowForm(typeof(frmSplashGalbetro));
                         }
-                        else if (m_UCOM.m_enmCompanyType == TALVITEC.enum_Company_Type.CYLARIX_HC)
+                        else if (m_UCOM.m_enmCompanyType == TALVITEC.enum_Company_Type.CYLARIX)
                         {
                             SplashScreenManager.ShowForm(typeof(frmSplashCylarix));
                         }
@@ -288,7 +285,7 @@ namespace ZenreLio
                             SplashScreenManager.Default.SendCommand(frmSplashGalbetro.SplashScreenCommand.SetProgress, 20);
                             SplashScreenManager.Default.SendCommand(frmSplashGalbetro.SplashScreenCommand.SetText, "Start Windows...");
                         }
-                        else if (m_UCOM.m_enmCompanyType == TALVITEC.enum_Company_Type.CYLARIX_HC)
+                        else if (m_UCOM.m_enmCompanyType == TALVITEC.enum_Company_Type.CYLARIX)
                         {
                             SplashScreenManager.Default.SendCommand(frmSplashCylarix.SplashScreenCommand.SetProgress, 20);
                             SplashScreenManager.Default.SendCommand(frmSplashCylarix.SplashScreenCommand.SetText, "Start Windows...");
@@ -374,7 +371,7 @@ namespace ZenreLio
                             SplashScreenManager.Default.SendCommand(frmSplashGalbetro.SplashScreenCommand.SetProgress, 40);
                             SplashScreenManager.Default.SendCommand(frmSplashGalbetro.SplashScreenCommand.SetText, "Database Instance Check...");
                         }
-                        else if (m_UCOM.m_enmCompanyType == TALVITEC.enum_Company_Type.CYLARIX_HC)
+                        else if (m_UCOM.m_enmCompanyType == TALVITEC.enum_Company_Type.CYLARIX)
                         {
                             SplashScreenManager.Default.SendCommand(frmSplashCylarix.SplashScreenCommand.SetProgress, 40);
                             SplashScreenManager.Default.SendCommand(frmSplashCylarix.SplashScreenCommand.SetText, "Database Instance Check...");
@@ -405,7 +402,7 @@ namespace ZenreLio
                                 SplashScreenManager.Default.SendCommand(frmSplashGalbetro.SplashScreenCommand.SetProgress, 60);
                                 SplashScreenManager.Default.SendCommand(frmSplashGalbetro.SplashScreenCommand.SetText, "Database Connect...");
                             }
-                            else if (m_UCOM.m_enmCompanyType == TALVITEC.enum_Company_Type.CYLARIX_HC)
+                            else if (m_UCOM.m_enmCompanyType == TALVITEC.enum_Company_Type.CYLARIX)
                             {
                                 SplashScreenManager.Default.SendCommand(frmSplashCylarix.SplashScreenCommand.SetProgress, 60);
                                 SplashScreenManager.Default.SendCommand(frmSplashCylarix.SplashScreenCommand.SetText, "Database Connect...");
@@ -426,7 +423,7 @@ namespace ZenreLio
                         catch { m_UCOM.gsu_DATABASE_REMOTE_NAME = string.Empty; }
 
                         string sDataFolder = "C:\\CYLARIX_Healthcare\\";
-                        if (m_UCOM.m_enmCompanyType == TALVITEC.enum_Company_Type.CYLARIX_HC) sDataFolder = "C:\\CYLARIX_Healthcare\\";
+                        if (m_UCOM.m_enmCompanyType == TALVITEC.enum_Company_Type.CYLARIX) sDataFolder = "C:\\CYLARIX_Healthcare\\";
                         else if (m_UCOM.m_enmCompanyType == TALVITEC.enum_Company_Type.EVDEREL) sDataFolder = "C:\\EVDEREL_MEDICAL\\";
                         else if (m_UCOM.m_enmCompanyType == TALVITEC.enum_Company_Type.GALBETRO) sDataFolder = "C:\\GALBETRO\\";
 
@@ -460,7 +457,7 @@ namespace ZenreLio
                                     SplashScreenManager.Default.SendCommand(frmSplashGalbetro.SplashScreenCommand.SetProgress, 0);
                                     SplashScreenManager.Default.SendCommand(frmSplashGalbetro.SplashScreenCommand.SetText, "Database Connect Error");
                                 }
-                                else if (m_UCOM.m_enmCompanyType == TALVITEC.enum_Company_Type.CYLARIX_HC)
+                                else if (m_UCOM.m_enmCompanyType == TALVITEC.enum_Company_Type.CYLARIX)
                                 {
                                     SplashScreenManager.Default.SendCommand(frmSplashCylarix.SplashScreenCommand.SetProgress, 0);
                                     SplashScreenManager.Default.SendCommand(frmSplashCylarix.SplashScreenCommand.SetText, "Database Connect Error");
@@ -492,7 +489,7 @@ namespace ZenreLio
                                 SplashScreenManager.Default.SendCommand(frmSplashGalbetro.SplashScreenCommand.SetProgress, 70);
                                 SplashScreenManager.Default.SendCommand(frmSplashGalbetro.SplashScreenCommand.SetText, "Database Permissions Setting...");
                             }
-                            else if (m_UCOM.m_enmCompanyType == TALVITEC.enum_Company_Type.CYLARIX_HC)
+                            else if (m_UCOM.m_enmCompanyType == TALVITEC.enum_Company_Type.CYLARIX)
                             {
                                 SplashScreenManager.Default.SendCommand(frmSplashCylarix.SplashScreenCommand.SetProgress, 70);
                                 SplashScreenManager.Default.SendCommand(frmSplashCylarix.SplashScreenCommand.SetText, "Database Permissions Setting...");
@@ -512,7 +509,7 @@ namespace ZenreLio
                                 SplashScreenManager.Default.SendCommand(frmSplashGalbetro.SplashScreenCommand.SetProgress, 80);
                                 SplashScreenManager.Default.SendCommand(frmSplashGalbetro.SplashScreenCommand.SetText, "Database Check...");
                             }
-                            else if (m_UCOM.m_enmCompanyType == TALVITEC.enum_Company_Type.CYLARIX_HC)
+                            else if (m_UCOM.m_enmCompanyType == TALVITEC.enum_Company_Type.CYLARIX)
                             {
                                 SplashScreenManager.Default.SendCommand(frmSplashCylarix.SplashScreenCommand.SetProgress, 80);
                                 SplashScreenManager.Default.SendCommand(frmSplashCylarix.SplashScreenCommand.SetText, "Database Check...");
@@ -627,7 +624,7 @@ namespace ZenreLio
 
                 // Chinese uses its own default font. Any other language puts back the font that
                 // was in effect when the method began.
-                if (m_UCOM.gnu_SYS_Language.Equals(enm_LANGuage.CHINA))
+                if (m_UCOM.gnu_SYS_Language.Equals(enm_LANGuage.CHN))
                 {
                     DevExpress.XtraEditors.WindowsFormsSettings.DefaultFont = new Font(m_UCOM.g_sChinaFontName, 9F);
 
@@ -665,7 +662,7 @@ namespace ZenreLio
                                 SplashScreenManager.Default.SendCommand(frmSplashGalbetro.SplashScreenCommand.SetProgress, 90);
                                 SplashScreenManager.Default.SendCommand(frmSplashGalbetro.SplashScreenCommand.SetText, "Bluetooth Connect...");
                             }
-                            else if (m_UCOM.m_enmCompanyType == TALVITEC.enum_Company_Type.CYLARIX_HC)
+                            else if (m_UCOM.m_enmCompanyType == TALVITEC.enum_Company_Type.CYLARIX)
                             {
                                 SplashScreenManager.Default.SendCommand(frmSplashCylarix.SplashScreenCommand.SetProgress, 90);
                                 SplashScreenManager.Default.SendCommand(frmSplashCylarix.SplashScreenCommand.SetText, "Bluetooth Connect...");
@@ -752,7 +749,7 @@ namespace ZenreLio
                             SplashScreenManager.Default.SendCommand(frmSplashGalbetro.SplashScreenCommand.SetText, "");
                             SplashScreenManager.CloseForm();
                         }
-                        else if (m_UCOM.m_enmCompanyType == TALVITEC.enum_Company_Type.CYLARIX_HC)
+                        else if (m_UCOM.m_enmCompanyType == TALVITEC.enum_Company_Type.CYLARIX)
                         {
                             SplashScreenManager.Default.SendCommand(frmSplashCylarix.SplashScreenCommand.SetProgress, 100);
                             SplashScreenManager.Default.SendCommand(frmSplashCylarix.SplashScreenCommand.SetText, "");

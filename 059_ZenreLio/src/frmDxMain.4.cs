@@ -10,15 +10,11 @@ using GALVATRO;
 using CPLC_BLUETOOTH;
 using CPLU_SQLER;
 using CPLU_SQLER_MDB;
-using ZENNENIX.define;
-using ZENNENIX.winapi;
 
-using ZenreLio.winapi;
 using ZenreLio.MODULE;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraNavBar;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Columns;
@@ -72,7 +68,7 @@ namespace ZenreLio
 
                 // Only for this company type, the patch executable beside the program is deleted
                 // on exit if it exists.
-                if (m_UCOM.m_enmCompanyType == enum_Company_Type.COMPANY_KR_GALBETRO)
+                if (m_UCOM.m_enmCompanyType == enum_Company_Type.GALBETRO)
                 {
                     string sPath = m_UCOM.gsu_App_Path + @"patch_galbetro.exe";
                     if (System.IO.File.Exists(sPath)) System.IO.File.Delete(sPath);
@@ -207,7 +203,7 @@ namespace ZenreLio
                 string sfontname = m_UCOM.g_sDefaultFontName;
                 // Chinese uses its own font; every other language uses the default font. Each item
                 // keeps its own size and only the font family changes.
-                if (m_UCOM.gnu_SYS_Language == enm_LANGuage.g_iLangChina)
+                if (m_UCOM.gnu_SYS_Language == enm_LANGuage.CHN)
                 {
                     sfontname = m_UCOM.g_sChinaFontName;
                 }
@@ -395,7 +391,7 @@ namespace ZenreLio
                 {
                     lblAge.Caption = m_LANG.GetMsgValue("MSGBOX", "strResultManAge") + lblAge.Caption + m_LANG.GetMsgValue("MSGBOX", "strResultAge");
                 }
-                else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.g_iLangRus)
+                else if (m_UCOM.gnu_SYS_Language == enm_LANGuage.RUS)
                 {
                     lblAge.Caption = lblAge.Caption;
                 }

@@ -415,7 +415,7 @@ namespace ZenreLio
 
             // Chinese uses its own font and localized column titles. Every other language uses the
             // default font and fixed English titles.
-            if (m_UCOM.gnu_SYS_Language == enm_LANGuage.CH)
+            if (m_UCOM.gnu_SYS_Language == enm_LANGuage.CHN)
             {
                 sTempFontName = m_UCOM.g_sChinaFontName;
 

@@ -112,7 +112,7 @@ namespace ZenreLio.MODULE
 
             // The Chinese font needs more height, so the controls in the top rows move down 5
             // pixels, and nFontAddHeight shifts the chart and item panel as well.
-            if (m_UCOM.gnu_SYS_Language.Equals(ZENNENIX.enm_LANGuage.CHINA))
+            if (m_UCOM.gnu_SYS_Language.Equals(ZENNENIX.enm_LANGuage.CHN))
             {
                 nFontAddHeight = 5;
                 sFontName = m_UCOM.g_sChinaFontName;
@@ -423,7 +423,7 @@ namespace ZenreLio.MODULE
                     // one of them. These bounds are shared by every checked item, so after several
                     // items they cover the combined range of all plotted series.
                     sngMinValue = 9999;
-                    if (m_UCOM.gnu_SYS_Language == ZENNENIX.enm_LANGuage.ENGLISH)
+                    if (m_UCOM.gnu_SYS_Language == ZENNENIX.enm_LANGuage.ENG)
                     {
                         // The date bounds start inverted (max far in the past, min far in the
                         // future) so the first plotted reading moves both. Both branches assign

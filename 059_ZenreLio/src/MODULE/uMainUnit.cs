@@ -6,9 +6,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraLayout;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 
 
 namespace ZenreLio.MODULE
@@ -165,11 +162,11 @@ namespace ZenreLio.MODULE
                 // Any edition not listed below keeps this default folder.
                 String sBaseFolderDrive = "C:\\CompanyA_Data\\";
 
-                if (this.m_UCOM.m_enmCompanyType == TALVITEC.enum_Company_Type.CYLARIX_HEALTHCARE_V1)
+                if (this.m_UCOM.m_enmCompanyType == TALVITEC.enum_Company_Type.CYLARIX)
                 {
                     sBaseFolderDrive = "C:\\CompanyA_Data\\";
                 }
-                else if (this.m_UCOM.m_enmCompanyType == TALVITEC.enum_Company_Type.EVDEREL_V1)
+                else if (this.m_UCOM.m_enmCompanyType == TALVITEC.enum_Company_Type.EVDEREL)
                 {
                     sBaseFolderDrive = "C:\\CompanyB_Data\\";
                 }
