@@ -114,9 +114,11 @@ namespace DevExpress.XtraEditors
         protected override void OnCheckedChanged(EventArgs e) { base.OnCheckedChanged(e); EditValueChanged?.Invoke(this, e); }
     }
 
-    public class DateEdit : DateTimePicker
+    public class DateEdit : DateTimePicker, ISupportInitialize
     {
         public DateEdit() { Properties = new RepositoryItemDateEdit(this); }
+        public void BeginInit() { }
+        public void EndInit() { }
         public RepositoryItemDateEdit Properties { get; }
         public DateTime DateTime { get => Value; set => Value = value; }
         public event EventHandler EditValueChanged;
@@ -124,26 +126,32 @@ namespace DevExpress.XtraEditors
         protected override void OnValueChanged(EventArgs e) { base.OnValueChanged(e); EditValueChanged?.Invoke(this, e); }
     }
 
-    public class GroupControl : GroupBox
+    public class GroupControl : GroupBox, ISupportInitialize
     {
         public GroupControl() { Appearance = new AppearanceObject(this); AppearanceCaption = new AppearanceObject(this); }
+        public void BeginInit() { }
+        public void EndInit() { }
         public AppearanceObject Appearance { get; }
         public AppearanceObject AppearanceCaption { get; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
     }
 
-    public class PanelControl : Panel
+    public class PanelControl : Panel, ISupportInitialize
     {
         public PanelControl() { Appearance = new AppearanceObject(this); }
+        public void BeginInit() { }
+        public void EndInit() { }
         public AppearanceObject Appearance { get; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public new BorderStyles BorderStyle { get; set; }
         public Image ContentImage { get => BackgroundImage; set => BackgroundImage = value; }
     }
 
-    public class ListBoxControl : ListBox
+    public class ListBoxControl : ListBox, ISupportInitialize
     {
         public ListBoxControl() { Appearance = new AppearanceObject(this); }
+        public void BeginInit() { }
+        public void EndInit() { }
         public AppearanceObject Appearance { get; }
     }
 
