@@ -49,7 +49,7 @@ namespace ZenreLio.Tests
         [Fact]
         public void DatabaseManagerConnectsToTheServerOfTheChosenType()
         {
-            using (var form = new frmDxMain())
+            using (var form = new CPE_DatabaseManager.frmDxMain())
             {
                 Set(form, "m_UCOM", ucom);
                 RadioGroup rgType = Find<RadioGroup>(form, "rgDatabseType");

@@ -195,7 +195,9 @@ namespace ZENNENIX
         // French, which the blood pressure section's layout branches name.
         FRA,
         // Languages named only by device result sheets (their layout branches).
-        CED, main_049, main_050, VIETNAM, id };
+        CED, main_049, main_050, VIETNAM, id,
+        // The US English layout that the main program's machine selection checks.
+        AP_US };
 
     public enum enm_Align : int { Left, Right, Center, Top, Bottom, Middle,
         // Other names for the same alignments. uUCOM.fuDrawTextAlignPos reads Left/Right/Center across and
