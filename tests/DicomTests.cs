@@ -2,8 +2,12 @@ using System;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
+using System.Diagnostics;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Text;
+using CPLU_SQLER_MDB;
 using TALVITEC;
 using Xunit;
 using ZENNENIX;
@@ -87,6 +91,78 @@ namespace ZenreLio.Tests
 
             Assert.False(File.Exists(info.sDicomFullFileName));
             Assert.Contains("Jpeg File Not Found for DICOM File", File.ReadAllText(ucom.gs_LogFullFileName));
+        }
+    
+        /// <summary>The server settings as the start reads them from sysinfo.mdb's member_interface.</summary>
+        Dicom_Info SentInfo(int port)
+        {
+            File.WriteAllBytes(Path.Combine(dir, "sysinfo.mdb"), new byte[0]);
+            var mdb = new uDB_SQLER_MDB(ucom, "Admin", "pw", Path.Combine(dir, "sysinfo.mdb"));
+            Assert.True(mdb.fuCheckTables(true));
+            Assert.True(mdb.SetSystemOption("member_interface", "dicom_server_ip", "127.0.0.1"));
+            Assert.True(mdb.SetSystemOption("member_interface", "dicom_server_port", port));
+            Assert.True(mdb.SetSystemOption("member_interface", "dicom_server_aetitle", "ZENRELIO"));
+            Assert.True(mdb.SetSystemOption("member_interface", "dicom_server_call", "PACS"));
+            Assert.True(mdb.fuGetCurrentInterfaceVarient());
+
+            Dicom_Info info = Info();
+            ucom.fuGetDicomData(ref info);
+            info.sPatientName = "Hong Gildong";
+            info.sPatientID = "A12345";
+            info.sCharacterSet = "ISO_IR 100";
+            using (Bitmap bmp = new Bitmap(16, 8))
+                bmp.Save(info.sImageFullFileName, ImageFormat.Jpeg);
+            ucom.fuSetDatatypeDicomInfo(ucom, info, 16, 8);
+            return info;
+        }
+
+        static int FreePort()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+
+        [Fact]
+        public void DicomFileIsSentToThePacsOfTheSettings()
+        {
+            int port = FreePort();
+            Dicom_Info info = SentInfo(port);
+            string store = Path.Combine(dir, "pacs");
+            Directory.CreateDirectory(store);
+            using (Process pacs = Process.Start(new ProcessStartInfo("storescp", "+xa -aet PACS -od \"" + store + "\" " + port) { UseShellExecute = false }))
+            {
+                try
+                {
+                    System.Threading.Thread.Sleep(1000);
+                    ucom.fuSendDicomFile(ucom, info);
+                }
+                finally { pacs.Kill(); pacs.WaitForExit(); }
+            }
+
+            string[] stored = Directory.GetFiles(store);
+            Assert.Single(stored);
+            using (gdcm.Reader reader = new gdcm.Reader())
+            {
+                reader.SetFileName(stored[0]);
+                Assert.True(reader.Read());
+                gdcm.StringFilter filter = new gdcm.StringFilter();
+                filter.SetFile(reader.GetFile());
+                Assert.Equal("Hong Gildong", filter.ToString(new gdcm.Tag(0x10, 0x10)).Trim());
+                Assert.Equal("A12345", filter.ToString(new gdcm.Tag(0x10, 0x20)).Trim());
+            }
+        }
+
+        [Fact]
+        public void WithNoPacsListeningTheSendIsLoggedAsFailed()
+        {
+            Dicom_Info info = SentInfo(FreePort());
+
+            ucom.fuSendDicomFile(ucom, info);
+
+            Assert.Contains("Server CEcho Failed", File.ReadAllText(ucom.gs_LogFullFileName));
         }
     }
 }

@@ -84,6 +84,23 @@ namespace CPLU_SQLER_MDB
             {"inter_text_file_name_third_index", "INT", "0"},
             {"inter_text_file_name_fourth_index", "INT", "0"},
             {"inter_text_file_name_fifth_index", "INT", "0"},
+            {"dicom_server_ip", "NVARCHAR(255)", ""},
+            {"dicom_server_port", "INT", "0"},
+            {"dicom_server_aetitle", "NVARCHAR(64)", ""},
+            {"dicom_server_call", "NVARCHAR(64)", ""},
+            {"dicom_check_server_file", "INT", "0"},
+            {"dicom_StudyDate", "INT", "0"},
+            {"dicom_StudyTime", "INT", "0"},
+            {"dicom_ContentDate", "INT", "0"},
+            {"dicom_ContentTime", "INT", "0"},
+            {"dicom_CharacterSet", "NVARCHAR(64)", ""},
+            {"dicom_Modality", "NVARCHAR(16)", ""},
+            {"dicom_AccessionNumber", "NVARCHAR(64)", ""},
+            {"dicom_ConversionType", "NVARCHAR(16)", ""},
+            {"dicom_Manufacturer", "NVARCHAR(64)", ""},
+            {"dicom_StudyDescription", "NVARCHAR(64)", ""},
+            {"dicom_ImplementationVersionName", "NVARCHAR(16)", ""},
+            {"dicom_SourceApplicationEntityTitle", "NVARCHAR(16)", ""},
         };
         // 탭마다 한 행 : 순서 / 탭 이름 / 패널 배치 문자열
         private readonly string[,] TB_MEMBER_MATRIX = {
@@ -289,6 +306,23 @@ namespace CPLU_SQLER_MDB
                 m_UCOM.gnu_INTER_text_file_name_third_index = m_UCOM.CInt(drRow["inter_text_file_name_third_index"].ToString());
                 m_UCOM.gnu_INTER_text_file_name_fourth_index = m_UCOM.CInt(drRow["inter_text_file_name_fourth_index"].ToString());
                 m_UCOM.gnu_INTER_text_file_name_fifth_index = m_UCOM.CInt(drRow["inter_text_file_name_fifth_index"].ToString());
+                m_UCOM.gsu_DICOM_server_ip = drRow["dicom_server_ip"].ToString();
+                m_UCOM.gnu_DICOM_server_port = m_UCOM.CInt(drRow["dicom_server_port"].ToString());
+                m_UCOM.gsu_DICOM_server_aetitle = drRow["dicom_server_aetitle"].ToString();
+                m_UCOM.gsu_DICOM_server_call = drRow["dicom_server_call"].ToString();
+                m_UCOM.gnu_DICOM_check_server_file = m_UCOM.CInt(drRow["dicom_check_server_file"].ToString());
+                m_UCOM.gnu_DICOM_StudyDate = m_UCOM.CInt(drRow["dicom_StudyDate"].ToString());
+                m_UCOM.gnu_DICOM_StudyTime = m_UCOM.CInt(drRow["dicom_StudyTime"].ToString());
+                m_UCOM.gnu_DICOM_ContentDate = m_UCOM.CInt(drRow["dicom_ContentDate"].ToString());
+                m_UCOM.gnu_DICOM_ContentTime = m_UCOM.CInt(drRow["dicom_ContentTime"].ToString());
+                m_UCOM.gsu_DICOM_CharacterSet = drRow["dicom_CharacterSet"].ToString();
+                m_UCOM.gsu_DICOM_Modality = drRow["dicom_Modality"].ToString();
+                m_UCOM.gsu_DICOM_AccessionNumber = drRow["dicom_AccessionNumber"].ToString();
+                m_UCOM.gsu_DICOM_ConversionType = drRow["dicom_ConversionType"].ToString();
+                m_UCOM.gsu_DICOM_Manufacturer = drRow["dicom_Manufacturer"].ToString();
+                m_UCOM.gsu_DICOM_StudyDescription = drRow["dicom_StudyDescription"].ToString();
+                m_UCOM.gsu_DICOM_ImplementationVersionName = drRow["dicom_ImplementationVersionName"].ToString();
+                m_UCOM.gsu_DICOM_SourceApplicationEntityTitle = drRow["dicom_SourceApplicationEntityTitle"].ToString();
                 return true;
             }
             catch (Exception ex)
