@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.IO.Ports;
-using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Threading;
 using GALVATRO;
@@ -56,14 +55,10 @@ namespace ZenreLio.Tests
             ReadBufferSize = 4096, WriteBufferSize = 4096, ReadTimeOut = 500, WriteTimeOut = 500, TimerInterval = 1000
         };
 
-        /// <summary>Raises DataReceived as the port does once bytes have arrived.</summary>
-        static void DeliverTo(uSERIAL serial)
+        /// <summary>Waits for the port's DataReceived (raised by the serial stand-in) to be handled.</summary>
+        static void WaitFor(Func<bool> done)
         {
-            var port = (SerialPort)typeof(uSERIAL).GetField("m_SERIALPort", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(serial);
-            for (int i = 0; i < 100 && port.BytesToRead == 0; i++) Thread.Sleep(20);
-            var args = (SerialDataReceivedEventArgs)Activator.CreateInstance(typeof(SerialDataReceivedEventArgs),
-                BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { SerialData.Chars }, null);
-            typeof(SerialPort).GetMethod("OnDataReceived", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SerialDataReceivedEventArgs) }, null).Invoke(port, new object[] { args });
+            for (int i = 0; i < 100 && !done(); i++) Thread.Sleep(20);
         }
 
         [Fact]
@@ -81,14 +76,14 @@ namespace ZenreLio.Tests
                 byte[] frame = com.fuGetCheckSendData(new byte[] { 0x41, 0x42 }, true);
                 Assert.Equal(new byte[] { 0x02, 0x41, 0x42, 0x03, 0x88 }, frame);
                 device.Write(frame);
-                DeliverTo(serial);
+                WaitFor(() => frames.Count > 0);
                 Assert.Single(frames);
                 Assert.Equal(frame, frames[0]);
                 Assert.Equal(new byte[] { 0x41, 0x42 }, com.fuMeasureDataHexToRealHex(frames[0]));
 
                 frame[4]++;
                 device.Write(frame);
-                DeliverTo(serial);
+                WaitFor(() => com.gn_SerialStatus == enm_Serial_Status.PARSE_EXCEPTION);
                 Assert.Single(frames);
                 Assert.Equal(enm_Serial_Status.PARSE_EXCEPTION, com.gn_SerialStatus);
 
