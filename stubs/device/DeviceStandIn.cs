@@ -1,0 +1,194 @@
+// Stands in for the body-composition analyser at the end of the serial line, which can't be had
+// here. It plays one device plug-in, CPLU_<region>.dll, loaded from its own folder by the program's
+// own loader (uUCOM.fuLoadFromDeviceLibrary), on a pseudo-terminal that it links under the name it
+// is given (the program opens "COMn" as the file COMn in its working folder). No frame is stored:
+// requests are told apart by the letters of the plug-in's own request builders, every reply is built
+// by uCOM.fuGetCheckSendData (STX, payload, ETX, check byte), and each reply is shown as the
+// plug-in's fuReceive_Data_Analyze reads it.
+//   I  identification: "I" <colour version> "&" <main version> "&" <unit mode>; the colour version
+//      is the region without "BCA_", '_' as '.', so it holds the model number the program checks.
+//   A  status: "A" <state> "000" <paper 0> <unit mode>, state 1 ready, 5 a measurement is waiting.
+//   M  data request: <machine name> "," <values> while a measurement is waiting, else "ME".
+//   D  received-data acknowledgement: the measurement is cleared; no reply.
+//   Q  licence request: always refused (Q NAK).
+//   any other request (T time, B member, E previous data, C kid data, P print): <letter> ACK.
+// Each line on stdin reports a finished measurement: the values file it names or, for an empty line,
+// the one named on the command line. A values file holds one value a line, in the order of the
+// plug-in's fuGetMachineProtocol keys after the first (protocol_command, the machine name); the
+// values it lacks are sent empty.
+//   usage: mono DeviceStandIn.exe <region> <port link, e.g. COM1> [values file]
+using System;
+using System.IO;
+using System.Linq;
+using System.Runtime.InteropServices;
+using System.Threading;
+using CPLI_DEVICE;
+using PRIRENOR;
+using TALVITEC;
+
+static class DeviceStandIn
+{
+    [DllImport("libc", SetLastError = true)] static extern int posix_openpt(int flags);
+    [DllImport("libc", SetLastError = true)] static extern int grantpt(int fd);
+    [DllImport("libc", SetLastError = true)] static extern int unlockpt(int fd);
+    [DllImport("libc")] static extern IntPtr ptsname(int fd);
+    [DllImport("libc", SetLastError = true)] static extern int open(string path, int flags);
+    [DllImport("libc", SetLastError = true)] static extern int tcgetattr(int fd, byte[] termios);
+    [DllImport("libc")] static extern void cfmakeraw(byte[] termios);
+    [DllImport("libc", SetLastError = true)] static extern int tcsetattr(int fd, int when, byte[] termios);
+    [DllImport("libc", SetLastError = true)] static extern int symlink(string target, string linkpath);
+    [DllImport("libc", SetLastError = true)] static extern IntPtr read(int fd, byte[] buf, IntPtr count);
+    [DllImport("libc", SetLastError = true)] static extern IntPtr write(int fd, byte[] buf, IntPtr count);
+
+    const byte STX = 0x02, ETX = 0x03, ACK = 0x06, NAK = 0x15;
+    const int O_RDWR = 2, O_NOCTTY = 0x100;
+
+    static uUCOM m_UCOM;
+    static iDEVICE m_DEVICE;
+    static int nMaster;
+    static volatile string[] asMeasurement;
+
+    static int Main(string[] args)
+    {
+        if (args.Length < 2)
+        {
+            Console.Error.WriteLine("usage: mono DeviceStandIn.exe <region, e.g. BCA_BC360_EN_1_0_00> <port link, e.g. COM1> [values file]");
+            return 2;
+        }
+        m_UCOM = new uUCOM
+        {
+            gsu_App_Path = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/') + "/",
+            gs_LogFullFileName = Path.Combine(Path.GetTempPath(), "DeviceStandIn.log")
+        };
+        m_DEVICE = m_UCOM.fuLoadFromDeviceLibrary(args[0], new uLANG());
+        if (m_DEVICE == null)
+        {
+            Console.Error.WriteLine("no device plug-in CPLU_" + args[0] + ".dll in " + m_UCOM.gsu_App_Path);
+            return 1;
+        }
+
+        // The program's end of the terminal is held open here as well, so the line stays up (and
+        // reads wait) while the program's port is closed.
+        nMaster = posix_openpt(O_RDWR | O_NOCTTY);
+        grantpt(nMaster);
+        unlockpt(nMaster);
+        string sDevice = Marshal.PtrToStringAnsi(ptsname(nMaster));
+        int nLine = open(sDevice, O_RDWR | O_NOCTTY);
+        byte[] termios = new byte[256];
+        tcgetattr(nLine, termios);
+        cfmakeraw(termios);
+        tcsetattr(nLine, 0, termios);
+        File.Delete(args[1]);
+        symlink(sDevice, args[1]);
+        Console.WriteLine(m_DEVICE.ds_opt_region + " on " + sDevice + ", linked as " + args[1]);
+
+        string sValuesFile = args.Length > 2 ? args[2] : null;
+        new Thread(() => ReadCommands(sValuesFile)) { IsBackground = true }.Start();
+        Serve();
+        return 0;
+    }
+
+    /// <summary>Each line of stdin is the user's command: a measurement is finished.</summary>
+    static void ReadCommands(string sValuesFile)
+    {
+        string sLine;
+        while ((sLine = Console.ReadLine()) != null)
+        {
+            string sFile = sLine.Trim().Length > 0 ? sLine.Trim() : sValuesFile;
+            try
+            {
+                asMeasurement = File.ReadAllLines(sFile);
+                Console.WriteLine("measurement finished: " + asMeasurement.Length + " values from " + sFile);
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine("no measurement: " + ex.Message);
+            }
+        }
+    }
+
+    /// <summary>Reads the program's frames as uSERIAL reads the device's: STX, payload, ETX, check byte.</summary>
+    static void Serve()
+    {
+        byte[] abyteBuffer = new byte[4096];
+        var lstFrame = new System.Collections.Generic.List<byte>();
+        bool bInFrame = false, bETX = false;
+        while (true)
+        {
+            int nRead = (int)read(nMaster, abyteBuffer, (IntPtr)abyteBuffer.Length);
+            if (nRead <= 0)
+            {
+                Thread.Sleep(100);
+                continue;
+            }
+            for (int i = 0; i < nRead; i++)
+            {
+                byte b = abyteBuffer[i];
+                if (bETX)
+                {
+                    bInFrame = bETX = false;
+                    byte[] abytePayload = lstFrame.ToArray();
+                    byte[] abyteExpected = m_UCOM.fuGetCheckSendData(abytePayload, true);
+                    if (abyteExpected[abyteExpected.Length - 1] == b)
+                        Answer(abytePayload);
+                    else
+                        Console.WriteLine("dropped a frame with a wrong check byte: " + Text(abytePayload));
+                }
+                else if (b == STX)
+                {
+                    lstFrame.Clear();
+                    bInFrame = true;
+                }
+                else if (b == ETX && bInFrame)
+                    bETX = true;
+                else if (bInFrame)
+                    lstFrame.Add(b);
+            }
+        }
+    }
+
+    static char Letter(byte[] abyteFrame) { return abyteFrame.Length > 1 ? (char)abyteFrame[1] : '\0'; }
+
+    static string Text(byte[] abyteData) { return m_UCOM.fuMeasureDataHexToString(abyteData); }
+
+    static void Answer(byte[] abytePayload)
+    {
+        char cRequest = (char)abytePayload[0];
+        string sRegion = m_DEVICE.ds_opt_region, sUnitMode = m_DEVICE.dn_opt_UnitMode.ToString();
+        string sReply;
+        if (cRequest == Letter(m_DEVICE.fuGetSerialSendCheck()))
+        {
+            string[] asVersion = sRegion.Substring(sRegion.IndexOf('_') + 1).Split('_');
+            sReply = cRequest + string.Join(".", asVersion) + "&" + string.Join(".", asVersion.Skip(2)) + "&" + sUnitMode;
+        }
+        else if (cRequest == Letter(m_DEVICE.fuGetLoopStatusCheck()))
+            sReply = cRequest + (asMeasurement != null ? "5" : "1") + "000" + "0" + sUnitMode;
+        // The data request's builder is the plug-in's, not a member of iDEVICE.
+        else if (cRequest == Letter((byte[])m_DEVICE.GetType().GetMethod("fuGetReceiveDataCall").Invoke(m_DEVICE, null)))
+        {
+            string[] asValues = asMeasurement;
+            if (asValues == null)
+                sReply = cRequest + "E";
+            else
+            {
+                int nKeys = m_DEVICE.fuGetMachineProtocol().Count;
+                sReply = m_DEVICE.ds_opt_machinename + "," + string.Join(",", Enumerable.Range(0, nKeys - 1).Select(n => n < asValues.Length ? asValues[n].Trim() : ""));
+            }
+        }
+        else if (cRequest == Letter(m_DEVICE.fuGetReceiveOK()))
+        {
+            asMeasurement = null;
+            Console.WriteLine("received " + Text(abytePayload) + ": measurement cleared");
+            return;
+        }
+        else if (cRequest == 'Q')
+            sReply = "Q" + (char)NAK;
+        else
+            sReply = cRequest.ToString() + (char)ACK;
+
+        byte[] abyteReply = m_UCOM.fuGetCheckSendData(m_UCOM.fuCharArrToByteArr(sReply.ToCharArray()), true);
+        write(nMaster, abyteReply, (IntPtr)abyteReply.Length);
+        Console.WriteLine("received " + Text(abytePayload) + ", answered " + sReply
+            + " (the plug-in reads " + m_DEVICE.fuReceive_Data_Analyze(abyteReply) + ")");
+    }
+}
