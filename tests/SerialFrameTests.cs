@@ -4,6 +4,7 @@ using System.IO;
 using System.IO.Ports;
 using System.Runtime.InteropServices;
 using System.Threading;
+using CPLC_BLUETOOTH;
 using GALVATRO;
 using Xunit;
 using ZENNENIX;
@@ -89,6 +90,29 @@ namespace ZenreLio.Tests
 
                 Assert.True(serial.fuSerialClose());
                 Assert.Equal(enm_Serial_Status.SERIAL_DISCONNECT, com.gn_SerialStatus);
+            }
+        }
+    
+        [Fact]
+        public void BluetoothFrameEndsOneByteAfterItsClosingReturn()
+        {
+            var com = new uCOM { gs_LogFullFileName = Path.Combine(Path.GetTempPath(), "zenrelio-test.log") };
+            using (var device = new FakeDevicePort(42))
+            {
+                var serial = new uBLUETOOTH(com, PortSettings(device.PortNo));
+                var frames = new List<byte[]>();
+                serial.DataReadyEvent += (data, count) => frames.Add(data);
+                Assert.True(serial.fuSerialOpen());
+
+                device.Write(new byte[] { 0x0D, 0x0A, 0x31, 0x32, 0x0D });
+                Thread.Sleep(300);
+                Assert.Empty(frames);
+                device.Write(new byte[] { 0x0A });
+                WaitFor(() => frames.Count > 0);
+
+                Assert.Single(frames);
+                Assert.Equal(new byte[] { 0x0D, 0x0A, 0x31, 0x32, 0x0D, 0x0A }, frames[0]);
+                Assert.True(serial.fuSerialClose());
             }
         }
     }
