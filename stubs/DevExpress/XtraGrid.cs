@@ -62,7 +62,7 @@ namespace DevExpress.XtraGrid.Columns
         public string Name { get => col.Name; set => col.Name = value; }
         public string FieldName { get => col.DataPropertyName; set { col.DataPropertyName = value; if (string.IsNullOrEmpty(col.Name)) col.Name = value; } }
         public string Caption { get => col.HeaderText; set => col.HeaderText = value; }
-        public int Width { get => col.Width; set => col.Width = Math.Max(value, 2); }
+        public int Width { get => col.Width; set => col.Width = Math.Max(value, col.MinimumWidth); }
         public bool Visible { get => col.Visible; set => col.Visible = value; }
         public int VisibleIndex { get => col.DisplayIndex; set { if (col.DataGridView != null && value >= 0) col.DisplayIndex = Math.Min(value, col.DataGridView.Columns.Count - 1); } }
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
