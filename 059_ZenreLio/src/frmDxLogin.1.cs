@@ -1,12 +1,16 @@
 using System;
 using System.Data;
+using System.IO;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraGrid.Columns;
 using TALVITEC;
 using PRIRENOR;
+using ZENNENIX;
 using CPLI_DEVICE;
 using CPLU_SQLER;
+using CPLU_SQLER_MDB;
 using GALVATRO;
 using ZenreLio.MODULE;
 
@@ -30,6 +34,11 @@ namespace ZenreLio
         private const string sGenderTypeFemale = "0";
         // 레슬러 모드 (0 : not scientific, 1 : scientific)
         private string[] m_aryWrestlerMode = new string[] { "Normal", "Scientific" };
+        // 활동 수준 0 ~ 4 (uUCOM.GetActionValue), 목표 체지방률 0(없음) ~ 98 (장비는 0 을 99 로 보낸다)
+        private const int nActivityCount = 5;
+        private const int nTargetPbfMax = 98;
+        // uUCOM.DEF_GRID_MEMBER 의 행마다 그 컬럼이 보여 주는 member_info 의 필드
+        private string[] m_aryMemberGridField = new string[] { "id_num", "pname", "sungbyul", "age", "tel_num", "email", "address" };
 
         private Member_Info typeMemberInfo_Login;   // 목록에서 선택한 회원
 
@@ -43,10 +52,13 @@ namespace ZenreLio
             m_MainUnit = m_TempMainUnit;
 
             InitializeComponent();
+            m_LANG.fuSetComponentLang(this);
 
             rdGenderType.Properties.Items.Add(new RadioGroupItem(sGenderTypeMale, m_LANG.GetFormValue("frmDxLogin", "rdGenderMale")));
             rdGenderType.Properties.Items.Add(new RadioGroupItem(sGenderTypeFemale, m_LANG.GetFormValue("frmDxLogin", "rdGenderFemale")));
             cmbWrestlerMode.Properties.Items.AddRange(m_aryWrestlerMode);
+            for (int i = 0; i < nActivityCount; i++) cmbActivity.Properties.Items.Add(m_LANG.GetFormValue("frmDxLogin", "cmbActivity" + i));
+            for (int i = 0; i <= nTargetPbfMax; i++) cmbTargetPbf.Properties.Items.Add(m_UCOM.CStr(i));
             cmbSearchCnt.Properties.Items.AddRange(new object[] { "10", "50", "100", "1000" });
             cmbSearchCnt.SelectedIndex = 1;
         }
@@ -63,6 +75,25 @@ namespace ZenreLio
             m_SQLER.fuDatabaseOpen(true);
             dgvMember.DataSource = m_SQLER.GetMember(m_UCOM.CInt(cmbSearchCnt.Text), txtID.Text.Trim(), txtName.Text.Trim(), true);
             m_SQLER.fuDatabaseOpen(false);
+            fuSetGridColumn();
+        }
+
+        /// <summary>
+        /// Shows the list with the columns of uUCOM.DEF_GRID_MEMBER, in its order, captions from the
+        /// GRID_COLUNM texts; a width of 0 hides the column, as do the list's other fields.
+        /// </summary>
+        private void fuSetGridColumn()
+        {
+            foreach (GridColumn colTemp in gridView1.Columns) colTemp.Visible = false;
+            for (int i = 0; i < m_UCOM.DEF_GRID_MEMBER.GetLength(0); i++)
+            {
+                GridColumn colTemp = gridView1.Columns[m_aryMemberGridField[i]];
+                if (colTemp == null) continue;
+                colTemp.Caption = m_LANG.GetMsgValue("GRID_COLUNM", m_UCOM.DEF_GRID_MEMBER[i, 0]);
+                colTemp.Width = m_UCOM.CInt(m_UCOM.DEF_GRID_MEMBER[i, 1]);
+                colTemp.VisibleIndex = i;
+                colTemp.Visible = m_UCOM.CInt(m_UCOM.DEF_GRID_MEMBER[i, 1]) > 0;
+            }
         }
 
         /// <summary>Reads the focused member of the list into typeMemberInfo_Login and the controls.</summary>
@@ -145,11 +176,18 @@ namespace ZenreLio
         private void btnSave_ItemClick(object sender, ItemClickEventArgs e)
         {
             Member_Info typeTempMemberInfo = new Member_Info();
+            bool bSaved = false;
             fuSetControlToTypeData(ref typeTempMemberInfo);
             m_SQLER.fuDatabaseOpen(true);
-            if (fuCheckMemberData(typeTempMemberInfo, true)) m_SQLER.SetMemberInsert(ref typeTempMemberInfo);
+            if (fuCheckMemberData(typeTempMemberInfo, true)) bSaved = m_SQLER.SetMemberInsert(ref typeTempMemberInfo);
             m_SQLER.fuDatabaseOpen(false);
             fuSearchMember();
+            // 등록한 회원이 선택된 회원으로 남는다 (SetMemberInsert 가 저장된 값을 다시 읽어 준다)
+            if (bSaved)
+            {
+                typeMemberInfo_Login = typeTempMemberInfo;
+                fuSetTypeDataToControl(typeMemberInfo_Login);
+            }
         }
 
         private void btnModify_ItemClick(object sender, ItemClickEventArgs e)
@@ -199,18 +237,211 @@ namespace ZenreLio
             m_UCOM.gnu_XM350_WrestlerType = cmbWrestlerMode.SelectedIndex;
         }
 
+        /// <summary>
+        /// The menu by Tag (frmDxLogin.cs). Each item opens its screen with the dialog's objects;
+        /// where the database, device or port changed, gbu_EnvChange has frmDxMain rebuild its
+        /// objects after the dialog (frmDxMain.2.cs).
+        /// </summary>
+        private void mnuItem_Click(object sender, ItemClickEventArgs e)
+        {
+            switch (m_UCOM.CInt(e.Item.Tag == null ? "-1" : e.Item.Tag.ToString()))
+            {
+                case 1:     // 회사명 (ZenreLio.ini)
+                    m_UCOM.fuCompanyMessage(e.Item.Caption, false, "CONTACT PLUS");
+                    break;
+                case 3:     // 데이터베이스 백업
+                    MessageBox.Show(m_LANG.GetMsgValue("MSGBOX", m_MainUnit.fuSimpleDatabaseBackup() ? "db_backup_success" : "db_backup_failed").Replace("|", "\r\n"), "CONTACT PLUS");
+                    break;
+                case 4:     // 데이터베이스 서버 (ZenreLio.ini 의 DB_COM_NAME)
+                    if (m_UCOM.fuDBConnMessage(m_LANG.GetMsgValue("MSGBOX", "db_connection"), false, m_UCOM.gsu_DATABASE_REMOTE_NAME, m_UCOM.gsu_DATABASE_INSTANCE_NAME, "CONTACT PLUS")) m_UCOM.gbu_EnvChange = true;
+                    break;
+                case 5:     // 데이터베이스 삭제 : 설치 후 첫 실행 표시(sysinfo.txt)를 남겨 다시 만들게 한다
+                    if (MessageBox.Show(m_LANG.GetMsgValue("MSGBOX", "db_delete_want").Replace("|", "\r\n"), "CONTACT PLUS", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) != DialogResult.Yes) break;
+                    File.WriteAllText(m_UCOM.gsu_App_Path + "sysinfo.mdb".Replace(".mdb", ".txt"), string.Empty, System.Text.Encoding.Default);
+                    if (m_SQLER.fuDeleteDatabase(m_UCOM.DESDecrypt(@"VNa/J4JrELDauWDwAsYvrD==", "<DES_KEY>"))) m_UCOM.gbu_EnvChange = true;
+                    else MessageBox.Show(m_LANG.GetMsgValue("MSGBOX", "db_delete_failed").Replace("|", "\r\n"), "CONTACT PLUS", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    break;
+                case 7:     // 포트 찾기
+                    using (frmDxPortScan frmPort = new frmDxPortScan(m_UCOM, m_LANG, m_DEVICE, m_SERIAL))
+                    {
+                        if (frmPort.ShowDialog() == DialogResult.OK) fuSavePortSetting();
+                    }
+                    break;
+                case 11:    // 그리드 컬럼
+                    using (frmDxGridManager frmGrid = new frmDxGridManager(m_UCOM, m_LANG, m_DEVICE, m_SQLER)) frmGrid.ShowDialog();
+                    break;
+                case 12:    // 관리자 옵션
+                    using (frmDxAdminOptionManager frmOption = new frmDxAdminOptionManager(m_UCOM, m_LANG, m_DEVICE, m_SQLER))
+                    {
+                        if (frmOption.ShowDialog() == DialogResult.OK) m_UCOM.gbu_EnvChange = true;
+                    }
+                    break;
+                case 13:    // 블루투스 연결
+                    using (frmDxPortBluetooth frmBluetooth = new frmDxPortBluetooth(m_UCOM, m_LANG, m_DEVICE))
+                    {
+                        if (frmBluetooth.ShowDialog() == DialogResult.OK) fuSavePortSetting();
+                    }
+                    break;
+                case 14:    // 관리자 모드 로그인
+                    using (frmDxInputMessage frmInputMessage = new frmDxInputMessage(m_UCOM, m_LANG, m_LANG.GetMsgValue("MSGBOX", "admin_mode_login_comment"), m_LANG.GetMsgValue("MSGBOX", "admin_mode_login_pwd") + " :", string.Empty))
+                    {
+                        frmInputMessage.SetTextBoxPasswordType();
+                        frmInputMessage.ShowDialog();
+                        if (m_UCOM.gsu_MessageValue.Trim().Equals(m_UCOM.DESDecrypt(@"BMXNTUK4jgooGooUTOq62Q==", "<DES_KEY>"))) m_UCOM.gsu_SYS_Admin_Mode = m_UCOM.DESDecrypt(@"VNa/J4JrELDauWDwAsYvrD==", "<DES_KEY>");
+                        else m_UCOM.gsu_SYS_Admin_Mode = string.Empty;
+                    }
+                    break;
+                case 15:    // NEIS 학생 불러오기
+                    using (frmDxNeisImport frmImport = new frmDxNeisImport(m_UCOM, m_LANG, m_SQLER)) frmImport.ShowDialog();
+                    fuSearchMember();
+                    break;
+                case 16:    // NEIS 내보내기
+                    using (frmDxNeisExport frmExport = new frmDxNeisExport(m_UCOM, m_LANG, m_SQLER)) frmExport.ShowDialog();
+                    break;
+                case 17:    // 데이터베이스 사용자
+                    using (frmDxDatabaseUser frmUser = new frmDxDatabaseUser(m_UCOM, m_LANG, m_SQLER)) frmUser.ShowDialog();
+                    break;
+                case 94:    // 저장된 측정 데이터로 연동 파일을 다시 쓴다
+                    fuInterfaceDataReSave();
+                    break;
+                case 95:    // 장비 선택
+                    using (frmDxMachineSelect frmMachine = new frmDxMachineSelect(m_UCOM, m_LANG, m_SQLER))
+                    {
+                        if (frmMachine.ShowDialog() == DialogResult.OK) m_UCOM.gbu_EnvChange = true;
+                    }
+                    break;
+                case 98:    // 버전
+                    MessageBox.Show(m_UCOM.fuGetUnityFileVersion(), "CONTACT PLUS");
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// The port the port screens found, kept as the start keeps it (frmDxMain.3.cs): in the device
+        /// and in sysinfo.mdb, and the objects are rebuilt after the dialog.
+        /// </summary>
+        private void fuSavePortSetting()
+        {
+            m_DEVICE.dn_opt_com1_port = m_UCOM.gnu_SYS_Com1_Port;
+            m_UCOM.gbu_EnvChange = true;
+            uDB_SQLER_MDB m_SQLER_MDB = new uDB_SQLER_MDB(m_UCOM, "Admin", m_UCOM.DESDecrypt("ENCRYPTED_DB_OPEN_PASSWORD_PLACEHOLDER", "DES_KEY_PLACEHOLDER"), m_UCOM.gsu_App_Path + "sysinfo.mdb");
+            m_SQLER_MDB.SetSystemOption("member_device", "device_port_number", m_UCOM.gnu_SYS_Com1_Port);
+            m_SQLER_MDB.SetSystemOption("member_device", "device_com1_baudrate", m_UCOM.gnu_SYS_Com1_Baudrate);
+        }
+
+        /// <summary>
+        /// Writes the interface files again from every stored measurement, oldest first: each row is
+        /// read into the interface data and written as a new measurement would be.
+        /// </summary>
+        private void fuInterfaceDataReSave()
+        {
+            m_SQLER.fuDatabaseOpen(true);
+            DataTable dtData = m_SQLER.GetInterfaseDataReSave(m_UCOM.CDate(m_UCOM.gs_DATE_FIRST_DATE), DateTime.Now, enm_DBOrderBy.receivedateASC);
+            m_SQLER.fuDatabaseOpen(false);
+            foreach (DataRow drRow in dtData.Rows)
+            {
+                DataTable dtRow = dtData.Clone();
+                dtRow.ImportRow(drRow);
+                m_UCOM.fuGetMemberDbToReceiveData(m_DEVICE, dtRow, m_UCOM.typeMemberInfo);
+                m_UCOM.fuSaveInterfaceFile(m_DEVICE, m_LANG, m_UCOM.fuGetMemberInterfaceData(m_DEVICE, m_LANG, m_UCOM.gsu_INTER_user_define_char));
+            }
+        }
+
+        private void gridView1_PopupMenuShowing(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)
+        {
+            contextMenu.Show(Control.MousePosition);
+        }
+
+        /// <summary>
+        /// Tag 0 writes the member list to a text file, every field under its column name; Tag 1 adds
+        /// the members of such a file (uDB_SQLER.fuInsertMSSQLMemberInfo, a row per member).
+        /// </summary>
+        private void mnuGrid_Click(object sender, EventArgs e)
+        {
+            DataTable dtList = dgvMember.DataSource as DataTable;
+            saveDlg.Filter = opnDlg.Filter = "Text|*.txt";
+            if (m_UCOM.CInt(((ToolStripItem)sender).Tag.ToString()) == 0)
+            {
+                if (saveDlg.ShowDialog() != DialogResult.OK) return;
+                // 모든 필드를 필드 이름으로 보이게 하여 내보내고, 목록은 다시 DEF_GRID_MEMBER 대로 둔다
+                foreach (GridColumn colTemp in gridView1.Columns)
+                {
+                    colTemp.Caption = colTemp.FieldName;
+                    colTemp.Visible = true;
+                }
+                gridView1.ExportToText(saveDlg.FileName);
+                fuSetGridColumn();
+            }
+            else
+            {
+                if (opnDlg.ShowDialog() != DialogResult.OK) return;
+                string[] arrLine = File.ReadAllLines(opnDlg.FileName);
+                string[] arrColumn = arrLine[0].Split('\t');
+                DataTable dtImport = dtList.Clone();
+                m_SQLER.fuDatabaseOpen(true);
+                for (int nRow = 1; nRow < arrLine.Length; nRow++)
+                {
+                    string[] arrValue = arrLine[nRow].Split('\t');
+                    DataRow drRow = dtImport.NewRow();
+                    for (int nCol = 0; nCol < arrColumn.Length; nCol++)
+                    {
+                        if (arrValue[nCol].Length > 0) drRow[arrColumn[nCol]] = arrValue[nCol];
+                    }
+                    m_SQLER.fuInsertMSSQLMemberInfo(drRow, dtImport.Columns);
+                }
+                m_SQLER.fuDatabaseOpen(false);
+                fuSearchMember();
+            }
+        }
+
+        /// <summary>Lists the members whose ID or name holds the search text, whatever their unit.</summary>
+        private void btnWebIDSearch_Click(object sender, EventArgs e)
+        {
+            m_SQLER.fuDatabaseOpen(true);
+            dgvMember.DataSource = m_SQLER.GetMemberForWeb(m_UCOM.CInt(cmbSearchCnt.Text), txtID.Text.Trim(), txtName.Text.Trim(), true);
+            m_SQLER.fuDatabaseOpen(false);
+            fuSetGridColumn();
+        }
+
+        /// <summary>
+        /// Logs in the member whose ID and password the database certifies; otherwise the password
+        /// is selected for another try.
+        /// </summary>
+        private void btnGalbetroLogin_Click(object sender, EventArgs e)
+        {
+            m_SQLER.fuDatabaseOpen(true);
+            bool bCertified = m_SQLER.GetMemberCertification(txtGalbetroID.Text.Trim(), txtGalbetroPWD.Text);
+            DataTable dtMember = m_SQLER.GetMemberForWeb(1, txtGalbetroID.Text.Trim(), string.Empty, false);
+            m_SQLER.fuDatabaseOpen(false);
+            if (bCertified)
+            {
+                m_UCOM.fuSetMemberInfoClear(ref typeMemberInfo_Login);
+                m_UCOM.fuGetDBMemberToType(dtMember, ref typeMemberInfo_Login);
+                m_UCOM.typeMemberInfo = typeMemberInfo_Login;
+                this.DialogResult = DialogResult.OK;
+            }
+            else
+            {
+                txtGalbetroPWD.SelectAll();
+                txtGalbetroPWD.Focus();
+            }
+        }
+
+        private void txtGalbetroID_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter) btnGalbetroLogin_Click(sender, e);
+        }
+
+        private void txtGalbetroPWD_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter) btnGalbetroLogin_Click(sender, e);
+        }
+
         #region Handlers the first commit wires in the designer but does not write; they do nothing yet
         private void frmDxLogin_Activated(object sender, EventArgs e) { }
         private void rbbMain_Click(object sender, EventArgs e) { }
-        private void mnuItem_Click(object sender, ItemClickEventArgs e) { }
         private void lblMachineName_ItemDoubleClick(object sender, ItemClickEventArgs e) { }
         private void gridView1_KeyDown(object sender, KeyEventArgs e) { }
-        private void gridView1_PopupMenuShowing(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e) { }
-        private void mnuGrid_Click(object sender, EventArgs e) { }
-        private void btnWebIDSearch_Click(object sender, EventArgs e) { }
-        private void btnGalbetroLogin_Click(object sender, EventArgs e) { }
-        private void txtGalbetroID_KeyDown(object sender, KeyEventArgs e) { }
-        private void txtGalbetroPWD_KeyDown(object sender, KeyEventArgs e) { }
         private void txtMebmerTel_KeyPress(object sender, KeyPressEventArgs e) { }
         private void txtIDNumber_EditValueChanged(object sender, EventArgs e) { }
         #endregion
