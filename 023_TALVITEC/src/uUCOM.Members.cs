@@ -187,6 +187,8 @@ namespace TALVITEC
         public Column_Info[] GRID_USER_COLUMN = new Column_Info[0];
         public Column_Info[] GRID_DETAIL_COLUMN = new Column_Info[0];
         public iSECTION[] m_AtomSection = new iSECTION[0];
+        /// <summary>The section view's matrix tabs as sysinfo.mdb keeps them: [i,0] tab name, [i,1] layout (CAU_*_MATRIX_PANEL form).</summary>
+        public string[,] gsu_Option_Matrix_Panel = new string[0, 2];
 
         public Member_Info typeMemberInfo;
         public Measure_Info typeMeasureInfo;
