@@ -299,7 +299,7 @@ namespace CPLU_SQLER_MDB
         }
 
         /// <summary>
-        /// 사용자 옵션(member_option : 그리드 컬럼, 스킨, 조회기간, 로그, 출력지)을 m_UCOM 에 읽어 온다.
+        /// 사용자 옵션(member_option : 그리드 컬럼, 스킨, 조회기간, 로그, 출력지)과 매트릭스 탭(member_matrix)을 m_UCOM 에 읽어 온다.
         /// </summary>
         public bool fuGetCurrentColumnVarient()
         {
@@ -322,6 +322,15 @@ namespace CPLU_SQLER_MDB
                 m_UCOM.gnu_result_paper_a4_letter = m_UCOM.CInt(drRow["op_result_paper_a4_letter"].ToString());
                 m_UCOM.gnu_AutoSendMemberReadyTime = m_UCOM.CInt(drRow["op_AutoSendMemberReadyTime"].ToString());
                 m_UCOM.gnu_neis_school = m_UCOM.CInt(drRow["op_neis_school"].ToString());
+
+                // 매트릭스 탭(fuSetOptionForMatrix 가 저장한 것) : 섹션 화면의 배치
+                DataTable dtMatrix = fuSelectQuery("SELECT matrix_name, matrix_value FROM " + enm_DBMDBTables.member_matrix.ToString() + " ORDER BY matrix_index");
+                m_UCOM.gsu_Option_Matrix_Panel = new string[(dtMatrix == null) ? 0 : dtMatrix.Rows.Count, 2];
+                for (int i = 0; i < m_UCOM.gsu_Option_Matrix_Panel.GetLength(0); i++)
+                {
+                    m_UCOM.gsu_Option_Matrix_Panel[i, 0] = dtMatrix.Rows[i]["matrix_name"].ToString();
+                    m_UCOM.gsu_Option_Matrix_Panel[i, 1] = dtMatrix.Rows[i]["matrix_value"].ToString();
+                }
                 return true;
             }
             catch (Exception ex)
