@@ -92,6 +92,7 @@ namespace ZenreLio
                 m_UCOM.gsu_skin_name = defLookAndFeel.LookAndFeel.SkinName;
                 m_SQLER_MDB.SetSystemOption(@"option_user_set", @"op_skin_name", m_UCOM.gsu_skin_name);
                 m_SQLER_MDB.SetSystemOption(@"option_user_set", @"op_SearchDate", m_UCOM.gnu_Option_User_SearchDate);
+                if (m_UCOM.gsu_Option_Matrix_Panel.GetLength(0) > 0) m_SQLER_MDB.fuSetOptionForMatrix(m_UCOM.gsu_Option_Matrix_Panel);
 
                 // The serial timer is stopped and given 500 ms before the port is closed, so a
                 // pending tick does not read from a port that is being closed and disposed.
