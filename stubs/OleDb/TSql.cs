@@ -188,7 +188,7 @@ static class TSql
     {
         string s = Regex.Replace(sql.Trim().TrimEnd(';'), @"N?('(?:[^']|'')*')|((?:[^'N]|N(?!'))+)", m => m.Groups[1].Success ? m.Groups[1].Value : Code(m.Groups[2].Value));
         Match top = Regex.Match(s, @"^\s*SELECT\s+TOP\s*\(?\s*(\d+)\s*\)?", Opt);
-        if (top.Success) s = "SELECT" + s.Substring(top.Length) + " LIMIT " + top.Groups[1].Value;
+        if (top.Success) s = "SELECT " + s.Substring(top.Length) + " LIMIT " + top.Groups[1].Value;
         if (Regex.IsMatch(s, @"^\s*CREATE\s+TABLE", Opt))
         {
             s = Regex.Replace(s, @"(?<=\]\s+)\[(\w+)\]", "$1");  // [col] [nvarchar](50): the type name unbracketed
