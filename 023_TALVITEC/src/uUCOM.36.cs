@@ -338,8 +338,8 @@ namespace TALVITEC
                     }
                     dgvTemp.Columns[iCounter].Name = sTemp;
 
-                    // A column with bVisible false gets width 0 and is hidden.
-                    // fuGetGridDataToArray later skips such columns when exporting.
+                    // A column with bVisible false is hidden (a width below the grid's minimum would
+                    // throw). fuGetGridDataToArray later skips such columns when exporting.
                     if (def_ColumnGrid[iCounter].bVisible)
                     {
                         dgvTemp.Columns[iCounter].Width = CNU_NAVIGATOR_FORM_WIDTH;
@@ -351,7 +351,6 @@ namespace TALVITEC
                     else
                     {
                         /* 필터링 된 컬럼 index에 대해 사용설정에서 숨기기 설정이 되어 있으면 숨기기 설정을 해준다. */
-                        dgvTemp.Columns[iCounter].Width = 0;
                         dgvTemp.Columns[iCounter].Visible = false;
                     }
                 }
