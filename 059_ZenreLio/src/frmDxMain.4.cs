@@ -286,6 +286,21 @@ namespace ZenreLio
         }
 
         /// <summary>
+        /// A section's save request (the comment section sends "SAVE_BODY_COMMENT" through
+        /// uCOM.fuUserSendMessage) stores the changed comments of the measurement shown.
+        /// </summary>
+        protected override void WndProc(ref Message m)
+        {
+            if (m.Msg == uCOM.WM_UNITY_SECTION_SAVEDATA && ((uCOM.COPYDATASTRUCT)m.GetLParam(typeof(uCOM.COPYDATASTRUCT))).lpData == "SAVE_BODY_COMMENT")
+            {
+                m_SQLER.fuDatabaseOpen(true);
+                m_SQLER.fuSaveCommentChangedForSection(ref m_UCOM.m_bCcomment_Changed);
+                m_SQLER.fuDatabaseOpen(false);
+            }
+            base.WndProc(ref m);
+        }
+
+        /// <summary>
         /// 측정결과, 측정리스트, Graph 화면
         /// </summary>
         /// <param name="nType"></param>
