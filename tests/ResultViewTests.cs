@@ -5,6 +5,7 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using CPLI_DEVICE;
@@ -192,6 +193,31 @@ namespace ZenreLio.Tests
                 Assert.StartsWith("0901|0000|0000", ucom.gsu_Option_Matrix_Panel[0, 1]);
                 Assert.Equal(604, ucom.gsu_Option_Matrix_Panel[0, 1].Length);
             }
+        }
+
+        [Fact]
+        public void SectionsCommentSaveMessageReachesTheDatabase()
+        {
+            int nLast = ucom.CInt(db.GetMeasureDate(1, "KIM01", "", ucom.CDate(ucom.gs_DATE_FIRST_DATE), DateTime.Now, enm_DBOrderBy.Desc).Rows[0]["simple_index"].ToString());
+            frmDxMeasureResult.fuLoadMeasure(ucom, db, device, nLast);
+            // What the comment section does on save, then the message it sends to the main window.
+            ucom.m_bCcomment_Changed = true;
+            ucom.SetInterData("comment_body_bmibodytypecomment", "Keep walking");
+            var cds = new uCOM.COPYDATASTRUCT { lpData = "SAVE_BODY_COMMENT", cbData = 18 };
+            IntPtr lParam = Marshal.AllocHGlobal(Marshal.SizeOf(cds));
+            Marshal.StructureToPtr(cds, lParam, false);
+            using (var main = new frmDxMain())
+            {
+                typeof(frmDxMain).GetField("m_UCOM", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(main, ucom);
+                typeof(frmDxMain).GetField("m_SQLER", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(main, db);
+                var args = new object[] { Message.Create(IntPtr.Zero, uCOM.WM_UNITY_SECTION_SAVEDATA, IntPtr.Zero, lParam) };
+                typeof(frmDxMain).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, args);
+            }
+            Marshal.FreeHGlobal(lParam);
+
+            Assert.False(ucom.m_bCcomment_Changed);
+            db.fuDatabaseOpen(true);
+            Assert.Equal("Keep walking", db.GetOneMeasure(nLast, "").Rows[0]["comment_body_bmibodytypecomment"]);
         }
 
         void LoadSections()
