@@ -216,7 +216,6 @@ namespace ZenreLio
                 {
                     frmCompare.ShowDialog(this);
                 }
-                m_DEVICE = m_UCOM.fuLoadFromDeviceLibrary(m_UCOM.gsu_SYS_Region, m_LANG);
             }
             else if (nTag == 2 && arRows.Length > 0)
             {
