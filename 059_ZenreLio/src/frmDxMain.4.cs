@@ -92,6 +92,7 @@ namespace ZenreLio
                 m_UCOM.gsu_skin_name = defLookAndFeel.LookAndFeel.SkinName;
                 m_SQLER_MDB.SetSystemOption(@"option_user_set", @"op_skin_name", m_UCOM.gsu_skin_name);
                 m_SQLER_MDB.SetSystemOption(@"option_user_set", @"op_SearchDate", m_UCOM.gnu_Option_User_SearchDate);
+                if (m_UCOM.gsu_Option_Matrix_Panel.GetLength(0) > 0) m_SQLER_MDB.fuSetOptionForMatrix(m_UCOM.gsu_Option_Matrix_Panel);
 
                 // The serial timer is stopped and given 500 ms before the port is closed, so a
                 // pending tick does not read from a port that is being closed and disposed.
@@ -282,6 +283,21 @@ namespace ZenreLio
             {
                 skinRibbonGalleryBarItem1.Visibility = BarItemVisibility.Always;
             }
+        }
+
+        /// <summary>
+        /// A section's save request (the comment section sends "SAVE_BODY_COMMENT" through
+        /// uCOM.fuUserSendMessage) stores the changed comments of the measurement shown.
+        /// </summary>
+        protected override void WndProc(ref Message m)
+        {
+            if (m.Msg == uCOM.WM_UNITY_SECTION_SAVEDATA && ((uCOM.COPYDATASTRUCT)m.GetLParam(typeof(uCOM.COPYDATASTRUCT))).lpData == "SAVE_BODY_COMMENT")
+            {
+                m_SQLER.fuDatabaseOpen(true);
+                m_SQLER.fuSaveCommentChangedForSection(ref m_UCOM.m_bCcomment_Changed);
+                m_SQLER.fuDatabaseOpen(false);
+            }
+            base.WndProc(ref m);
         }
 
         /// <summary>
