@@ -20,7 +20,7 @@ namespace DevExpress.XtraCharts
     public enum LegendAlignmentHorizontal { RightOutside }
     public enum LegendAlignmentVertical { Top }
 
-    public class SeriesViewBase { public Color Color { get; set; } = Color.Empty; }
+    public class SeriesViewBase : ISupportInitialize { public Color Color { get; set; } = Color.Empty; public void BeginInit() { } public void EndInit() { } }
     public class LineSeriesView : SeriesViewBase { }
     public class BarSeriesView : SeriesViewBase { }
 
