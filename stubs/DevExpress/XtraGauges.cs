@@ -50,6 +50,7 @@ namespace DevExpress.XtraGauges.Win
         static readonly Color[] lamp = { Color.Gray, Color.Gray, Color.Red, Color.Orange, Color.LimeGreen };
         public List<IGauge> Gauges { get; } = new List<IGauge>();
         public XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
+        public GaugeControl() { SetStyle(ControlStyles.SupportsTransparentBackColor, true); }
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
