@@ -62,7 +62,7 @@ namespace DevExpress.XtraCharts
     public class XYDiagram : XYDiagram2D { public AxisX AxisX { get; } = new AxisX(); public AxisY AxisY { get; } = new AxisY(); public bool Rotated { get; set; } }
     public class Legend { public DefaultBoolean Visibility { get; set; } = DefaultBoolean.Default; public LegendAlignmentHorizontal AlignmentHorizontal { get; set; } = LegendAlignmentHorizontal.RightOutside; public LegendAlignmentVertical AlignmentVertical { get; set; } }
 
-    /// <summary>Keeps its series and draws each point by its index, lines for line views and bars otherwise.</summary>
+    /// <summary>Keeps its series and draws each point by its index (by its date where the x axis has a manual date-time scale and every argument is a date), lines for line views and bars otherwise.</summary>
     public class ChartControl : Control, ISupportInitialize
     {
         static readonly Color[] pal = { Color.SteelBlue, Color.IndianRed, Color.SeaGreen, Color.DarkOrange, Color.MediumPurple, Color.Goldenrod };
@@ -88,11 +88,17 @@ namespace DevExpress.XtraCharts
             var r = new Rectangle(40, 10, Width - 60 - (Legend.Visibility == DefaultBoolean.False ? 0 : 80), Height - 40);
             var gr = e.Graphics; gr.DrawRectangle(Pens.Gray, r);
             float X(int i) => r.Left + r.Width * (i + 0.5f) / n;
+            var args = Series.SelectMany(sr => sr.Points).Select(p => p.Argument).ToList();
+            var xy = Diagram as XYDiagram;
+            bool byDate = xy?.AxisX.DateTimeScaleOptions.ScaleMode == ScaleMode.Manual && args.All(a => a is DateTime);
+            DateTime t0 = byDate ? args.Cast<DateTime>().Min() : default, t1 = byDate ? args.Cast<DateTime>().Max() : default;
+            if (byDate && xy.AxisX.WholeRange.MinValue is DateTime w0 && xy.AxisX.WholeRange.MaxValue is DateTime w1 && w0 <= t0 && w1 >= t1) { t0 = w0; t1 = w1; }
+            float XAt(SeriesPoint p, int i) => !byDate ? X(i) : t1 == t0 ? r.Left + r.Width / 2f : r.Left + r.Width * (0.05f + 0.9f * (float)(((DateTime)p.Argument - t0).Ticks / (double)(t1 - t0).Ticks));
             float Y(double v) => (float)(r.Bottom - r.Height * (v - lo) / (hi - lo));
             for (int s = 0; s < Series.Count; s++)
             {
                 var sr = Series[s]; var c = sr.View.Color.IsEmpty ? pal[s % pal.Length] : sr.View.Color;
-                var pts = sr.Points.Select((p, i) => new PointF(X(i), Y(p.Values.FirstOrDefault()))).ToArray();
+                var pts = sr.Points.Select((p, i) => new PointF(XAt(p, i), Y(p.Values.FirstOrDefault()))).ToArray();
                 using (var pen = new Pen(c, 2)) using (var b = new SolidBrush(c))
                 {
                     if (sr.View is LineSeriesView) { if (pts.Length > 1) gr.DrawLines(pen, pts); foreach (var p in pts) gr.FillEllipse(b, p.X - 3, p.Y - 3, 6, 6); }
@@ -102,8 +108,8 @@ namespace DevExpress.XtraCharts
             }
             for (int i = 0; i < n; i++)
             {
-                var a = Series.FirstOrDefault(s => s.Points.Count > i)?.Points[i].Argument;
-                gr.DrawString(a is DateTime d ? d.ToShortDateString() : Convert.ToString(a), Font, Brushes.Black, X(i) - 20, r.Bottom + 4);
+                var pt = Series.First(s => s.Points.Count > i).Points[i]; var a = pt.Argument;
+                gr.DrawString(a is DateTime d ? d.ToShortDateString() : Convert.ToString(a), Font, Brushes.Black, XAt(pt, i) - 20, r.Bottom + 4);
             }
         }
     }
