@@ -53,7 +53,7 @@ namespace CPE_DataBackup
         public frmDBBackupMain(string[] args)
         {
             // These defaults apply when the company type matches none of the three branches below.
-            string sDatabaseType = enm_DBType.MSSQL_EXPRESS2005_LOCAL.ToString();
+            string sDatabaseType = enm_DBType.LOCALDB.ToString();
             string sDocumentPath = "C:\\EVDEREL_MEDICAL\\";
 
             m_UCOM = new uUCOM();
@@ -96,7 +96,7 @@ namespace CPE_DataBackup
 
             // The registry text is upper-cased before comparing, so it matches only enum names
             // that are written in upper case.
-            if (sDatabaseType.ToUpper() == enm_DBType.MSSQL_EXPRESS2005.ToString())
+            if (sDatabaseType.ToUpper() == enm_DBType.MSSQL.ToString())
             {
                 if (m_UCOM.m_enmCompanyType == enum_Company_Type.GALBETRO)
                 {
@@ -113,11 +113,11 @@ namespace CPE_DataBackup
                     m_UCOM.gsu_DATABASE_INSTANCE_NAME = "EVDEREL_BODY";
                     m_UCOM.gsu_DATABASE_DATABASE_NAME = "EVDEREL_DB";
                 }
-                m_UCOM.gnu_SYS_DatabaseType = enm_DBType.MSSQL_EXPRESS2005;
+                m_UCOM.gnu_SYS_DatabaseType = enm_DBType.MSSQL;
                 sDB_Path = sDocumentPath + @"database\";
                 sDB_Backup_Path = sDocumentPath + @"database_backup\" + m_UCOM.gsu_DATABASE_DATABASE_NAME + @"\";
             }
-            else if (sDatabaseType.ToUpper() == enm_DBType.MSSQL_EXPRESS2005_LOCAL.ToString())
+            else if (sDatabaseType.ToUpper() == enm_DBType.LOCALDB.ToString())
             {
                 if (m_UCOM.m_enmCompanyType == enum_Company_Type.GALBETRO)
                 {
@@ -134,11 +134,11 @@ namespace CPE_DataBackup
                     m_UCOM.gsu_DATABASE_INSTANCE_NAME = "EVDEREL_BODY(LOCAL)";
                     m_UCOM.gsu_DATABASE_DATABASE_NAME = "EVDEREL_DB_LOCAL";
                 }
-                m_UCOM.gnu_SYS_DatabaseType = enm_DBType.MSSQL_EXPRESS2005_LOCAL;
+                m_UCOM.gnu_SYS_DatabaseType = enm_DBType.LOCALDB;
                 sDB_Path = sDocumentPath + @"database\";
                 sDB_Backup_Path = sDocumentPath + @"database_backup\" + m_UCOM.gsu_DATABASE_DATABASE_NAME + @"\";
             }
-            else if (sDatabaseType.ToUpper() == enm_DBType.MSSQL_EXPRESS2014.ToString())
+            else if (sDatabaseType.ToUpper() == enm_DBType.MSSQL_2012.ToString())
             {
                 if (m_UCOM.m_enmCompanyType == enum_Company_Type.GALBETRO)
                 {
@@ -155,7 +155,7 @@ namespace CPE_DataBackup
                     m_UCOM.gsu_DATABASE_INSTANCE_NAME = "EVDEREL_BODY";
                     m_UCOM.gsu_DATABASE_DATABASE_NAME = "EVDEREL_DB";
                 }
-                m_UCOM.gnu_SYS_DatabaseType = enm_DBType.MSSQL_EXPRESS2014;
+                m_UCOM.gnu_SYS_DatabaseType = enm_DBType.MSSQL_2012;
                 sDB_Path = sDocumentPath + @"database\";
                 sDB_Backup_Path = sDocumentPath + @"database_backup\" + m_UCOM.gsu_DATABASE_DATABASE_NAME + @"\";
             }
@@ -176,7 +176,7 @@ namespace CPE_DataBackup
                     m_UCOM.gsu_DATABASE_INSTANCE_NAME = "EVDEREL_BODY(LOCAL)";
                     m_UCOM.gsu_DATABASE_DATABASE_NAME = "EVDEREL_DB_LOCAL";
                 }
-                m_UCOM.gnu_SYS_DatabaseType = enm_DBType.MSSQL_EXPRESS2005_LOCAL;
+                m_UCOM.gnu_SYS_DatabaseType = enm_DBType.LOCALDB;
                 sDB_Path = sDocumentPath + @"database\";
                 sDB_Backup_Path = sDocumentPath + @"database_backup\" + m_UCOM.gsu_DATABASE_DATABASE_NAME + @"\";
             }
