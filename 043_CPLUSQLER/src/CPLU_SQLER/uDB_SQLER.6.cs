@@ -13,7 +13,7 @@ namespace CPLU_SQLER
 
         /// <summary>
         /// The position of each name here matters: fuGetTableSchemaData compares against
-        /// TABLES_LIST[0] through TABLES_LIST[10] by index, so reordering, inserting or removing an
+        /// TABLES_LIST[0] through TABLES_LIST[16] by index, so reordering, inserting or removing an
         /// entry changes which schema array a table name maps to. The names come from
         /// enm_DBTables.ToString(), so renaming an enum member also renames the table this list
         /// refers to.
@@ -30,7 +30,13 @@ namespace CPLU_SQLER
              enm_DBTables.member_interface_data.ToString(),
              enm_DBTables.member_interface_data_ksg.ToString(),
              enm_DBTables.easyx48h_data.ToString(),
-             enm_DBTables.device_cert.ToString()
+             enm_DBTables.device_cert.ToString(),
+             enm_DBTables.person_unit_machine.ToString(),
+             enm_DBTables.clinic_info.ToString(),
+             enm_DBTables.machine_select_interface.ToString(),
+             enm_DBTables.machine_setup.ToString(),
+             enm_DBTables.smtp_setup.ToString(),
+             enm_DBTables.Jnc_Exercise_Clinic_Log.ToString()
         };
 
         private static String[] VIEWS_LIST =
@@ -42,8 +48,8 @@ namespace CPLU_SQLER
         /// <summary>
         /// Each member name is used through ToString() as the literal database table name, so a
         /// member must be spelled exactly like its table, including case where the server collation
-        /// is case-sensitive. The implicit numeric values follow declaration order, 0 through 10,
-        /// matching the order of TABLES_LIST; the members after device_cert name tables only other parts use.
+        /// is case-sensitive. The implicit numeric values follow declaration order, 0 through 16,
+        /// matching the order of TABLES_LIST.
         /// </summary>
         public enum enm_DBTables
         {
@@ -462,6 +468,30 @@ namespace CPLU_SQLER
             else if (sTBName.ToUpper().Equals(TABLES_LIST[10].ToUpper()))
             {   // device_cert
                 sResult = TB_DEVICE_CERT;
+            }
+            else if (sTBName.ToUpper().Equals(TABLES_LIST[11].ToUpper()))
+            {   // person_unit_machine
+                sResult = TB_PERSON_UNIT_MACHINE;
+            }
+            else if (sTBName.ToUpper().Equals(TABLES_LIST[12].ToUpper()))
+            {   // clinic_info
+                sResult = TB_CLINIC_INFO;
+            }
+            else if (sTBName.ToUpper().Equals(TABLES_LIST[13].ToUpper()))
+            {   // machine_select_interface
+                sResult = TB_MACHINE_SELECT_INTERFACE;
+            }
+            else if (sTBName.ToUpper().Equals(TABLES_LIST[14].ToUpper()))
+            {   // machine_setup
+                sResult = TB_MACHINE_SETUP;
+            }
+            else if (sTBName.ToUpper().Equals(TABLES_LIST[15].ToUpper()))
+            {   // smtp_setup
+                sResult = TB_SMTP_SETUP;
+            }
+            else if (sTBName.ToUpper().Equals(TABLES_LIST[16].ToUpper()))
+            {   // Jnc_Exercise_Clinic_Log
+                sResult = TB_JNC_EXERCISE_CLINIC_LOG;
             }
             else
             {

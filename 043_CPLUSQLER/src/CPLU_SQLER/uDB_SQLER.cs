@@ -909,6 +909,34 @@ namespace CPLU_SQLER
 								{"d_device_type", "NVARCHAR" , "50", sNULL},
                                 {"d_device_certification", "NVARCHAR", "255", sNULL},
         };
+
+        // The six tables that the database manager (001) backs up and restores by name. Nothing
+        // reads or writes their columns but the restore's "pindex" of person_unit_machine, so each
+        // holds only its index column.
+        private readonly string[,] TB_PERSON_UNIT_MACHINE =
+			new string[,] {	{TABLES_LIST[11], "TABLE_NAME" , string.Empty, sNOT_NULL},
+								{"pindex", "AUTO" , string.Empty, sNOT_NULL},
+        };
+        private readonly string[,] TB_CLINIC_INFO =
+			new string[,] {	{TABLES_LIST[12], "TABLE_NAME" , string.Empty, sNOT_NULL},
+								{"pindex", "AUTO" , string.Empty, sNOT_NULL},
+        };
+        private readonly string[,] TB_MACHINE_SELECT_INTERFACE =
+			new string[,] {	{TABLES_LIST[13], "TABLE_NAME" , string.Empty, sNOT_NULL},
+								{"pindex", "AUTO" , string.Empty, sNOT_NULL},
+        };
+        private readonly string[,] TB_MACHINE_SETUP =
+			new string[,] {	{TABLES_LIST[14], "TABLE_NAME" , string.Empty, sNOT_NULL},
+								{"pindex", "AUTO" , string.Empty, sNOT_NULL},
+        };
+        private readonly string[,] TB_SMTP_SETUP =
+			new string[,] {	{TABLES_LIST[15], "TABLE_NAME" , string.Empty, sNOT_NULL},
+								{"pindex", "AUTO" , string.Empty, sNOT_NULL},
+        };
+        private readonly string[,] TB_JNC_EXERCISE_CLINIC_LOG =
+			new string[,] {	{TABLES_LIST[16], "TABLE_NAME" , string.Empty, sNOT_NULL},
+								{"pindex", "AUTO" , string.Empty, sNOT_NULL},
+        };
         #endregion
     }
 }
