@@ -410,7 +410,7 @@ namespace CPE_DatabaseManager
                     }
                     else
                     {
-                        sCount = this.m_SQLER.GetMaxIndex(uDB_SQLER.enm_DBTables.member_info.ToString(), "simple_index");
+                        sCount = this.m_SQLER.GetMaxIndex(uDB_SQLER.enm_DBTables.member_info.ToString(), "pindex");
                         if (this.m_UCOM.CInt(sCount) > 1)
                         {
                             MessageBox.Show("Database Data Is Exist!!");
