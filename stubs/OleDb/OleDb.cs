@@ -16,6 +16,9 @@ using System.Globalization;
 using System.IO;
 using Mono.Data.Sqlite;
 
+// The LocalDB tool stand-in finds an instance's folder as the connections do.
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("SqlLocalDB")]
+
 public class OleDbConnection
 {
     internal SqliteConnection Db;
