@@ -3,7 +3,7 @@
 // project's files find them before those of their "using System.Data.OleDb;" line. Each connection
 // hands its SQL, translated by TSql, on to SQLite through Mono.Data.Sqlite.
 //   Jet/ACE: the file that Data Source names is opened as a SQLite file (the database password is
-//            not checked).
+//            not checked); a dBase folder or an Excel workbook is read into memory (JetFiles).
 //   SQL Server: the server named by Data Source (or Server) is a folder of SQLite files, one
 //            "<database>.db" per database, under the folder ZENRELIO_SQLSERVER_DIR names (default:
 //            <local application data>/ZenreLio/SqlServer). The host is never contacted; user and
@@ -24,6 +24,8 @@ public class OleDbConnection
     internal SqliteConnection Db;
     internal SqliteTransaction Tx;
     internal string Folder, Database;
+    /// <summary>A Jet dBase source: its tables are also named as files ("MEMBER.dbf").</summary>
+    internal bool Dbase;
 
     public OleDbConnection(string connectionString) { ConnectionString = connectionString; }
 
@@ -43,9 +45,14 @@ public class OleDbConnection
         string provider = Get(cs, "Provider") ?? "", source = Get(cs, "Data Source") ?? Get(cs, "Server");
         if (provider.StartsWith("Microsoft.Jet.OLEDB", StringComparison.OrdinalIgnoreCase) || provider.StartsWith("Microsoft.ACE.OLEDB", StringComparison.OrdinalIgnoreCase))
         {
-            if (!File.Exists(source)) throw new FileNotFoundException("Could not find file '" + source + "'.");
+            string kind = Get(cs, "Extended Properties") ?? "";
             Folder = null;
-            TSql.Use(this, null, source);
+            Dbase = kind.StartsWith("dBASE", StringComparison.OrdinalIgnoreCase);
+            if (!Dbase && !File.Exists(source)) throw new FileNotFoundException("Could not find file '" + source + "'.");
+            bool excel = kind.StartsWith("Excel", StringComparison.OrdinalIgnoreCase);
+            TSql.Use(this, null, Dbase || excel ? ":memory:" : source);
+            if (Dbase) JetFiles.LoadDbase(Db, source);
+            if (excel) JetFiles.LoadExcel(Db, source, !System.Text.RegularExpressions.Regex.IsMatch(kind, @"HDR\s*=\s*No", System.Text.RegularExpressions.RegexOptions.IgnoreCase));
         }
         else if (provider.StartsWith("SQLNCLI", StringComparison.OrdinalIgnoreCase) && !string.IsNullOrEmpty(source))
         {

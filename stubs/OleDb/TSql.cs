@@ -124,7 +124,7 @@ static class TSql
             foreach (string f in Directory.GetFiles(c.Folder, "*.db")) Exec(c, "INSERT INTO temp.sysdatabases VALUES (?)", Path.GetFileNameWithoutExtension(f));
         }
         SqliteCommand cmd = Open(c).CreateCommand();
-        cmd.CommandText = Translate(sql);
+        cmd.CommandText = Translate(c.Dbase ? Regex.Replace(sql, @"\b(\w+)\.dbf\b", "[$1]", RegexOptions.IgnoreCase) : sql);
         foreach (OleDbParameter p in ps) cmd.Parameters.Add(new SqliteParameter { Value = p.Value ?? DBNull.Value });
         return cmd;
     }
