@@ -97,17 +97,34 @@ namespace DevExpress.XtraGrid.Views.Base
         public virtual GridControl GridControl { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
-        public void ExportToXls(string file, XtraPrinting.XlsExportOptionsEx o) => Export(file);
-        public void ExportToXlsx(string file, XtraPrinting.XlsxExportOptionsEx o) => Export(file);
-        /// <summary>Writes the visible columns' captions and cells as tab-separated text.</summary>
-        void Export(string file)
+        public void ExportToXls(string file, XtraPrinting.XlsExportOptionsEx o) => Export(file, new NPOI.HSSF.UserModel.HSSFWorkbook());
+        public void ExportToXlsx(string file, XtraPrinting.XlsxExportOptionsEx o) => Export(file, new NPOI.XSSF.UserModel.XSSFWorkbook());
+        /// <summary>
+        /// Writes the visible columns as the workbook's one sheet: the captions, then the rows'
+        /// cells, numbers and dates as such and the rest as text.
+        /// </summary>
+        void Export(string file, NPOI.SS.UserModel.IWorkbook book)
         {
             var g = GridControl; var cols = g.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToList();
-            using (var w = new StreamWriter(file, false, System.Text.Encoding.UTF8))
+            NPOI.SS.UserModel.ISheet sheet = book.CreateSheet();
+            NPOI.SS.UserModel.ICellStyle date = book.CreateCellStyle();
+            date.DataFormat = book.CreateDataFormat().GetFormat("yyyy-mm-dd hh:mm:ss");
+            var head = sheet.CreateRow(0);
+            for (int i = 0; i < cols.Count; i++) head.CreateCell(i).SetCellValue(cols[i].HeaderText);
+            foreach (DataGridViewRow r in g.Rows)
             {
-                w.WriteLine(string.Join("\t", cols.Select(c => c.HeaderText)));
-                foreach (DataGridViewRow r in g.Rows) w.WriteLine(string.Join("\t", cols.Select(c => Convert.ToString(r.Cells[c.Index].Value))));
+                var row = sheet.CreateRow(r.Index + 1);
+                for (int i = 0; i < cols.Count; i++)
+                {
+                    object v = r.Cells[cols[i].Index].Value;
+                    var cell = row.CreateCell(i);
+                    TypeCode t = v is DBNull || v == null ? TypeCode.Empty : Convert.GetTypeCode(v);
+                    if (t >= TypeCode.SByte && t <= TypeCode.Decimal) cell.SetCellValue(Convert.ToDouble(v));
+                    else if (t == TypeCode.DateTime) { cell.SetCellValue((DateTime)v); cell.CellStyle = date; }
+                    else if (t != TypeCode.Empty) cell.SetCellValue(Convert.ToString(v));
+                }
             }
+            using (var f = File.Create(file)) book.Write(f);
         }
     }
 }
