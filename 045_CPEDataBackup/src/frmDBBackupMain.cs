@@ -641,6 +641,11 @@ namespace CPE_DataBackup
             nfiTray.BalloonTipText = sMessage;
             nfiTray.BalloonTipIcon = ttIcon;
             nfiTray.ShowBalloonTip(nShowTime);
+            // The alert form shows the same title and message above the tray; it slides up, waits
+            // and fades out on its own timer, then closes.
+            frmAlert frmAlertPopup = new frmAlert(m_UCOM);
+            frmAlertPopup.SetMessageLabel(sTitle, sMessage);
+            frmAlertPopup.Show();
         }
         /// <summary>
         /// Minimising by any means sends the form to the tray.
