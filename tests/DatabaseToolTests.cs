@@ -210,5 +210,42 @@ namespace ZenreLio.Tests
                         new[] { student.neis_hakyunyear, student.neis_hakyun, student.neis_banname, student.neis_bancode, student.neis_hakbunnumber, student.pname });
                 }
         }
+
+        /// <summary>
+        /// The backup tool's (045) window behind its constructor, which stops at the sysinfo.mdb
+        /// password: the form is built, given what the constructor sets for the LocalDB type it
+        /// chooses (names and its own backup folder on drive C:), and loaded.
+        /// </summary>
+        [Fact]
+        public void BackupToolBacksUpTheDatabaseAndListsItForRestore()
+        {
+            string backupPath = @"C:\CYLARIX_Healthcare\database_backup\CYLARIX_HC_DB_LOCAL\";
+            var db = new uDB_SQLER(ucom, enm_DBType.LOCALDB, "", "CYLARIX_HC_BODY(LOCAL)", "CYLARIX_HC_DB_LOCAL", "sa", "pw", @"C:\CYLARIX_Healthcare\database\");
+            CreateTables(db);
+            var tray = (CPE_DataBackup.frmDBBackupMain)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(CPE_DataBackup.frmDBBackupMain));
+            typeof(Form).GetConstructor(Type.EmptyTypes).Invoke(tray, null);
+            try
+            {
+                tray.GetType().GetMethod("InitializeComponent", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tray, null);
+                foreach (var f in new Dictionary<string, object> { { "m_UCOM", ucom }, { "m_LANG", new TestLangPack(ucom) }, { "m_SQLER", db }, { "sDB_Path", @"C:\CYLARIX_Healthcare\database\" }, { "sDB_Backup_Path", backupPath }, { "sSelectDBFilePath", "" } })
+                    tray.GetType().GetField(f.Key, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(tray, f.Value);
+                Call(tray, "frmMain_Load");
+                Get<Timer>(tray, "tmBackup").Stop();
+
+                using (new DialogAnswerer(tray)) Call(tray, "btnMainClick", Get<SimpleButton>(tray, "btnBackup"));
+                string backup = Directory.GetFiles(Path.Combine("C:", "CYLARIX_Healthcare", "database_backup", "CYLARIX_HC_DB_LOCAL"), "*.bak", SearchOption.AllDirectories).Single();
+                Assert.Equal(File.ReadAllBytes(Path.Combine(dir, "(localdb)_cylarix_hc_body(local)", "cylarix_hc_db_local.db")), File.ReadAllBytes(backup));
+
+                // Finding the restore files opens the newest backup's folder and lists its file; the
+                // restore itself stops at the restore password's placeholder.
+                using (new DialogAnswerer(tray)) Call(tray, "btnMainClick", Get<SimpleButton>(tray, "btnSearchFile"));
+                Assert.Equal(Path.GetFileName(backup), Get<ListView>(tray, "lsvRestore").Items.Cast<ListViewItem>().Single().Text);
+            }
+            finally
+            {
+                tray.Dispose();
+                Directory.Delete(Path.Combine("C:", "CYLARIX_Healthcare"), true);
+            }
+        }
     }
 }
