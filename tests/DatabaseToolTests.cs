@@ -115,6 +115,18 @@ namespace ZenreLio.Tests
             }
         }
 
+        [Fact]
+        public void LocalDbDeleteRemovesTheInstance()
+        {
+            using (var form = Connected())
+            {
+                string instance = Path.Combine(dir, "(localdb)_cylarix_hc_body(local)");
+                Assert.True(Directory.Exists(instance));
+                using (new DialogAnswerer(form)) Call(form, "btnDeleteInstance_Click");
+                Assert.False(Directory.Exists(instance));
+            }
+        }
+
         /// <summary>A dBase file: the fields (name, type, length) and the records' texts.</summary>
         static void WriteDbf(string file, byte codePageMark, Encoding text, string[,] fields, params string[][] records)
         {
