@@ -66,7 +66,7 @@ namespace ZenreLio.Tests
             // Without creation a missing table is a failure.
             Assert.False(db.fuCheckTables(false));
             Assert.True(db.fuCheckTables(true));
-            Assert.Equal(11, Objects(db, "U"));
+            Assert.Equal(17, Objects(db, "U"));
             Assert.Contains(db.fuSelectQuery("SELECT column_name FROM information_schema.columns WHERE table_name = 'member_info'").Rows.Cast<DataRow>(),
                 r => r["column_name"].ToString() == "neis_hakbunnumber");
             // A second start compares the schema and leaves the tables as they are.
