@@ -70,6 +70,8 @@ namespace CPLI_DEVICE
         bool bStudyPanel_2 { get; }
         bool bStudyPanel_3 { get; }
         bool IsMachineCertification { get; }
+        int nLogoFileWidth { get; }
+        int nLogoFileHeight { get; }
 
         bool GetPrintInterfaceData_Page1(bool bIsReal, int nStudy, ref System.Drawing.Image imgMain, string strTempQRFilePath);
         bool GetPrintInterfaceData_Page2(bool bIsReal, ref System.Drawing.Image imgMain, string strTempQRFilePath);
@@ -83,6 +85,7 @@ namespace CPLI_DEVICE
         byte[] GetSendMember_SendPreData(DataTable dtPreData);
         byte[] GetSendMember_SendPreData_kid(DataTable dtPreData);
         byte[] fuGetSerialSendCheck();
+        byte[] fuGetSendLogo();
         byte[] fuGetKeyCheck(string sEncLicense);
         byte[] fuGetLoopStatusCheck();
         byte[] fuGetStatusCall();
