@@ -12,6 +12,8 @@
 //   D  received-data acknowledgement: the measurement is cleared; no reply.
 //   Q  licence request: always refused (Q NAK).
 //   any other request (T time, B member, E previous data, C kid data, P print): <letter> ACK.
+//   PL logo upload: "PL" <width, 4 digits> <height, 3 digits>, then width x height / 8 pixel bytes,
+//      read as they come (they may hold STX or ETX); answered P ACK.
 // Each line on stdin reports a finished measurement: the values file it names or, for an empty line,
 // the one named on the command line. A values file holds one value a line, in the order of the
 // plug-in's fuGetMachineProtocol keys after the first (protocol_command, the machine name); the
@@ -113,6 +115,7 @@ static class DeviceStandIn
         byte[] abyteBuffer = new byte[4096];
         var lstFrame = new System.Collections.Generic.List<byte>();
         bool bInFrame = false, bETX = false;
+        int nRawLeft = 0;
         while (true)
         {
             int nRead = (int)read(nMaster, abyteBuffer, (IntPtr)abyteBuffer.Length);
@@ -124,7 +127,12 @@ static class DeviceStandIn
             for (int i = 0; i < nRead; i++)
             {
                 byte b = abyteBuffer[i];
-                if (bETX)
+                if (nRawLeft > 0)
+                {
+                    lstFrame.Add(b);
+                    nRawLeft--;
+                }
+                else if (bETX)
                 {
                     bInFrame = bETX = false;
                     byte[] abytePayload = lstFrame.ToArray();
@@ -142,9 +150,23 @@ static class DeviceStandIn
                 else if (b == ETX && bInFrame)
                     bETX = true;
                 else if (bInFrame)
+                {
                     lstFrame.Add(b);
+                    nRawLeft = LogoPixelBytes(lstFrame);
+                }
             }
         }
+    }
+
+    /// <summary>
+    /// A logo upload ("PL", width in four digits, height in three) is followed by its pixels, one bit
+    /// each, which may hold any byte value, STX and ETX too: the device takes that many as they come.
+    /// </summary>
+    static int LogoPixelBytes(System.Collections.Generic.List<byte> lstFrame)
+    {
+        if (lstFrame.Count != 9 || lstFrame[0] != 'P' || lstFrame[1] != 'L') return 0;
+        string sSize = Text(lstFrame.GetRange(2, 7).ToArray());
+        return int.Parse(sSize.Substring(0, 4)) * int.Parse(sSize.Substring(4)) / 8;
     }
 
     static char Letter(byte[] abyteFrame) { return abyteFrame.Length > 1 ? (char)abyteFrame[1] : '\0'; }
@@ -188,7 +210,14 @@ static class DeviceStandIn
 
         byte[] abyteReply = m_UCOM.fuGetCheckSendData(m_UCOM.fuCharArrToByteArr(sReply.ToCharArray()), true);
         write(nMaster, abyteReply, (IntPtr)abyteReply.Length);
-        Console.WriteLine("received " + Text(abytePayload) + ", answered " + sReply
+        string sReceived = Text(abytePayload);
+        if (LogoPixelBytes(new System.Collections.Generic.List<byte>(abytePayload.Take(9))) > 0)
+        {
+            // The program waits for this reply in the state Send_Logo.
+            sReceived = "a logo of " + Text(abytePayload.Skip(2).Take(7).ToArray()) + " (" + (abytePayload.Length - 9) + " pixel bytes)";
+            m_UCOM.gn_SerialStatus = ZENNENIX.enm_Serial_Status.Send_Logo;
+        }
+        Console.WriteLine("received " + sReceived + ", answered " + sReply
             + " (the plug-in reads " + m_DEVICE.fuReceive_Data_Analyze(abyteReply) + ")");
     }
 }
