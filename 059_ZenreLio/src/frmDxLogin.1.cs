@@ -13,6 +13,7 @@ using CPLU_SQLER;
 using CPLU_SQLER_MDB;
 using GALVATRO;
 using ZenreLio.MODULE;
+using ZenreLio.LOGOMAKER;
 
 namespace ZenreLio
 {
@@ -260,6 +261,9 @@ namespace ZenreLio
                     File.WriteAllText(m_UCOM.gsu_App_Path + "sysinfo.mdb".Replace(".mdb", ".txt"), string.Empty, System.Text.Encoding.Default);
                     if (m_SQLER.fuDeleteDatabase(m_UCOM.DESDecrypt(@"VNa/J4JrELDauWDwAsYvrD==", "<DES_KEY>"))) m_UCOM.gbu_EnvChange = true;
                     else MessageBox.Show(m_LANG.GetMsgValue("MSGBOX", "db_delete_failed").Replace("|", "\r\n"), "CONTACT PLUS", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    break;
+                case 6:     // 로고 만들기, 장비로 보내기
+                    using (frmDxLogoMaker frmLogo = new frmDxLogoMaker(m_UCOM, m_LANG, m_DEVICE, m_SERIAL)) frmLogo.ShowDialog();
                     break;
                 case 7:     // 포트 찾기
                     using (frmDxPortScan frmPort = new frmDxPortScan(m_UCOM, m_LANG, m_DEVICE, m_SERIAL))
