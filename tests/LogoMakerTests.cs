@@ -1,0 +1,147 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.IO.Ports;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Windows.Forms;
+using CPLI_DEVICE;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using GALVATRO;
+using PRIRENOR;
+using TALVITEC;
+using Xunit;
+using ZENNENIX;
+using ZenreLio.LOGOMAKER;
+
+namespace ZenreLio.Tests
+{
+    /// <summary>
+    /// The logo maker (frmDxLogoMaker) on the logo of the CZ930 plug-in (296 x 70), whose reply
+    /// analysis reads the logo's acknowledgement. The device and the port are the objects the start
+    /// hands to the login dialog, behind its hidden sysinfo.mdb password.
+    /// </summary>
+    public class LogoMakerTests : IDisposable
+    {
+        const string sRegion = "BCA_CZ930_EN_2_3_00";
+        readonly string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "zenrelio-logo-" + Guid.NewGuid().ToString("N"))).FullName;
+        readonly uUCOM ucom;
+        readonly uLANG lang;
+        readonly iDEVICE device;
+
+        public LogoMakerTests()
+        {
+            ucom = new uUCOM { gs_LogFullFileName = Path.Combine(dir, "log.txt") };
+            ucom.gsu_App_Path = Path.GetDirectoryName(typeof(uUCOM).Assembly.Location) + "/";
+            ucom.gsu_ImageLogo24FullName = Path.Combine(dir, uUCOM.CSU_LOGO_BMP24_FILE);
+            ucom.gsu_ImageLogo1FullName = Path.Combine(dir, uUCOM.CSU_LOGO_BMP1_FILE);
+            lang = ucom.fuLoadFromDBSetLangLibrary(enm_LANGuage.ENG);
+            device = ucom.fuLoadFromDeviceLibrary(sRegion, lang);
+            Assert.True(ucom.fuGetDeviceDefaultVarient(device));
+        }
+
+        public void Dispose() { Directory.Delete(dir, true); }
+
+        static object Call(object form, string name, params object[] args)
+        {
+            try { return form.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args); }
+            catch (TargetInvocationException ex) { ExceptionDispatchInfo.Capture(ex.InnerException).Throw(); throw; }
+        }
+
+        static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        /// <summary>The user drags the chosen tool on the canvas from one corner to the other and saves.</summary>
+        static void DrawAndSave(frmDxLogoMaker logo, int nTool, Point ptFrom, Point ptTo)
+        {
+            Field<RadioGroup>(logo, "rdgTool").SelectedIndex = nTool;
+            Call(logo, "picCanvas_MouseDown", logo, new MouseEventArgs(MouseButtons.Left, 1, ptFrom.X, ptFrom.Y, 0));
+            Call(logo, "picCanvas_MouseMove", logo, new MouseEventArgs(MouseButtons.Left, 0, ptTo.X, ptTo.Y, 0));
+            Call(logo, "picCanvas_MouseUp", logo, new MouseEventArgs(MouseButtons.Left, 1, ptTo.X, ptTo.Y, 0));
+            Call(logo, "btnFuncButton_Click", Field<SimpleButton>(logo, "btnSave"), EventArgs.Empty);
+        }
+
+        /// <summary>The pixels that the device's upload frame marks dark ("PL", width, height, then a bit a pixel).</summary>
+        bool[,] DarkPixelsOfTheUpload()
+        {
+            byte[] frame = device.fuGetSendLogo();
+            Assert.Equal("PL0296070", ucom.fuMeasureDataHexToString(frame.Skip(1).Take(9).ToArray()));
+            var dark = new bool[device.nLogoFileWidth, device.nLogoFileHeight];
+            for (int y = 0; y < device.nLogoFileHeight; y++)
+                for (int x = 0; x < device.nLogoFileWidth; x++)
+                {
+                    int nBit = y * device.nLogoFileWidth + x;
+                    // This device's pixel value is 1: a light pixel is a 1 bit, a dark one 0.
+                    dark[x, y] = (frame[10 + nBit / 8] & (0x80 >> nBit % 8)) == 0;
+                }
+            return dark;
+        }
+
+        [Fact]
+        public void RectangleDrawnAndSavedIsWhatTheUploadFramePacks()
+        {
+            using (var logo = new frmDxLogoMaker(ucom, lang, device, null))
+            {
+                Assert.Equal(new Size(296, 70), Field<PictureBox>(logo, "picCanvas").ClientSize);
+                DrawAndSave(logo, 1, new Point(60, 40), new Point(20, 10));
+                Assert.Equal("Saved.", Field<LabelControl>(logo, "lblStatus").Text);
+            }
+
+            bool[,] dark = DarkPixelsOfTheUpload();
+            for (int y = 0; y < 70; y++)
+                for (int x = 0; x < 296; x++)
+                {
+                    bool bOutline = (x == 20 || x == 60) && y >= 10 && y <= 40 || (y == 10 || y == 40) && x >= 20 && x <= 60;
+                    Assert.True(bOutline == dark[x, y], "pixel " + x + "," + y);
+                }
+            // The result sheets' logo is the same drawing in 24 bits.
+            using (var bmp24 = new Bitmap(ucom.gsu_ImageLogo24FullName))
+            {
+                Assert.Equal(0, bmp24.GetPixel(20, 25).R);
+                Assert.Equal(255, bmp24.GetPixel(40, 25).R);
+            }
+        }
+
+        [Fact]
+        public void LogoFromTheLoginMenuIsAcknowledgedByTheAnalyser()
+        {
+            string sStatus = null;
+            using (var standIn = new AnalyserStandIn(sRegion, 43, Path.Combine(dir, "none.values")))
+            {
+                Serial_Info sProp = new Serial_Info();
+                sProp.PortTempNo = 43; sProp.BaudRate = ucom.gnu_SYS_Com1_Baudrate; sProp.Parity = Parity.None;
+                sProp.DataBit = ucom.gnu_SYS_Com1_Databit; sProp.StopBit = ucom.gnu_SYS_Com1_Stopbit; sProp.ReadBufferSize = 2048;
+                sProp.WriteBufferSize = 2048; sProp.ReadTimeOut = 500; sProp.WriteTimeOut = 500; sProp.TimerInterval = 1000;
+                var serial = new uSERIAL(ucom, sProp);
+                Assert.True(serial.fuSerialOpen());
+                // The device answered the start's identification (frmDxMain.OnResultDataReady).
+                serial.IsMachineConn = true;
+
+                using (var login = new frmDxLogin(ucom, lang, device, null, serial, null))
+                using (var timer = new Timer { Interval = 200 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        var logo = Application.OpenForms.OfType<frmDxLogoMaker>().FirstOrDefault();
+                        if (logo == null) return;
+                        timer.Stop();
+                        // A filled box over pixels 16-29 of a row: its last byte is 0x03, the frame's ETX.
+                        DrawAndSave(logo, 2, new Point(16, 8), new Point(30, 20));
+                        Call(logo, "btnFuncButton_Click", Field<SimpleButton>(logo, "btnSend"), EventArgs.Empty);
+                        sStatus = Field<LabelControl>(logo, "lblStatus").Text;
+                        logo.Close();
+                    };
+                    timer.Start();
+                    Call(login, "mnuItem_Click", login, new ItemClickEventArgs(Field<BarItem>(login, "mnuSendLogo"), null));
+                }
+                serial.fuSerialClose();
+            }
+            Assert.Equal("The logo was sent to the analyser.", sStatus);
+            Assert.True(DarkPixelsOfTheUpload()[29, 8]);
+        }
+    }
+}
