@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.IO.Ports;
@@ -55,13 +56,21 @@ namespace ZenreLio.Tests
             return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
         }
 
+        static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(All(k)));
+
+        /// <summary>The user drags the mouse on a control (the canvas, a picture) from one point to another.</summary>
+        static void Drag(object target, string sControl, Point ptFrom, Point ptTo)
+        {
+            Call(target, sControl + "_MouseDown", target, new MouseEventArgs(MouseButtons.Left, 1, ptFrom.X, ptFrom.Y, 0));
+            Call(target, sControl + "_MouseMove", target, new MouseEventArgs(MouseButtons.Left, 0, ptTo.X, ptTo.Y, 0));
+            Call(target, sControl + "_MouseUp", target, new MouseEventArgs(MouseButtons.Left, 1, ptTo.X, ptTo.Y, 0));
+        }
+
         /// <summary>The user drags the chosen tool on the canvas from one corner to the other and saves.</summary>
         static void DrawAndSave(frmDxLogoMaker logo, int nTool, Point ptFrom, Point ptTo)
         {
             Field<RadioGroup>(logo, "rdgTool").SelectedIndex = nTool;
-            Call(logo, "picCanvas_MouseDown", logo, new MouseEventArgs(MouseButtons.Left, 1, ptFrom.X, ptFrom.Y, 0));
-            Call(logo, "picCanvas_MouseMove", logo, new MouseEventArgs(MouseButtons.Left, 0, ptTo.X, ptTo.Y, 0));
-            Call(logo, "picCanvas_MouseUp", logo, new MouseEventArgs(MouseButtons.Left, 1, ptTo.X, ptTo.Y, 0));
+            Drag(logo, "picCanvas", ptFrom, ptTo);
             Call(logo, "btnFuncButton_Click", Field<SimpleButton>(logo, "btnSave"), EventArgs.Empty);
         }
 
@@ -104,6 +113,41 @@ namespace ZenreLio.Tests
                 Assert.Equal(0, bmp24.GetPixel(20, 25).R);
                 Assert.Equal(255, bmp24.GetPixel(40, 25).R);
             }
+        }
+
+        [Fact]
+        public void PictureMovedOnTheCanvasIsSavedWhereItWasMoved()
+        {
+            string sPicture = Path.Combine(dir, "mark.bmp");
+            using (var bmpMark = new Bitmap(10, 10))
+            {
+                using (Graphics g = Graphics.FromImage(bmpMark)) g.Clear(Color.Black);
+                bmpMark.Save(sPicture, System.Drawing.Imaging.ImageFormat.Bmp);
+            }
+            using (var logo = new frmDxLogoMaker(ucom, lang, device, null))
+            using (var timer = new Timer { Interval = 200 })
+            {
+                // The picture's file is chosen in the dialog that the box dragged on the canvas opens.
+                Field<OpenFileDialog>(logo, "opnDlg").FileName = sPicture;
+                timer.Tick += (s, e) =>
+                {
+                    Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+                    if (dialog == null) return;
+                    timer.Stop();
+                    All(dialog).OfType<Button>().First(b => b.Text == "Open").PerformClick();
+                };
+                timer.Start();
+                DrawAndSave(logo, 6, new Point(100, 20), new Point(120, 40));
+                uHSMoveBox box = Field<PictureBox>(logo, "picCanvas").Controls.OfType<uHSMoveBox>().Single();
+                Assert.Equal(new Rectangle(100, 20, 20, 20), box.Bounds);
+
+                // The user moves the picture 50 pixels to the right and saves again.
+                Drag(box, "uHSMoveBox", new Point(5, 5), new Point(55, 5));
+                Call(logo, "btnFuncButton_Click", Field<SimpleButton>(logo, "btnSave"), EventArgs.Empty);
+            }
+            bool[,] dark = DarkPixelsOfTheUpload();
+            Assert.True(dark[150, 20] && dark[169, 39]);
+            Assert.False(dark[100, 20] || dark[149, 30] || dark[170, 30]);
         }
 
         [Fact]
