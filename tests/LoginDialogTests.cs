@@ -223,7 +223,7 @@ namespace ZenreLio.Tests
             string[] asBefore = members();
             Assert.Equal(2, asBefore.Length);
 
-            string sFile = Path.Combine(dir, "members.txt");
+            string sFile = Path.Combine(dir, "members.xls");
             Field<SaveFileDialog>(login, "saveDlg").FileName = sFile;
             Answering(() => Call(login, "mnuGrid_Click", Field<ToolStripItem>(login, "mnuGridExport"), EventArgs.Empty));
             db.fuDatabaseOpen(true);

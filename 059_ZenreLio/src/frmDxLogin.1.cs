@@ -1,10 +1,12 @@
 using System;
 using System.Data;
+using System.Data.OleDb;
 using System.IO;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraPrinting;
 using TALVITEC;
 using PRIRENOR;
 using ZENNENIX;
@@ -357,13 +359,14 @@ namespace ZenreLio
         }
 
         /// <summary>
-        /// Tag 0 writes the member list to a text file, every field under its column name; Tag 1 adds
-        /// the members of such a file (uDB_SQLER.fuInsertMSSQLMemberInfo, a row per member).
+        /// Tag 0 writes the member list as an Excel sheet (as frmDxNeisExport writes), every field
+        /// under its column name; Tag 1 adds the members of such a sheet, read as frmDxNeisImport
+        /// reads one (uDB_SQLER.fuInsertMSSQLMemberInfo, a row per member).
         /// </summary>
         private void mnuGrid_Click(object sender, EventArgs e)
         {
             DataTable dtList = dgvMember.DataSource as DataTable;
-            saveDlg.Filter = opnDlg.Filter = "Text|*.txt";
+            saveDlg.Filter = opnDlg.Filter = "Excel|*.xls";
             if (m_UCOM.CInt(((ToolStripItem)sender).Tag.ToString()) == 0)
             {
                 if (saveDlg.ShowDialog() != DialogResult.OK) return;
@@ -373,23 +376,26 @@ namespace ZenreLio
                     colTemp.Caption = colTemp.FieldName;
                     colTemp.Visible = true;
                 }
-                gridView1.ExportToText(saveDlg.FileName);
+                gridView1.ExportToXls(saveDlg.FileName, new XlsExportOptionsEx());
                 fuSetGridColumn();
             }
             else
             {
                 if (opnDlg.ShowDialog() != DialogResult.OK) return;
-                string[] arrLine = File.ReadAllLines(opnDlg.FileName);
-                string[] arrColumn = arrLine[0].Split('\t');
+                DataSet dsSheet = new DataSet();
+                OleDbConnection conExcel = new OleDbConnection(@"Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + opnDlg.FileName + ";Extended Properties='Excel 8.0;HDR=Yes'");
+                conExcel.Open();
+                new OleDbDataAdapter(new OleDbCommand("SELECT * FROM [Sheet0$]", conExcel)).Fill(dsSheet);
+                conExcel.Close();
+                DataTable dtSheet = dsSheet.Tables[0];
                 DataTable dtImport = dtList.Clone();
                 m_SQLER.fuDatabaseOpen(true);
-                for (int nRow = 1; nRow < arrLine.Length; nRow++)
+                foreach (DataRow drSheet in dtSheet.Rows)
                 {
-                    string[] arrValue = arrLine[nRow].Split('\t');
                     DataRow drRow = dtImport.NewRow();
-                    for (int nCol = 0; nCol < arrColumn.Length; nCol++)
+                    foreach (DataColumn colSheet in dtSheet.Columns)
                     {
-                        if (arrValue[nCol].Length > 0) drRow[arrColumn[nCol]] = arrValue[nCol];
+                        if (drSheet[colSheet].ToString().Length > 0) drRow[colSheet.ColumnName] = drSheet[colSheet];
                     }
                     m_SQLER.fuInsertMSSQLMemberInfo(drRow, dtImport.Columns);
                 }

@@ -95,8 +95,6 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         public string Name { get; set; }
         public virtual GridControl GridControl { get; set; }
-        /// <summary>Tab-separated text (captions, then cells), as the grid's text export writes by default.</summary>
-        public void ExportToText(string file) => Export(file);
         public void BeginInit() { }
         public void EndInit() { }
         public void ExportToXls(string file, XtraPrinting.XlsExportOptionsEx o) => Export(file, new NPOI.HSSF.UserModel.HSSFWorkbook());
