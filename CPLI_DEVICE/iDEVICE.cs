@@ -87,6 +87,10 @@ namespace CPLI_DEVICE
         byte[] fuGetLoopStatusCheck();
         byte[] fuGetStatusCall();
         byte[] fuGetReceiveOK();
+        byte[] fuGetReceiveDataCall();
+        byte[] fuGetDeviceDeleteData();
+        byte[] fuGetDeviceSystemSet();
+        byte[] fuGetVersion();
         Dictionary<string, string> fuGetMachineProtocol();
         string[] fuGetInterfaceProtocol_adult();
         string[] fuGetInterfaceProtocol_kids();
