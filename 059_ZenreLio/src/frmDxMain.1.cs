@@ -8,6 +8,7 @@ using GALVATRO;
 using CPLI_DEVICE;
 using CPLU_SQLER;
 using CPLU_SQLER_MDB;
+using ZENNENIX;
 using ZenreLio.MODULE;
 
 namespace ZenreLio
@@ -110,7 +111,8 @@ namespace ZenreLio
         }
 
         /// <summary>
-        /// Top buttons by Tag: 0 member (login dialog), 1 section, 3 graph, 4 data, 6 received data.
+        /// Top buttons by Tag: 0 member (login dialog), 1 section, 2 send the member to the device, 3 graph,
+        /// 4 data, 5 search the data by member, 6 received data, 7 ask the device for the last data again.
         /// </summary>
         private void btnTop_Click(object sender, ItemClickEventArgs e)
         {
@@ -120,15 +122,112 @@ namespace ZenreLio
                     if (m_Login.ShowDialog() == DialogResult.OK) SetMemberInfoLabel(true);
                     break;
                 case 1: fuCreatePanel(2); break;
+                case 2:
+                    // OnResultDataReady drives the dialog with the device's replies while it is open.
+                    m_SendMember = new frmDxSendMember(m_UCOM, m_LANG, m_DEVICE, m_SQLER, m_SERIAL, m_UCOM.typeMemberInfo);
+                    m_SendMember.ShowDialog();
+                    m_SendMember.Dispose();
+                    m_SendMember = null;
+                    break;
                 case 3: fuCreatePanel(3); break;
                 case 4: fuCreatePanel(0); break;
+                case 5:
+                    using (frmDxInputMessage frmSearch = new frmDxInputMessage(m_UCOM, m_LANG, btnTopSearch.Caption, lblTitleID.Caption, sSearchMemberList))
+                    {
+                        if (frmSearch.ShowDialog() != DialogResult.OK) break;
+                    }
+                    sSearchMemberList = m_UCOM.gsu_MessageValue;
+                    fuCreatePanel(0);
+                    break;
                 case 6: fuCreatePanel(1); break;
+                case 7: m_SERIAL.fuDataSend(m_DEVICE.fuGetReceiveDataCall(), true, true); break;
+            }
+        }
+
+        /// <summary>
+        /// Menu by Tag: 50/51/52 send the device's data delete, setting and version frames, 98 shows the versions.
+        /// </summary>
+        private void mnuItem_Click(object sender, ItemClickEventArgs e)
+        {
+            switch (m_UCOM.CInt(e.Item.Tag == null ? "-1" : e.Item.Tag.ToString()))
+            {
+                case 50:
+                    m_UCOM.gn_SerialStatus = enm_Serial_Status.DEVICE_DATA_DELETE_STATE;
+                    m_SERIAL.fuDataSend(m_DEVICE.fuGetDeviceDeleteData(), true, true);
+                    break;
+                case 51:
+                    m_UCOM.gn_SerialStatus = enm_Serial_Status.DEVICE_SETTING_STATE;
+                    m_SERIAL.fuDataSend(m_DEVICE.fuGetDeviceSystemSet(), true, true);
+                    break;
+                case 52:
+                    m_UCOM.gn_SerialStatus = enm_Serial_Status.DEVICE_VERSION_STATE;
+                    m_SERIAL.fuDataSend(m_DEVICE.fuGetVersion(), true, true);
+                    break;
+                case 98:
+                    MessageBox.Show(m_UCOM.fuGetUnityFileVersion(), "CONTACT PLUS", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// A finished measurement (receiveDataAssayComplete) arms the data call, which is sent once; the data that
+        /// the device then sends (bpmLastDataOKState) is read, stored for the logged-in member and shown.
+        /// </summary>
+        private void tmDataReceive_Tick(object sender, EventArgs e)
+        {
+            if (bResultSerialDataTimerCall)
+            {
+                bResultSerialDataTimerCall = false;
+                m_SERIAL.fuDataSend(m_DEVICE.fuGetReceiveDataCall(), true, true);
+            }
+
+            if (m_byteReceiveData.Length == 0) return;
+
+            tmDataReceive.Stop();
+            try
+            {
+                fuSaveMeasureData(fuGetMeasureReceiveData());
+                fuCreatePanel(0);
+            }
+            catch (Exception ex)
+            {
+                m_UCOM.fuSaveLog("tmDataReceive_Tick", ex);
+            }
+            fuReceiveDataInit();
+            tmDataReceive.Start();
+        }
+
+        /// <summary>
+        /// Reads the received data into the interface table against the device's protocol, stores it in one
+        /// transaction and writes the interface files where a write folder is set.
+        /// </summary>
+        private void fuSaveMeasureData(byte[] byteData)
+        {
+            DateTime dtMeasure;
+            bool bSaved;
+
+            m_SQLER.fuBeginTransaction();
+            if (m_UCOM.gnu_SYS_MachineType == enm_MachineType.FA48)
+            {
+                dtMeasure = m_UCOM.fuProtocol_Data_Analyze_FA48(m_DEVICE, byteData, m_UCOM.typeMemberInfo.pname, "CONTACT PLUS");
+                bSaved = m_SQLER.SetMeasureDataIncludeInterfaceInsert_FA48(dtMeasure);
+            }
+            else
+            {
+                dtMeasure = m_UCOM.fuProtocol_Data_Analyze(m_DEVICE, m_UCOM.MACHINE_PROTOCOL, byteData, m_UCOM.typeMemberInfo.pname, "CONTACT PLUS", ref m_UCOM.typeMemberInfo);
+                bSaved = m_SQLER.SetMeasureDataIncludeInterfaceInsert(dtMeasure, m_UCOM.GetInterData("id_number"));
+            }
+            if (bSaved) m_SQLER.fuCommitTransaction();
+            else m_SQLER.fuRollbackTransaction();
+
+            // fuSaveInterfaceFile makes the folder it writes to, so it needs one.
+            if (bSaved && !m_UCOM.gsu_INTER_write_file_path.Equals(string.Empty))
+            {
+                m_UCOM.fuSaveInterfaceFile(m_DEVICE, m_LANG, m_UCOM.fuMeasureDataHexToString(byteData));
             }
         }
 
         #region Handlers the first commit wires in the designer but does not write; they do nothing yet
-        private void mnuItem_Click(object sender, ItemClickEventArgs e) { }
-        private void tmDataReceive_Tick(object sender, EventArgs e) { }
         private void tmBCADataReceive_Tick(object sender, EventArgs e) { }
         private void tmInterface_Tick(object sender, EventArgs e) { }
         private void tmAutoSendMember_Tick(object sender, EventArgs e) { }
