@@ -1,0 +1,228 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.IO.Ports;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using CPLI_DEVICE;
+using CPLU_SQLER;
+using CPLU_SQLER_MDB;
+using DevExpress.XtraBars;
+using GALVATRO;
+using TALVITEC;
+using Xunit;
+using ZENNENIX;
+
+namespace ZenreLio.Tests
+{
+    /// <summary>
+    /// The main window's measurement path: the analyser's replies (built as the device library reads
+    /// them) arrive through uSERIAL on a pseudo-terminal in frmDxMain.OnResultDataReady, whose objects
+    /// are made here as SetEnvObjectCreate makes them (the start stops at the sysinfo.mdb password's
+    /// placeholder, so the passwords are the test's own).
+    /// </summary>
+    public class MeasurementTests : IDisposable
+    {
+        [DllImport("libc", SetLastError = true)] static extern IntPtr read(int fd, byte[] buf, IntPtr count);
+        [DllImport("libc")] static extern int fcntl(int fd, int cmd, int arg);
+
+        readonly string dir = Path.Combine(Path.GetTempPath(), "zenrelio-measure-" + Guid.NewGuid().ToString("N"));
+        readonly List<string> received = new List<string>();
+        byte[] pending = new byte[0];
+
+        public MeasurementTests()
+        {
+            Directory.CreateDirectory(dir);
+            Environment.SetEnvironmentVariable("ZENRELIO_SQLSERVER_DIR", dir);
+        }
+
+        public void Dispose() { Directory.Delete(dir, true); }
+
+        static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
+        }
+
+        static void Set(object o, string name, object value)
+        {
+            o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(o, value);
+        }
+
+        static void Call(object o, string name, params object[] args)
+        {
+            o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, args);
+        }
+
+        /// <summary>The main window with its settings, language, databases, device and serial line.</summary>
+        frmDxMain Start(string sRegion, string sModel, FakeDevicePort port)
+        {
+            var form = new frmDxMain();
+            uUCOM ucom = Field<uUCOM>(form, "m_UCOM");
+            ucom.fuSetGSAppPath(Path.GetDirectoryName(typeof(uUCOM).Assembly.Location) + Path.DirectorySeparatorChar);
+            ucom.gs_LogFullFileName = Path.Combine(dir, "log.txt");
+            ucom.gsu_DATABASE_DATABASE_NAME = "ZMeasure";
+            var lang = ucom.fuLoadFromDBSetLangLibrary(enm_LANGuage.ENG);
+
+            File.WriteAllBytes(Path.Combine(dir, "sysinfo.mdb"), new byte[0]);
+            var mdb = new uDB_SQLER_MDB(ucom, "Admin", "pw", Path.Combine(dir, "sysinfo.mdb"));
+            Assert.True(mdb.fuCheckTables(true));
+            var db = new uDB_SQLER(ucom, enm_DBType.LOCALDB, "", "ZenreLio", ucom.gsu_DATABASE_DATABASE_NAME, "sa", "pw", dir + "/");
+            db.fuDatabaseOpen(true);
+            Assert.True(db.fuCheckDatabase(true));
+            db.fuDatabaseOpen(true);
+            Assert.True(db.fuCheckTables(true));
+
+            iDEVICE device = ucom.fuLoadFromDeviceLibrary(sRegion, lang);
+            ucom.fuGetDeviceDefaultVarient(device);
+            mdb.fuGetCurrentInterfaceVarient();
+            ucom.fuSetGSAppImagePath(ucom.gsu_App_Path);
+
+            var serial = new uSERIAL(ucom, new Serial_Info { PortTempNo = port.PortNo, BaudRate = 9600, Parity = Parity.None, DataBit = 8, StopBit = StopBits.One,
+                                                             ReadBufferSize = 2048, WriteBufferSize = 2048, ReadTimeOut = 500, WriteTimeOut = 500, TimerInterval = 1000 });
+            serial.DataReadyEvent += (uSERIAL.SerialEventHandler)Delegate.CreateDelegate(typeof(uSERIAL.SerialEventHandler), form,
+                typeof(frmDxMain).GetMethod("OnResultDataReady", BindingFlags.Instance | BindingFlags.NonPublic));
+            Assert.True(serial.fuSerialOpen());
+            fcntl(Field<int>(port, "master"), 4 /* F_SETFL */, 0x800 /* O_NONBLOCK */);
+
+            Set(form, "m_LANG", lang);
+            Set(form, "m_SQLER_MDB", mdb);
+            Set(form, "m_SQLER", db);
+            Set(form, "m_DEVICE", device);
+            Set(form, "m_SERIAL", serial);
+            serial.fuSetLoopStatusCode(device.fuGetLoopStatusCheck());
+            ucom.INTERFACE_PROTOCOL_TOTAL = db.fuGetInterfaceTableDictionary();
+            ucom.MACHINE_PROTOCOL = device.fuGetMachineProtocol();
+
+            // A member logged in as the login dialog leaves it.
+            var member = new Member_Info();
+            ucom.fuSetMemberInfoClear(ref member);
+            member.id_num = "100"; member.pname = "Kim"; member.sungbyul = "1"; member.birthday = "1990-02-03"; member.height = "172.5"; member.IsKgLb = "0";
+            db.fuDatabaseOpen(true);
+            Assert.True(db.SetMemberInsert(ref member));
+            ucom.fuGetDBMemberToType(db.GetMember(1, "100", "", false), ref ucom.typeMemberInfo);
+            Assert.Equal("Kim", ucom.typeMemberInfo.pname);
+
+            // The connection probe and the analyser's identification reply with its versions.
+            serial.fuDataSend(device.fuGetSerialSendCheck(), false, false);
+            Assert.Equal("I", Sent(port).Single());
+            Reply(form, port, "I1.0." + sModel + ".1.0.7&2.0.1&0");
+            Assert.Equal(enm_Serial_Status.CheckMachine, ucom.gn_SerialStatus);
+            Assert.True(serial.IsMachineConn);
+            return form;
+        }
+
+        /// <summary>One reply of the analyser, framed as it sends it, delivered by the port.</summary>
+        void Reply(frmDxMain form, FakeDevicePort port, string sPayload)
+        {
+            uUCOM ucom = Field<uUCOM>(form, "m_UCOM");
+            port.Write(ucom.fuGetCheckSendData(Encoding.ASCII.GetBytes(sPayload), true));
+            typeof(SerialFrameTests).GetMethod("DeliverTo", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { Field<uSERIAL>(form, "m_SERIAL") });
+        }
+
+        /// <summary>The frames the program has written to the analyser since the last call, without STX, ETX and checksum.</summary>
+        List<string> Sent(FakeDevicePort port)
+        {
+            var buf = new byte[4096];
+            for (int i = 0; i < 20; i++)
+            {
+                long n = (long)read(Field<int>(port, "master"), buf, (IntPtr)buf.Length);
+                if (n > 0) pending = pending.Concat(buf.Take((int)n)).ToArray();
+                else if (pending.Length > 0) break;
+                else Thread.Sleep(20);
+            }
+            var frames = new List<string>();
+            int nEtx;
+            while ((nEtx = Array.IndexOf(pending, (byte)3)) >= 0 && pending.Length > nEtx + 1)
+            {
+                frames.Add(Encoding.ASCII.GetString(pending, 1, nEtx - 1));
+                pending = pending.Skip(nEtx + 2).ToArray();
+            }
+            received.AddRange(frames);
+            return frames;
+        }
+
+        [Fact]
+        public void MeasurementIsAskedForStoredForTheLoggedInMemberAndShown()
+        {
+            using (var port = new FakeDevicePort(43))
+            using (var form = Start("BCA_XSP970_EN_3_1_00", "970", port))
+            {
+                uUCOM ucom = Field<uUCOM>(form, "m_UCOM");
+                iDEVICE device = Field<iDEVICE>(form, "m_DEVICE");
+
+                // Measuring, then finished: the next timer tick asks for the data, once.
+                Reply(form, port, "A4000000");
+                Assert.Equal(enm_Serial_Status.loopState, ucom.gn_SerialStatus);
+                Call(form, "tmDataReceive_Tick", form, EventArgs.Empty);
+                Assert.Empty(Sent(port));
+                Reply(form, port, "A6000000");
+                Assert.Equal(enm_Serial_Status.receiveDataAssayComplete, ucom.gn_SerialStatus);
+                Call(form, "tmDataReceive_Tick", form, EventArgs.Empty);
+                Call(form, "tmDataReceive_Tick", form, EventArgs.Empty);
+                Assert.Equal(new[] { "M" }, Sent(port));
+
+                // The data, field by field in the order of the device's protocol; it is acknowledged.
+                var values = new Dictionary<string, string> { { "protocol_command", "ME" }, { "received_date", "2412131045" }, { "id_number", "100" },
+                                                              { "sex", "1" }, { "age", "34" }, { "height", "1725" }, { "weight", "705" }, { "pbf_rate", "215" } };
+                Reply(form, port, string.Join(",", device.fuGetMachineProtocol().Keys.Select(k => values.ContainsKey(k) ? values[k] : "0")));
+                Assert.Equal(enm_Serial_Status.bpmLastDataOKState, ucom.gn_SerialStatus);
+                Assert.Equal(new[] { "D\u0006" }, Sent(port));
+
+                Call(form, "tmDataReceive_Tick", form, EventArgs.Empty);
+
+                var db = Field<uDB_SQLER>(form, "m_SQLER");
+                db.fuDatabaseOpen(true);
+                DataTable stored = db.GetMeasureDate(10, "100", "", new DateTime(2024, 12, 1), new DateTime(2024, 12, 31), enm_DBOrderBy.Desc);
+                Assert.Equal(1, stored.Rows.Count);
+                Assert.Equal(new DateTime(2024, 12, 13, 10, 45, 0), stored.Rows[0]["received_date"]);
+                Assert.Equal(70.5m, stored.Rows[0]["weight"]);
+                Assert.Equal(21.5m, stored.Rows[0]["pbf_rate"]);
+                Assert.Equal(0, Field<byte[]>(form, "m_byteReceiveData").Length);
+                Assert.IsType<frmDxMeasureResult>(Field<Control>(form, "pnlMain").Controls[0]);
+                Field<uSERIAL>(form, "m_SERIAL").fuSerialClose();
+            }
+        }
+
+        [Fact]
+        public void MemberSentFromTheSendButtonIsAcknowledgedAfterARefusedPartIsSentAgain()
+        {
+            using (var port = new FakeDevicePort(44))
+            using (var form = Start("BCA_BC360_EN_1_0_00", "360", port))
+            {
+                // The analyser answers the member (B) and its previous measurements (E) while the dialog
+                // is open; it refuses the first E, which is then sent again.
+                frmDxSendMember dialog = null;
+                bool bBusy = false;
+                int nRefused = 0;
+                var analyser = new System.Windows.Forms.Timer { Interval = 50 };
+                DateTime dtGiveUp = DateTime.Now.AddSeconds(30);
+                analyser.Tick += (s, e) =>
+                {
+                    if (bBusy) return;
+                    bBusy = true;
+                    dialog = dialog ?? Application.OpenForms.OfType<frmDxSendMember>().FirstOrDefault();
+                    foreach (string sFrame in Sent(port).Where(f => f[0] == 'B' || f[0] == 'E'))
+                        Reply(form, port, sFrame.Substring(0, 1) + (sFrame[0] == 'E' && nRefused++ == 0 ? "\u0015" : "\u0006"));
+                    if (DateTime.Now > dtGiveUp && dialog != null) dialog.Close();
+                    bBusy = false;
+                };
+                analyser.Start();
+                BarItem btnSend = Field<BarItem>(form, "btnTopSend");
+                Call(form, "btnTop_Click", btnSend, new ItemClickEventArgs(btnSend, null));
+                analyser.Stop();
+
+                Assert.True(dialog.bTrueCose);
+                Assert.True(dialog.bIsSuccess);
+                Assert.Equal(new[] { 'I', 'B', 'E', 'E' }, received.Where(f => f[0] != 'A').Select(f => f[0]));
+                Assert.StartsWith("100", received.First(f => f[0] == 'B').Substring(1).Trim());
+                Assert.Null(Field<frmDxSendMember>(form, "m_SendMember"));
+                Field<uSERIAL>(form, "m_SERIAL").fuSerialClose();
+            }
+        }
+    }
+}
