@@ -116,6 +116,13 @@ namespace ZenreLio.Tests
             return form;
         }
 
+        /// <summary>A top button pressed.</summary>
+        static void Click(frmDxMain form, string sButton)
+        {
+            BarItem btn = Field<BarItem>(form, sButton);
+            Call(form, "btnTop_Click", btn, new ItemClickEventArgs(btn, null));
+        }
+
         /// <summary>One reply of the analyser, framed as it sends it, delivered by the port.</summary>
         void Reply(frmDxMain form, FakeDevicePort port, string sPayload)
         {
@@ -184,6 +191,23 @@ namespace ZenreLio.Tests
                 Assert.Equal(21.5m, stored.Rows[0]["pbf_rate"]);
                 Assert.Equal(0, Field<byte[]>(form, "m_byteReceiveData").Length);
                 Assert.IsType<frmDxMeasureResult>(Field<Control>(form, "pnlMain").Controls[0]);
+
+                // Re-data asks for the last data again; search takes the member typed and shows the data view.
+                Click(form, "btnReData");
+                Assert.Equal(new[] { "M" }, Sent(port));
+                var typist = new System.Windows.Forms.Timer { Interval = 50 };
+                typist.Tick += (s, e) =>
+                {
+                    frmDxInputMessage input = Application.OpenForms.OfType<frmDxInputMessage>().FirstOrDefault();
+                    if (input == null) return;
+                    Field<Control>(input, "txtValue").Text = "100";
+                    Call(input, "btnClick", Field<Control>(input, "btnSave"), EventArgs.Empty);
+                };
+                typist.Start();
+                Click(form, "btnTopSearch");
+                typist.Stop();
+                Assert.Equal("100", Field<string>(form, "sSearchMemberList"));
+                Assert.IsType<frmDxMeasureResult>(Field<Control>(form, "pnlMain").Controls[0]);
                 Field<uSERIAL>(form, "m_SERIAL").fuSerialClose();
             }
         }
@@ -212,8 +236,7 @@ namespace ZenreLio.Tests
                     bBusy = false;
                 };
                 analyser.Start();
-                BarItem btnSend = Field<BarItem>(form, "btnTopSend");
-                Call(form, "btnTop_Click", btnSend, new ItemClickEventArgs(btnSend, null));
+                Click(form, "btnTopSend");
                 analyser.Stop();
 
                 Assert.True(dialog.bTrueCose);

@@ -227,7 +227,11 @@ namespace ZenreLio
             }
         }
 
-        #region Handlers the first commit wires in the designer but does not write; they do nothing yet
+        #region Handlers the designer wires and nothing in the code describes; they do nothing
+        // tmAutoSendMember: nothing turns the automatic send on (its "Waiting" group, ribbonPageGroup4, is hidden
+        // at start and never shown) and nothing fills a member list for nSearchMemberListSerialIndex.
+        // tmBCADataReceive: fuGetBCADataDrive and GetMeasureDataToMemberData read the analyser's USB file, but
+        // nothing says what becomes of the file, so each 2 s tick would store its measurements again.
         private void tmBCADataReceive_Tick(object sender, EventArgs e) { }
         private void tmInterface_Tick(object sender, EventArgs e) { }
         private void tmAutoSendMember_Tick(object sender, EventArgs e) { }
