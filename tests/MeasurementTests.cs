@@ -167,6 +167,10 @@ namespace ZenreLio.Tests
                 Assert.Equal(enm_Serial_Status.loopState, ucom.gn_SerialStatus);
                 Call(form, "tmDataReceive_Tick", form, EventArgs.Empty);
                 Assert.Empty(Sent(port));
+                // The interface settings ask for a text file of each measurement.
+                ucom.gsu_INTER_write_file_path = Path.Combine(dir, "inter") + "/";
+                ucom.gnu_INTER_check_make_measure_text = 1;
+                ucom.gnu_INTER_make_whole_one_file = 1;
                 Reply(form, port, "A6000000");
                 Assert.Equal(enm_Serial_Status.receiveDataAssayComplete, ucom.gn_SerialStatus);
                 Call(form, "tmDataReceive_Tick", form, EventArgs.Empty);
@@ -189,6 +193,7 @@ namespace ZenreLio.Tests
                 Assert.Equal(new DateTime(2024, 12, 13, 10, 45, 0), stored.Rows[0]["received_date"]);
                 Assert.Equal(70.5m, stored.Rows[0]["weight"]);
                 Assert.Equal(21.5m, stored.Rows[0]["pbf_rate"]);
+                Assert.StartsWith("ME,2412131045,100,1,34,1725,705,", File.ReadAllText(Directory.GetFiles(Path.Combine(dir, "inter"), "*.txt").Single()));
                 Assert.Equal(0, Field<byte[]>(form, "m_byteReceiveData").Length);
                 Assert.IsType<frmDxMeasureResult>(Field<Control>(form, "pnlMain").Controls[0]);
 

@@ -199,7 +199,7 @@ namespace ZenreLio
 
         /// <summary>
         /// Reads the received data into the interface table against the device's protocol, stores it in one
-        /// transaction and writes the interface files where a write folder is set.
+        /// transaction and writes the interface files.
         /// </summary>
         private void fuSaveMeasureData(byte[] byteData)
         {
@@ -220,11 +220,8 @@ namespace ZenreLio
             if (bSaved) m_SQLER.fuCommitTransaction();
             else m_SQLER.fuRollbackTransaction();
 
-            // fuSaveInterfaceFile makes the folder it writes to, so it needs one.
-            if (bSaved && !m_UCOM.gsu_INTER_write_file_path.Equals(string.Empty))
-            {
-                m_UCOM.fuSaveInterfaceFile(m_DEVICE, m_LANG, m_UCOM.fuMeasureDataHexToString(byteData));
-            }
+            // The interface settings decide which files (text, csv, jpg, dcm) are written, if any.
+            if (bSaved) m_UCOM.fuSaveInterfaceFile(m_DEVICE, m_LANG, m_UCOM.fuMeasureDataHexToString(byteData));
         }
 
         #region Handlers the designer wires and nothing in the code describes; they do nothing
