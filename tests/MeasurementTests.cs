@@ -162,11 +162,14 @@ namespace ZenreLio.Tests
                 uUCOM ucom = Field<uUCOM>(form, "m_UCOM");
                 iDEVICE device = Field<iDEVICE>(form, "m_DEVICE");
 
+                // A finished measurement that was not seen measuring asks for nothing.
+                Reply(form, port, "A6000000");
+                Call(form, "tmDataReceive_Tick", form, EventArgs.Empty);
+                Assert.Empty(Sent(port));
+
                 // Measuring, then finished: the next timer tick asks for the data, once.
                 Reply(form, port, "A4000000");
                 Assert.Equal(enm_Serial_Status.loopState, ucom.gn_SerialStatus);
-                Call(form, "tmDataReceive_Tick", form, EventArgs.Empty);
-                Assert.Empty(Sent(port));
                 // The interface settings ask for a text file of each measurement.
                 ucom.gsu_INTER_write_file_path = Path.Combine(dir, "inter") + "/";
                 ucom.gnu_INTER_check_make_measure_text = 1;
@@ -215,6 +218,20 @@ namespace ZenreLio.Tests
                 Assert.IsType<frmDxMeasureResult>(Field<Control>(form, "pnlMain").Controls[0]);
                 Field<uSERIAL>(form, "m_SERIAL").fuSerialClose();
             }
+        }
+
+        [Theory]
+        [InlineData("BCA_BC360_EN_1_0_00")] [InlineData("BCA_CZ930_EN_2_3_00")] [InlineData("BCA_XC350_CN_5_0_00")]
+        [InlineData("BCA_XC350_EN_1_0_00")] [InlineData("BCA_XC350_EN_2_0_00")] [InlineData("BCA_XC356_EN_3_1_00")]
+        [InlineData("BCA_XC357S_EN_2_3_00")] [InlineData("BCA_XSP950_EN_3_0_00")] [InlineData("BCA_XSP950_EN_3_1_00")]
+        [InlineData("BCA_XSP970_EN_3_1_00")] [InlineData("BCA_BC300_EN_1_0_00")] [InlineData("BCA_BC510_EN_1_0_00")]
+        public void EveryDeviceGivesItsIdentificationReplyTheStateTheMainWindowChecks(string sRegion)
+        {
+            var ucom = new uUCOM { gs_LogFullFileName = Path.Combine(dir, "log.txt"),
+                                   gsu_App_Path = Path.GetDirectoryName(typeof(uUCOM).Assembly.Location) + "/" };
+            iDEVICE device = ucom.fuLoadFromDeviceLibrary(sRegion, new PRIRENOR.uLANG());
+
+            Assert.Equal(enm_Serial_Status.CheckMachine, device.fuReceive_Data_Analyze(ucom.fuGetCheckSendData(Encoding.ASCII.GetBytes("I1.0.000.1.0.7&2.0&0"), true)));
         }
 
         [Fact]

@@ -217,11 +217,16 @@ namespace ZenreLio
                 dtMeasure = m_UCOM.fuProtocol_Data_Analyze(m_DEVICE, m_UCOM.MACHINE_PROTOCOL, byteData, m_UCOM.typeMemberInfo.pname, "CONTACT PLUS", ref m_UCOM.typeMemberInfo);
                 bSaved = m_SQLER.SetMeasureDataIncludeInterfaceInsert(dtMeasure, m_UCOM.GetInterData("id_number"));
             }
-            if (bSaved) m_SQLER.fuCommitTransaction();
-            else m_SQLER.fuRollbackTransaction();
-
-            // The interface settings decide which files (text, csv, jpg, dcm) are written, if any.
-            if (bSaved) m_UCOM.fuSaveInterfaceFile(m_DEVICE, m_LANG, m_UCOM.fuMeasureDataHexToString(byteData));
+            if (bSaved)
+            {
+                m_SQLER.fuCommitTransaction();
+                // The interface settings decide which files (text, csv, jpg, dcm) are written, if any.
+                m_UCOM.fuSaveInterfaceFile(m_DEVICE, m_LANG, m_UCOM.fuMeasureDataHexToString(byteData));
+            }
+            else
+            {
+                m_SQLER.fuRollbackTransaction();
+            }
         }
 
         #region Handlers the designer wires and nothing in the code describes; they do nothing
