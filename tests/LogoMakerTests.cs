@@ -129,10 +129,13 @@ namespace ZenreLio.Tests
             {
                 // The picture's file is chosen in the dialog that the box dragged on the canvas opens.
                 Field<OpenFileDialog>(logo, "opnDlg").FileName = sPicture;
+                // The dialog is answered once it has shown a while: Mono's file dialog draws the
+                // folder's pictures on a thread of its own, which must not outlive it.
+                int nShown = 0;
                 timer.Tick += (s, e) =>
                 {
-                    Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
-                    if (dialog == null) return;
+                    Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && All(f).OfType<Button>().Any(b => b.Text == "Open"));
+                    if (dialog == null || ++nShown < 5) return;
                     timer.Stop();
                     All(dialog).OfType<Button>().First(b => b.Text == "Open").PerformClick();
                 };

@@ -34,6 +34,7 @@ namespace ZenreLio.Tests
         readonly string dir = Path.Combine(Path.GetTempPath(), "zenrelio-measure-" + Guid.NewGuid().ToString("N"));
         readonly List<string> received = new List<string>();
         byte[] pending = new byte[0];
+        int nDelivered;
 
         public MeasurementTests()
         {
@@ -86,6 +87,7 @@ namespace ZenreLio.Tests
                                                              ReadBufferSize = 2048, WriteBufferSize = 2048, ReadTimeOut = 500, WriteTimeOut = 500, TimerInterval = 1000 });
             serial.DataReadyEvent += (uSERIAL.SerialEventHandler)Delegate.CreateDelegate(typeof(uSERIAL.SerialEventHandler), form,
                 typeof(frmDxMain).GetMethod("OnResultDataReady", BindingFlags.Instance | BindingFlags.NonPublic));
+            serial.DataReadyEvent += (data, count) => Interlocked.Increment(ref nDelivered);
             Assert.True(serial.fuSerialOpen());
             fcntl(Field<int>(port, "master"), 4 /* F_SETFL */, 0x800 /* O_NONBLOCK */);
 
@@ -127,8 +129,10 @@ namespace ZenreLio.Tests
         void Reply(frmDxMain form, FakeDevicePort port, string sPayload)
         {
             uUCOM ucom = Field<uUCOM>(form, "m_UCOM");
+            int nBefore = nDelivered;
             port.Write(ucom.fuGetCheckSendData(Encoding.ASCII.GetBytes(sPayload), true));
-            typeof(SerialFrameTests).GetMethod("DeliverTo", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { Field<uSERIAL>(form, "m_SERIAL") });
+            // The port raises DataReceived on a thread of its own; the window's thread keeps its messages going meanwhile.
+            for (int i = 0; i < 500 && nDelivered == nBefore; i++) { Application.DoEvents(); Thread.Sleep(10); }
         }
 
         /// <summary>The frames the program has written to the analyser since the last call, without STX, ETX and checksum.</summary>

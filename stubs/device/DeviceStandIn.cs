@@ -107,6 +107,8 @@ static class DeviceStandIn
                 Console.WriteLine("no measurement: " + ex.Message);
             }
         }
+        // Its input closed (the user's end, or the process that started it is gone): it ends too.
+        Environment.Exit(0);
     }
 
     /// <summary>Reads the program's frames as uSERIAL reads the device's: STX, payload, ETX, check byte.</summary>
