@@ -5,7 +5,6 @@ cd "$(dirname "$0")"
 dotnet build ZenreLio.sln -nologo -clp:ErrorsOnly || exit 1
 RUNNER="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 cd bin
-export MONO_IOMAP=all
 LD_PRELOAD="$PWD/libmonoserial.so $PWD/libwinpaths.so" xvfb-run -a mono "$RUNNER" ZenreLio.Tests.dll -noappdomain -parallel none 2>&1 | tee ../test-output.log
 status=$?
 summary=$(grep -E "^=== TEST EXECUTION SUMMARY ===" -A 20 ../test-output.log | grep -E "Total: [0-9]+" | tail -1)

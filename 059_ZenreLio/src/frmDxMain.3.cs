@@ -181,7 +181,7 @@ namespace ZenreLio
                     // use the same names.
                     if (sDBType.ToUpper() == enm_DBType.EXPRESS.ToString())
                     {
-                        m_UCOM.gnu_SYS_DatabaseType = enm_DBType.EXPRESS;
+                        m_UCOM.gnu_SYS_DatabaseType = enm_DBType.MSSQL;
                         if (m_UCOM.m_enmCompanyType == TALVITEC.enum_Company_Type.GALBETRO)
                         {
                             m_UCOM.gsu_DATABASE_INSTANCE_NAME = m_UCOM.GetDatabaseName_English() + "_BODY";
@@ -200,7 +200,7 @@ namespace ZenreLio
                     }
                     else if (sDBType.ToUpper() == enm_DBType.LOCAL.ToString())
                     {
-                        m_UCOM.gnu_SYS_DatabaseType = enm_DBType.LOCAL;
+                        m_UCOM.gnu_SYS_DatabaseType = enm_DBType.LOCALDB;
                         if (m_UCOM.m_enmCompanyType == TALVITEC.enum_Company_Type.GALBETRO)
                         {
                             m_UCOM.gsu_DATABASE_INSTANCE_NAME = m_UCOM.GetDatabaseName_English() + "_BODY(LOCAL)";
@@ -219,7 +219,7 @@ namespace ZenreLio
                     }
                     else if (sDBType.ToUpper() == enm_DBType.SERVER.ToString())
                     {
-                        m_UCOM.gnu_SYS_DatabaseType = enm_DBType.SERVER;
+                        m_UCOM.gnu_SYS_DatabaseType = enm_DBType.MSSQL;
                         if (m_UCOM.m_enmCompanyType == TALVITEC.enum_Company_Type.GALBETRO)
                         {
                             m_UCOM.gsu_DATABASE_INSTANCE_NAME = m_UCOM.GetDatabaseName_English() + "_BODY";
@@ -238,7 +238,7 @@ namespace ZenreLio
                     }
                     else
                     {
-                        m_UCOM.gnu_SYS_DatabaseType = enm_DBType.LOCAL;
+                        m_UCOM.gnu_SYS_DatabaseType = enm_DBType.LOCALDB;
                         if (m_UCOM.m_enmCompanyType == TALVITEC.enum_Company_Type.GALBETRO)
                         {
                             m_UCOM.gsu_DATABASE_INSTANCE_NAME = m_UCOM.GetDatabaseName_English() + "_BODY(LOCAL)";
@@ -385,7 +385,7 @@ namespace ZenreLio
 
                     // For a LOCAL database the helper executable, if present, prepares the local
                     // instance before the connection loop.
-                    if (m_UCOM.gnu_SYS_DatabaseType == enm_DBType.LOCAL && File.Exists(m_UCOM.gsu_App_Path + "CPE_SetLocalDatabase.exe") == true)
+                    if (m_UCOM.gnu_SYS_DatabaseType == enm_DBType.LOCALDB && File.Exists(m_UCOM.gsu_App_Path + "CPE_SetLocalDatabase.exe") == true)
                     {
                         m_UCOM.fuProcessExeCommand(m_UCOM.gsu_App_Path + "CPE_SetLocalDatabase.exe", m_UCOM.gnu_SYS_DatabaseType.ToString());
                     }
@@ -440,7 +440,7 @@ namespace ZenreLio
                             break;
                         }
 
-                        if (m_UCOM.gnu_SYS_DatabaseType == enm_DBType.LOCAL)
+                        if (m_UCOM.gnu_SYS_DatabaseType == enm_DBType.LOCALDB)
                         {
                             MessageBox.Show(m_LANG.GetMsgValue("MSGBOX", "db_local_connection").Replace("|", "\r\n"), "CONTACT PLUS", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             bSuccess = false; goto FUNCTION_END;
