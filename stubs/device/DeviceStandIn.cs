@@ -7,9 +7,13 @@
 // plug-in's fuReceive_Data_Analyze reads it.
 //   I  identification: "I" <colour version> "&" <main version> "&" <unit mode>; the colour version
 //      is the region without "BCA_", '_' as '.', so it holds the model number the program checks.
-//   A  status: "A" <state> "000" <paper 0> <unit mode>, state 1 ready, 5 a measurement is waiting.
-//   M  data request: <machine name> "," <values> while a measurement is waiting, else "ME".
-//   D  received-data acknowledgement: the measurement is cleared; no reply.
+//   A  status: "A" <state> "000" <paper 0> <unit mode>. The states are the digits the plug-in itself
+//      reads, through its fuReceive_Data_Analyze on each candidate frame, as the main window's
+//      measuring state (loopState) and measurement complete (receiveDataAssayComplete); idle is the
+//      first digit it reads as neither, nor as another state that the main window acts on. After the
+//      user's command the poll is answered measuring once, then complete until the data is taken.
+//   M  data request: <machine name> <separator> <values> while a measurement is waiting, else "ME".
+//   D  received-data acknowledgement: the measurement is cleared, the state is idle again; no reply.
 //   Q  licence request: always refused (Q NAK).
 //   any other request (T time, B member, E previous data, C kid data, P print): <letter> ACK.
 //   PL logo upload: "PL" <width, 4 digits> <height, 3 digits>, then width x height / 8 pixel bytes,
@@ -49,6 +53,8 @@ static class DeviceStandIn
     static iDEVICE m_DEVICE;
     static int nMaster;
     static volatile string[] asMeasurement;
+    static volatile bool bMeasuringShown;
+    static char cIdle, cMeasuring, cComplete;
 
     static int Main(string[] args)
     {
@@ -68,6 +74,13 @@ static class DeviceStandIn
             Console.Error.WriteLine("no device plug-in CPLU_" + args[0] + ".dll in " + m_UCOM.gsu_App_Path);
             return 1;
         }
+
+        var astateActedOn = new[] { ZENNENIX.enm_Serial_Status.CheckMachine, ZENNENIX.enm_Serial_Status.generalError, ZENNENIX.enm_Serial_Status.loopState,
+                                    ZENNENIX.enm_Serial_Status.loopStateStay, ZENNENIX.enm_Serial_Status.dataRequest, ZENNENIX.enm_Serial_Status.receiveDataAssayComplete };
+        cMeasuring = StatusCode(state => state == ZENNENIX.enm_Serial_Status.loopState);
+        cComplete = StatusCode(state => state == ZENNENIX.enm_Serial_Status.receiveDataAssayComplete);
+        cIdle = StatusCode(state => !astateActedOn.Contains(state));
+        Console.WriteLine(("status codes as the plug-in reads them: idle " + cIdle + ", measuring " + cMeasuring + ", complete " + cComplete).Replace("  ", " none"));
 
         // The program's end of the terminal is held open here as well, so the line stays up (and
         // reads wait) while the program's port is closed.
@@ -99,7 +112,9 @@ static class DeviceStandIn
             string sFile = sLine.Trim().Length > 0 ? sLine.Trim() : sValuesFile;
             try
             {
-                asMeasurement = File.ReadAllLines(sFile);
+                string[] asValues = File.ReadAllLines(sFile);
+                bMeasuringShown = false;
+                asMeasurement = asValues;
                 Console.WriteLine("measurement finished: " + asMeasurement.Length + " values from " + sFile);
             }
             catch (Exception ex)
@@ -173,6 +188,21 @@ static class DeviceStandIn
 
     static char Letter(byte[] abyteFrame) { return abyteFrame.Length > 1 ? (char)abyteFrame[1] : '\0'; }
 
+    /// <summary>The status reply with the given state digit: poll letter, state, "000", paper 0, unit mode.</summary>
+    static string StatusReply(char cState)
+    {
+        return Letter(m_DEVICE.fuGetLoopStatusCheck()).ToString() + cState + "000" + "0" + m_DEVICE.dn_opt_UnitMode;
+    }
+
+    /// <summary>The first state digit whose status reply the plug-in reads as a state that fits, else a blank.</summary>
+    static char StatusCode(Func<ZENNENIX.enm_Serial_Status, bool> fits)
+    {
+        foreach (char cState in "0123456789")
+            if (fits(m_DEVICE.fuReceive_Data_Analyze(m_UCOM.fuGetCheckSendData(m_UCOM.fuCharArrToByteArr(StatusReply(cState).ToCharArray()), true))))
+                return cState;
+        return ' ';
+    }
+
     static string Text(byte[] abyteData) { return m_UCOM.fuMeasureDataHexToString(abyteData); }
 
     static void Answer(byte[] abytePayload)
@@ -186,7 +216,13 @@ static class DeviceStandIn
             sReply = cRequest + string.Join(".", asVersion) + "&" + string.Join(".", asVersion.Skip(2)) + "&" + sUnitMode;
         }
         else if (cRequest == Letter(m_DEVICE.fuGetLoopStatusCheck()))
-            sReply = cRequest + (asMeasurement != null ? "5" : "1") + "000" + "0" + sUnitMode;
+        {
+            // Measuring once after the user's command (where the plug-in has such a state), then complete.
+            bool bWaiting = asMeasurement != null;
+            char cState = !bWaiting ? cIdle : bMeasuringShown || cMeasuring == ' ' ? cComplete : cMeasuring;
+            bMeasuringShown = bWaiting;
+            sReply = StatusReply(cState == ' ' ? cIdle : cState);
+        }
         // The data request's builder is the plug-in's, not a member of iDEVICE.
         else if (cRequest == Letter((byte[])m_DEVICE.GetType().GetMethod("fuGetReceiveDataCall").Invoke(m_DEVICE, null)))
         {
@@ -196,7 +232,7 @@ static class DeviceStandIn
             else
             {
                 int nKeys = m_DEVICE.fuGetMachineProtocol().Count;
-                sReply = m_DEVICE.ds_opt_machinename + "," + string.Join(",", Enumerable.Range(0, nKeys - 1).Select(n => n < asValues.Length ? asValues[n].Trim() : ""));
+                sReply = m_DEVICE.ds_opt_machinename + m_UCOM.gsu_ProtocolSection + string.Join(m_UCOM.gsu_ProtocolSection, Enumerable.Range(0, nKeys - 1).Select(n => n < asValues.Length ? asValues[n].Trim() : ""));
             }
         }
         else if (cRequest == Letter(m_DEVICE.fuGetReceiveOK()))
