@@ -1,11 +1,12 @@
 using System;
 using System.Collections.Concurrent;
+using System.Data;
 using System.Diagnostics;
 using System.IO;
-using System.IO.Ports;
-using System.Reflection;
-using System.Runtime.Remoting.Messaging;
-using System.Runtime.Remoting.Proxies;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using CPLU_SQLER;
 using CPLI_DEVICE;
 using GALVATRO;
 using TALVITEC;
@@ -58,86 +59,75 @@ namespace ZenreLio.Tests
         }
     }
 
-    public class DeviceStandInTests
+    /// <summary>
+    /// One measurement end to end: the stand-in plays device 022 on a pseudo-terminal, the main window's
+    /// own objects (made as SetEnvObjectCreate makes them) poll it, ask for the data and store it.
+    /// </summary>
+    public class DeviceStandInTests : IDisposable
     {
-        /// <summary>Hands every call on to the device and keeps the frames fuReceive_Data_Analyze is given.</summary>
-        sealed class AnalyseRecorder : RealProxy
+        readonly string dir = Path.Combine(Path.GetTempPath(), "zenrelio-standin-" + Guid.NewGuid().ToString("N"));
+
+        public DeviceStandInTests()
         {
-            readonly iDEVICE device;
-            public readonly BlockingCollection<byte[]> Analysed = new BlockingCollection<byte[]>();
-
-            public AnalyseRecorder(iDEVICE device) : base(typeof(iDEVICE)) { this.device = device; }
-
-            public override IMessage Invoke(IMessage msg)
-            {
-                var call = (IMethodCallMessage)msg;
-                object[] args = call.Args;
-                if (call.MethodName == "fuReceive_Data_Analyze") Analysed.Add((byte[])args[0]);
-                try
-                {
-                    object result = call.MethodBase.Invoke(device, args);
-                    return new ReturnMessage(result, args, args.Length, call.LogicalCallContext, call);
-                }
-                catch (TargetInvocationException ex)
-                {
-                    return new ReturnMessage(ex.InnerException, call);
-                }
-            }
+            Directory.CreateDirectory(dir);
+            Environment.SetEnvironmentVariable("ZENRELIO_SQLSERVER_DIR", dir);
         }
 
-        static void Set(object form, string sName, object value)
+        public void Dispose() { Directory.Delete(dir, true); }
+
+        /// <summary>Keeps the window's messages (its timers and uSERIAL's) going until the condition holds.</summary>
+        static void Until(Func<bool> condition, int nSeconds)
         {
-            form.GetType().GetField(sName, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, value);
+            DateTime dtGiveUp = DateTime.Now.AddSeconds(nSeconds);
+            while (!condition() && DateTime.Now < dtGiveUp) { Application.DoEvents(); Thread.Sleep(20); }
         }
 
         [Fact]
-        public void MeasurementFromTheStandInReachesTheMainWindow()
+        public void MeasurementFromTheStandInIsStoredForTheLoggedInMemberAndShown()
         {
-            const string sRegion = "BCA_BC360_EN_1_0_00";
-            string sValues = Path.Combine(Path.GetTempPath(), "zenrelio-bc360-" + Guid.NewGuid().ToString("N") + ".values");
-            // ap_version, received_date, id_number, sex, age, height, weight: the keys after protocol_command.
-            File.WriteAllLines(sValues, new[] { "EN0100", "2501151030", "100", "1", "35", "1725", "705" });
-            using (var standIn = new AnalyserStandIn(sRegion, 42, sValues))
-            using (var form = new frmDxMain())
+            // received_date, id_number, sex, age, height, weight, the weight limits, pbf_rate: 022's keys after protocol_command.
+            string[] asValues = { "2412131045", "100", "1", "34", "1725", "705", "500", "580", "680", "780", "900", "-25", "215" };
+            string sValues = Path.Combine(dir, "xsp970.values");
+            File.WriteAllLines(sValues, asValues);
+            using (var standIn = new AnalyserStandIn("BCA_XSP970_EN_3_1_00", 45, sValues))
+            using (frmDxMain form = MeasurementTests.Create(dir, "BCA_XSP970_EN_3_1_00", 45))
             {
-                // The objects of the start (frmDxMain's Load, SetEnvObjectCreate) that lie behind its
-                // hidden sysinfo.mdb password: language, device of the chosen region, the user's port.
-                var ucom = (uUCOM)form.GetType().GetField("m_UCOM", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-                ucom.gsu_App_Path = Path.GetDirectoryName(typeof(uUCOM).Assembly.Location) + "/";
-                ucom.gs_LogFullFileName = Path.Combine(Path.GetTempPath(), "zenrelio-standin-test.log");
-                var lang = ucom.fuLoadFromDBSetLangLibrary(enm_LANGuage.ENG);
-                iDEVICE device = ucom.fuLoadFromDeviceLibrary(sRegion, lang);
-                Assert.True(ucom.fuGetDeviceDefaultVarient(device));
-                ucom.gnu_SYS_Com1_Port = 42;
-                var recorder = new AnalyseRecorder(device);
-                Set(form, "m_LANG", lang);
-                Set(form, "m_DEVICE", (iDEVICE)recorder.GetTransparentProxy());
+                uUCOM ucom = MeasurementTests.Field<uUCOM>(form, "m_UCOM");
+                iDEVICE device = MeasurementTests.Field<iDEVICE>(form, "m_DEVICE");
+                uSERIAL serial = MeasurementTests.Field<uSERIAL>(form, "m_SERIAL");
+                // The interface settings ask for a text file of each measurement.
+                ucom.gsu_INTER_write_file_path = Path.Combine(dir, "inter") + "/";
+                ucom.gnu_INTER_check_make_measure_text = 1;
+                ucom.gnu_INTER_make_whole_one_file = 1;
 
-                // The start's serial port, with OnResultDataReady on its DataReadyEvent.
-                Serial_Info sProp = new Serial_Info();
-                sProp.PortTempNo = ucom.gnu_SYS_Com1_Port; sProp.BaudRate = ucom.gnu_SYS_Com1_Baudrate; sProp.Parity = Parity.None;
-                sProp.DataBit = ucom.gnu_SYS_Com1_Databit; sProp.StopBit = ucom.gnu_SYS_Com1_Stopbit; sProp.ReadBufferSize = 2048;
-                sProp.WriteBufferSize = 2048; sProp.ReadTimeOut = 500; sProp.WriteTimeOut = 500;
-                sProp.TimerInterval = 1000;
-                var serial = new uSERIAL(ucom, sProp);
-                serial.DataReadyEvent += (uSERIAL.SerialEventHandler)Delegate.CreateDelegate(typeof(uSERIAL.SerialEventHandler), form,
-                    form.GetType().GetMethod("OnResultDataReady", BindingFlags.Instance | BindingFlags.NonPublic));
-                Set(form, "m_SERIAL", serial);
-                Assert.True(serial.fuSerialOpen());
+                // The start's connection probe; the identification reply is accepted for the 970.
+                serial.fuDataSend(device.fuGetSerialSendCheck(), false, false);
+                Until(() => serial.IsMachineConn, 20);
+                Assert.True(serial.IsMachineConn);
+                // Load starts the data timer; uSERIAL polls the status every second.
+                var tmDataReceive = MeasurementTests.Field<System.Windows.Forms.Timer>(form, "tmDataReceive");
+                tmDataReceive.Interval = 100;
+                tmDataReceive.Start();
 
-                // The user finishes a measurement on the device; the program asks for the data.
                 standIn.FinishMeasurement();
-                Assert.True(serial.fuDataSend((byte[])device.GetType().GetMethod("fuGetReceiveDataCall").Invoke(device, null), false, true));
-
-                byte[] frame;
-                Assert.True(recorder.Analysed.TryTake(out frame, 20000));
-                string[] asFields = ucom.fuMeasureDataHexToString(ucom.fuMeasureDataHexToRealHex(frame)).Split(',');
-                Assert.Equal(device.ds_opt_machinename, asFields[0]);
-                Assert.Equal(device.fuGetMachineProtocol().Count, asFields.Length);
-                Assert.Equal("705", asFields[7]);
+                Control pnlMain = MeasurementTests.Field<Control>(form, "pnlMain");
+                Until(() => pnlMain.Controls.Count > 0, 60);
+                tmDataReceive.Stop();
                 serial.fuSerialClose();
+
+                Assert.IsType<frmDxMeasureResult>(pnlMain.Controls.Cast<Control>().FirstOrDefault());
+                var db = MeasurementTests.Field<uDB_SQLER>(form, "m_SQLER");
+                db.fuDatabaseOpen(true);
+                DataRow stored = db.GetMeasureDate(10, "100", "", new DateTime(2024, 12, 1), new DateTime(2024, 12, 31), enm_DBOrderBy.Desc).Rows.Cast<DataRow>().Single();
+                // The frame as the device sent it, its values in the order of the device's protocol (the database
+                // keeps the separators as dots; the database manager reads them back as commas).
+                string sFrame = device.ds_opt_machinename + "," + string.Join(",", asValues.Concat(Enumerable.Repeat("", device.fuGetMachineProtocol().Count - 1 - asValues.Length)));
+                Assert.Equal(sFrame, stored["protocol"].ToString().Replace(".", ","));
+                Assert.Equal(new DateTime(2024, 12, 13, 10, 45, 0), stored["received_date"]);
+                Assert.Equal(70.5m, stored["weight"]);
+                Assert.Equal(21.5m, stored["pbf_rate"]);
+                Assert.Equal(sFrame, File.ReadAllText(Directory.GetFiles(Path.Combine(dir, "inter"), "*.txt").Single()).Trim());
             }
-            File.Delete(sValues);
         }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.IO;
 using System.IO.Ports;
 using System.Linq;
@@ -44,7 +43,7 @@ namespace ZenreLio.Tests
 
         public void Dispose() { Directory.Delete(dir, true); }
 
-        static T Field<T>(object o, string name)
+        internal static T Field<T>(object o, string name)
         {
             return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
         }
@@ -59,8 +58,11 @@ namespace ZenreLio.Tests
             o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, args);
         }
 
-        /// <summary>The main window with its settings, language, databases, device and serial line.</summary>
-        frmDxMain Start(string sRegion, string sModel, FakeDevicePort port)
+        /// <summary>
+        /// The main window with its settings, language, databases, device and serial line on port COMn (open,
+        /// its replies going to OnResultDataReady, the status poll set), and a member logged in.
+        /// </summary>
+        internal static frmDxMain Create(string dir, string sRegion, int nPortNo)
         {
             var form = new frmDxMain();
             uUCOM ucom = Field<uUCOM>(form, "m_UCOM");
@@ -83,13 +85,11 @@ namespace ZenreLio.Tests
             mdb.fuGetCurrentInterfaceVarient();
             ucom.fuSetGSAppImagePath(ucom.gsu_App_Path);
 
-            var serial = new uSERIAL(ucom, new Serial_Info { PortTempNo = port.PortNo, BaudRate = 9600, Parity = Parity.None, DataBit = 8, StopBit = StopBits.One,
+            var serial = new uSERIAL(ucom, new Serial_Info { PortTempNo = nPortNo, BaudRate = 9600, Parity = Parity.None, DataBit = 8, StopBit = StopBits.One,
                                                              ReadBufferSize = 2048, WriteBufferSize = 2048, ReadTimeOut = 500, WriteTimeOut = 500, TimerInterval = 1000 });
             serial.DataReadyEvent += (uSERIAL.SerialEventHandler)Delegate.CreateDelegate(typeof(uSERIAL.SerialEventHandler), form,
                 typeof(frmDxMain).GetMethod("OnResultDataReady", BindingFlags.Instance | BindingFlags.NonPublic));
-            serial.DataReadyEvent += (data, count) => Interlocked.Increment(ref nDelivered);
             Assert.True(serial.fuSerialOpen());
-            fcntl(Field<int>(port, "master"), 4 /* F_SETFL */, 0x800 /* O_NONBLOCK */);
 
             Set(form, "m_LANG", lang);
             Set(form, "m_SQLER_MDB", mdb);
@@ -108,6 +108,18 @@ namespace ZenreLio.Tests
             Assert.True(db.SetMemberInsert(ref member));
             ucom.fuGetDBMemberToType(db.GetMember(1, "100", "", false), ref ucom.typeMemberInfo);
             Assert.Equal("Kim", ucom.typeMemberInfo.pname);
+            return form;
+        }
+
+        /// <summary>The main window on the test's own port, after the analyser's identification reply.</summary>
+        frmDxMain Start(string sRegion, string sModel, FakeDevicePort port)
+        {
+            frmDxMain form = Create(dir, sRegion, port.PortNo);
+            uUCOM ucom = Field<uUCOM>(form, "m_UCOM");
+            iDEVICE device = Field<iDEVICE>(form, "m_DEVICE");
+            uSERIAL serial = Field<uSERIAL>(form, "m_SERIAL");
+            serial.DataReadyEvent += (data, count) => Interlocked.Increment(ref nDelivered);
+            fcntl(Field<int>(port, "master"), 4 /* F_SETFL */, 0x800 /* O_NONBLOCK */);
 
             // The connection probe and the analyser's identification reply with its versions.
             serial.fuDataSend(device.fuGetSerialSendCheck(), false, false);
@@ -158,51 +170,16 @@ namespace ZenreLio.Tests
         }
 
         [Fact]
-        public void MeasurementIsAskedForStoredForTheLoggedInMemberAndShown()
+        public void FinishedMeasurementNotSeenMeasuringIsNotAskedForButReDataAsksAndSearchShowsTheData()
         {
             using (var port = new FakeDevicePort(43))
             using (var form = Start("BCA_XSP970_EN_3_1_00", "970", port))
             {
-                uUCOM ucom = Field<uUCOM>(form, "m_UCOM");
-                iDEVICE device = Field<iDEVICE>(form, "m_DEVICE");
-
                 // A finished measurement that was not seen measuring asks for nothing.
                 Reply(form, port, "A6000000");
+                Assert.Equal(enm_Serial_Status.receiveDataAssayComplete, Field<uUCOM>(form, "m_UCOM").gn_SerialStatus);
                 Call(form, "tmDataReceive_Tick", form, EventArgs.Empty);
                 Assert.Empty(Sent(port));
-
-                // Measuring, then finished: the next timer tick asks for the data, once.
-                Reply(form, port, "A4000000");
-                Assert.Equal(enm_Serial_Status.loopState, ucom.gn_SerialStatus);
-                // The interface settings ask for a text file of each measurement.
-                ucom.gsu_INTER_write_file_path = Path.Combine(dir, "inter") + "/";
-                ucom.gnu_INTER_check_make_measure_text = 1;
-                ucom.gnu_INTER_make_whole_one_file = 1;
-                Reply(form, port, "A6000000");
-                Assert.Equal(enm_Serial_Status.receiveDataAssayComplete, ucom.gn_SerialStatus);
-                Call(form, "tmDataReceive_Tick", form, EventArgs.Empty);
-                Call(form, "tmDataReceive_Tick", form, EventArgs.Empty);
-                Assert.Equal(new[] { "M" }, Sent(port));
-
-                // The data, field by field in the order of the device's protocol; it is acknowledged.
-                var values = new Dictionary<string, string> { { "protocol_command", "ME" }, { "received_date", "2412131045" }, { "id_number", "100" },
-                                                              { "sex", "1" }, { "age", "34" }, { "height", "1725" }, { "weight", "705" }, { "pbf_rate", "215" } };
-                Reply(form, port, string.Join(",", device.fuGetMachineProtocol().Keys.Select(k => values.ContainsKey(k) ? values[k] : "0")));
-                Assert.Equal(enm_Serial_Status.bpmLastDataOKState, ucom.gn_SerialStatus);
-                Assert.Equal(new[] { "D\u0006" }, Sent(port));
-
-                Call(form, "tmDataReceive_Tick", form, EventArgs.Empty);
-
-                var db = Field<uDB_SQLER>(form, "m_SQLER");
-                db.fuDatabaseOpen(true);
-                DataTable stored = db.GetMeasureDate(10, "100", "", new DateTime(2024, 12, 1), new DateTime(2024, 12, 31), enm_DBOrderBy.Desc);
-                Assert.Equal(1, stored.Rows.Count);
-                Assert.Equal(new DateTime(2024, 12, 13, 10, 45, 0), stored.Rows[0]["received_date"]);
-                Assert.Equal(70.5m, stored.Rows[0]["weight"]);
-                Assert.Equal(21.5m, stored.Rows[0]["pbf_rate"]);
-                Assert.StartsWith("ME,2412131045,100,1,34,1725,705,", File.ReadAllText(Directory.GetFiles(Path.Combine(dir, "inter"), "*.txt").Single()));
-                Assert.Equal(0, Field<byte[]>(form, "m_byteReceiveData").Length);
-                Assert.IsType<frmDxMeasureResult>(Field<Control>(form, "pnlMain").Controls[0]);
 
                 // Re-data asks for the last data again; search takes the member typed and shows the data view.
                 Click(form, "btnReData");
