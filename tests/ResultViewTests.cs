@@ -133,9 +133,20 @@ namespace ZenreLio.Tests
                 view.Show();
                 var grid = Field<DataGridView>(view, "dgvMeasure");
                 grid.Rows[1].Selected = true;
-                // The sheet's Load stops at its admin-mode DESDecrypt placeholder (left as it is), and the dialog closes.
+                // The sheet opens and its Load stops at its admin-mode DESDecrypt placeholder (left as it is);
+                // the stop reaches the application's exception handler, and the user closes the sheet.
                 var btn = Field<Control>(view, "btnPreview");
-                Assert.ThrowsAny<Exception>(() => { try { btn.GetType().GetMethod("PerformClick").Invoke(btn, null); } catch (TargetInvocationException ex) { throw ex.InnerException; } });
+                Exception stop = null;
+                ThreadExceptionEventHandler handler = (s, e) => stop = e.Exception;
+                Application.ThreadException += handler;
+                using (var timer = new System.Windows.Forms.Timer { Interval = 200 })
+                {
+                    timer.Tick += (s, e) => Application.OpenForms.OfType<frmDxPreview>().FirstOrDefault()?.Close();
+                    timer.Start();
+                    btn.GetType().GetMethod("PerformClick").Invoke(btn, null);
+                }
+                Application.ThreadException -= handler;
+                Assert.NotNull(stop);
                 Assert.Equal("70.5", ucom.GetInterData("weight"));
             }
 
