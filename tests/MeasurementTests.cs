@@ -170,7 +170,7 @@ namespace ZenreLio.Tests
         }
 
         [Fact]
-        public void FinishedMeasurementNotSeenMeasuringIsNotAskedForButReDataAsksAndSearchShowsTheData()
+        public void FinishedMeasurementNotSeenMeasuringIsNotAskedForButReDataAsksAndSearchShowsTheTypedMembersData()
         {
             using (var port = new FakeDevicePort(43))
             using (var form = Start("BCA_XSP970_EN_3_1_00", "970", port))
@@ -181,9 +181,23 @@ namespace ZenreLio.Tests
                 Call(form, "tmDataReceive_Tick", form, EventArgs.Empty);
                 Assert.Empty(Sent(port));
 
-                // Re-data asks for the last data again; search takes the member typed and shows the data view.
+                // Re-data asks for the last data again.
                 Click(form, "btnReData");
                 Assert.Equal(new[] { "M" }, Sent(port));
+
+                // Search lists the measurements of the member typed (100, one stored), not the logged-in one (200).
+                uUCOM ucom = Field<uUCOM>(form, "m_UCOM");
+                var db = Field<uDB_SQLER>(form, "m_SQLER");
+                DateTime dtMeasured = DateTime.Now.AddHours(-1);
+                ucom.fuSetMeasureInfoClear(ref ucom.typeMeasureInfo);
+                foreach (var kv in new[] { ("id_number", "100"), ("IsKgLb", "0"), ("received_date", dtMeasured.ToString("yyyy-MM-dd HH:mm:ss")), ("weight", "70.5") })
+                    ucom.SetInterData(kv.Item1, kv.Item2);
+                db.fuDatabaseOpen(true);
+                Assert.True(db.SetMeasureDataIncludeInterfaceInsert(dtMeasured, "100"));
+                db.fuDatabaseOpen(false);
+                ucom.GetGridTotalColumn(Field<PRIRENOR.uLANG>(form, "m_LANG"));
+                ucom.GetGridUserColumn("received_date@id_number@weight");
+                ucom.typeMemberInfo.id_num = "200";
                 var typist = new System.Windows.Forms.Timer { Interval = 50 };
                 typist.Tick += (s, e) =>
                 {
@@ -196,7 +210,9 @@ namespace ZenreLio.Tests
                 Click(form, "btnTopSearch");
                 typist.Stop();
                 Assert.Equal("100", Field<string>(form, "sSearchMemberList"));
-                Assert.IsType<frmDxMeasureResult>(Field<Control>(form, "pnlMain").Controls[0]);
+                var view = Assert.IsType<frmDxMeasureResult>(Field<Control>(form, "pnlMain").Controls[0]);
+                Call(view, "frmDxMeasureResult_Load", view, EventArgs.Empty); // as it loads in the shown window
+                Assert.Equal(1, Field<DataGridView>(view, "dgvMeasure").Rows.Count);
                 Field<uSERIAL>(form, "m_SERIAL").fuSerialClose();
             }
         }

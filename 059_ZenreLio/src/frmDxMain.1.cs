@@ -137,7 +137,7 @@ namespace ZenreLio
                         if (frmSearch.ShowDialog() != DialogResult.OK) break;
                     }
                     sSearchMemberList = m_UCOM.gsu_MessageValue;
-                    fuCreatePanel(0);
+                    fuCreatePanel(1);
                     break;
                 case 6: fuCreatePanel(1); break;
                 case 7: m_SERIAL.fuDataSend(m_DEVICE.fuGetReceiveDataCall(), true, true); break;
