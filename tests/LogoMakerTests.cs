@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
-using System.IO.Ports;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
@@ -157,18 +156,19 @@ namespace ZenreLio.Tests
         public void LogoFromTheLoginMenuIsAcknowledgedByTheAnalyser()
         {
             string sStatus = null;
+            Environment.SetEnvironmentVariable("ZENRELIO_SQLSERVER_DIR", dir);
             using (var standIn = new AnalyserStandIn(sRegion, 43, Path.Combine(dir, "none.values")))
+            using (frmDxMain main = MeasurementTests.Create(dir, sRegion, 43))
             {
-                Serial_Info sProp = new Serial_Info();
-                sProp.PortTempNo = 43; sProp.BaudRate = ucom.gnu_SYS_Com1_Baudrate; sProp.Parity = Parity.None;
-                sProp.DataBit = ucom.gnu_SYS_Com1_Databit; sProp.StopBit = ucom.gnu_SYS_Com1_Stopbit; sProp.ReadBufferSize = 2048;
-                sProp.WriteBufferSize = 2048; sProp.ReadTimeOut = 500; sProp.WriteTimeOut = 500; sProp.TimerInterval = 1000;
-                var serial = new uSERIAL(ucom, sProp);
-                Assert.True(serial.fuSerialOpen());
+                // The main window's objects, its OnResultDataReady listening on the polled port.
+                uUCOM ucomMain = Field<uUCOM>(main, "m_UCOM");
+                ucomMain.gsu_ImageLogo24FullName = ucom.gsu_ImageLogo24FullName;
+                ucomMain.gsu_ImageLogo1FullName = ucom.gsu_ImageLogo1FullName;
+                var serial = Field<uSERIAL>(main, "m_SERIAL");
                 // The device answered the start's identification (frmDxMain.OnResultDataReady).
                 serial.IsMachineConn = true;
 
-                using (var login = new frmDxLogin(ucom, lang, device, null, serial, null))
+                using (var login = new frmDxLogin(ucomMain, Field<uLANG>(main, "m_LANG"), Field<iDEVICE>(main, "m_DEVICE"), null, serial, null))
                 using (var timer = new Timer { Interval = 200 })
                 {
                     timer.Tick += (s, e) =>

@@ -239,8 +239,8 @@ namespace ZenreLio.LOGOMAKER
         /// <summary>
         /// Sends the device's logo frame (fuGetSendLogo, from the saved logo file) and waits for the
         /// device's reply, which its fuReceive_Data_Analyze reads as Success for the state Send_Logo.
-        /// The upload reports its progress in the serial state, so Send_Logo is set once it is sent,
-        /// and the replies are analysed here after that.
+        /// The upload's progress and the main window's handler on the same port (which starts the poll
+        /// again) change the serial state, so each reply is analysed here from Send_Logo.
         /// </summary>
         private bool fuSendLogo()
         {
@@ -252,15 +252,17 @@ namespace ZenreLio.LOGOMAKER
             m_SERIAL.DataReadyEvent += OnLogoDataReady;
             if (byteLogo.Length > 0 && m_SERIAL.fuDataSend(byteLogo, true, true))
             {
-                m_UCOM.gn_SerialStatus = enm_Serial_Status.Send_Logo;
                 for (int i = 0; i < nLogoReplyCount && !bAcknowledged; i++)
                 {
                     m_UCOM.fuDelay(500);
                     lock (m_queReceive)
                     {
-                        while (m_queReceive.Count > 0) m_UCOM.gn_SerialStatus = m_DEVICE.fuReceive_Data_Analyze(m_queReceive.Dequeue());
+                        while (m_queReceive.Count > 0 && !bAcknowledged)
+                        {
+                            m_UCOM.gn_SerialStatus = enm_Serial_Status.Send_Logo;
+                            bAcknowledged = (m_UCOM.gn_SerialStatus = m_DEVICE.fuReceive_Data_Analyze(m_queReceive.Dequeue())) == enm_Serial_Status.Success;
+                        }
                     }
-                    bAcknowledged = m_UCOM.gn_SerialStatus == enm_Serial_Status.Success;
                 }
             }
             m_SERIAL.DataReadyEvent -= OnLogoDataReady;
