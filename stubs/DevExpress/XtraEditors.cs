@@ -42,6 +42,17 @@ namespace DevExpress.XtraEditors
         public BorderStyles ButtonStyle { get; set; }
         public ImageLocation ImageLocation { get; set; }
         public bool AllowFocus { get => GetStyle(ControlStyles.Selectable); set => SetStyle(ControlStyles.Selectable, value); }
+        // Mono draws a button's text in the button less 4 px a side and leaves out a line taller
+        // than that (a 20 px button): the text is drawn here across the whole button instead, and
+        // left out where an image sits in the middle (DevExpress shows that image alone).
+        bool paint;
+        public override string Text { get => paint ? "" : base.Text; set => base.Text = value; }
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            paint = true; base.OnPaint(e); paint = false;
+            if (Image == null || ImageLocation != ImageLocation.MiddleCenter)
+                TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+        }
     }
 
     /// <summary>A button that stays down until clicked again.</summary>
