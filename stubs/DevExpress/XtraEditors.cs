@@ -228,7 +228,9 @@ namespace DevExpress.XtraEditors
             base.OnLayout(e);
             int n = Controls.Count; if (n == 0) return;
             int cols = Properties.Columns > 0 ? Properties.Columns : n, rows = (n + cols - 1) / cols;
-            for (int i = 0; i < n; i++) Controls[i].SetBounds(i % cols * Width / cols, i / cols * Height / rows, Width / cols, Height / rows);
+            // The last button of a row runs to the right edge, so a text that the free columns leave
+            // room for is not cut.
+            for (int i = 0; i < n; i++) Controls[i].SetBounds(i % cols * Width / cols, i / cols * Height / rows, i % cols == cols - 1 || i == n - 1 ? Width - i % cols * Width / cols : Width / cols, Height / rows);
         }
     }
 
