@@ -49,7 +49,7 @@ namespace DevExpress.XtraBars
             v.Enabled = en; v.Visible = vis != BarItemVisibility.Never;
             if (ItemAppearance.Normal.Options.UseFont) v.Font = ItemAppearance.Normal.Font;
         }
-        protected virtual Control NewView() { var b = new Button { AutoSize = true, TextImageRelation = TextImageRelation.ImageAboveText, FlatStyle = FlatStyle.Flat }; b.FlatAppearance.BorderSize = 0; b.Click += (s, e) => PerformClick(); return b; }
+        protected virtual Control NewView() { var b = new Button { AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, Margin = Padding.Empty, TextImageRelation = TextImageRelation.ImageAboveText, FlatStyle = FlatStyle.Flat }; b.FlatAppearance.BorderSize = 0; b.Click += (s, e) => PerformClick(); return b; }
         internal Control CreateView() { var v = NewView(); views.Add(v); v.DoubleClick += (s, e) => ItemDoubleClick?.Invoke(this, new ItemClickEventArgs(this, null)); Show(v); return v; }
     }
 
@@ -128,7 +128,7 @@ namespace DevExpress.XtraBars.Ribbon
 
     public class RibbonPageGroup : GroupBox
     {
-        readonly FlowLayoutPanel flow = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoSize = true, WrapContents = false };
+        readonly FlowLayoutPanel flow = new FlowLayoutPanel { Location = new Point(3, 16), AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, WrapContents = false };
         public RibbonPageGroup() { AutoSize = true; AutoSizeMode = AutoSizeMode.GrowAndShrink; Controls.Add(flow); ItemLinks.added = i => flow.Controls.Add(i.CreateView()); }
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
         public Image Glyph { get; set; }
@@ -152,12 +152,12 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonControl Ribbon { get; set; }
     }
 
-    /// <summary>Tab pages of groups of buttons, with the page-header links at the top right.</summary>
+    /// <summary>Tab pages of groups of buttons, with the page-header links (image beside caption) at the top right.</summary>
     public class RibbonControl : Panel, ISupportInitialize
     {
         readonly TabControl tabs = new TabControl { Dock = DockStyle.Fill };
         readonly FlowLayoutPanel header = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 26, FlowDirection = FlowDirection.RightToLeft, WrapContents = false };
-        public RibbonControl() { Dock = DockStyle.Top; Controls.Add(tabs); Controls.Add(header); PageHeaderItemLinks.added = i => header.Controls.Add(i.CreateView()); }
+        public RibbonControl() { Dock = DockStyle.Top; Controls.Add(tabs); Controls.Add(header); PageHeaderItemLinks.added = i => { var v = i.CreateView(); if (v is ButtonBase b) b.TextImageRelation = TextImageRelation.ImageBeforeText; header.Controls.Add(v); }; }
         public BarItems Items { get; } = new BarItems();
         public BarButtonItem ExpandCollapseItem { get; } = new BarButtonItem();
         public BarItemLinkCollection PageHeaderItemLinks { get; } = new BarItemLinkCollection();
