@@ -53,7 +53,7 @@ namespace ZenreLio.Tests
         [Fact]
         public void LoginDialogTakesEnglishLabelsAndKeepsItsInputs()
         {
-            using (var login = new frmDxLogin(ucom, lang, null, null, null, null))
+            using (var login = new frmDxLogin(ucom, lang, ucom.fuLoadFromDeviceLibrary("BCA_XSP970_EN_3_1_00", lang), null, null, null))
             {
                 var gender = Find<RadioGroup>(login, "rdGenderType");
                 Assert.Equal("Male", gender.Properties.Items[0].Description);

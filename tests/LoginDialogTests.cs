@@ -10,6 +10,7 @@ using System.Windows.Forms;
 using CPLU_SQLER;
 using CPLU_SQLER_MDB;
 using DevExpress.XtraBars;
+using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using PRIRENOR;
 using TALVITEC;
@@ -45,7 +46,7 @@ namespace ZenreLio.Tests
             db.fuDatabaseOpen(true);
             Assert.True(db.fuCheckTables(true));
             db.fuDatabaseOpen(false);
-            login = new frmDxLogin(ucom, lang, null, db, null, null);
+            login = new frmDxLogin(ucom, lang, ucom.fuLoadFromDeviceLibrary("BCA_XSP970_EN_3_1_00", lang), db, null, null);
         }
 
         public void Dispose()
@@ -154,6 +155,31 @@ namespace ZenreLio.Tests
             Assert.Equal(1, List().Rows.Count);
             Call(login, "btnWebIDSearch_Click", login, EventArgs.Empty);
             Assert.Equal(new[] { "601", "602" }, List().Select("", "id_num").Select(r => r["id_num"].ToString()));
+        }
+
+        [Fact]
+        public void FoundMembersShowInTheListWithinTheDialogCoveredByNoControl()
+        {
+            login.Show();
+            Insert("701", "Lim", "", "0");
+            Insert("702", "Oh", "", "0");
+            Insert("703", "Ko", "", "0");
+            Field<SimpleButton>(login, "btnSearch").PerformClick();
+            Application.DoEvents();
+
+            var grid = Field<DevExpress.XtraGrid.GridControl>(login, "dgvMember");
+            Assert.Equal(3, grid.DisplayedRowCount(false));
+            Assert.True(login.ClientRectangle.Contains(grid.Bounds));
+            Assert.DoesNotContain(login.Controls.Cast<Control>(), c => c != grid && c.Visible && c.Bounds.IntersectsWith(grid.Bounds));
+        }
+
+        [Fact]
+        public void RibbonItemsAndStatusBarShowTheirTextsFromTheLanguageFile()
+        {
+            var items = Field<RibbonControl>(login, "rbbMain").Items.Where(i => i.Name != null && (i is BarButtonItem || i is BarSubItem)).ToList();
+            Assert.Equal(items.Select(i => lang.GetFormValue("frmDxLogin", i.Name)), items.Select(i => i.Caption));
+            Assert.DoesNotContain("", items.Select(i => i.Caption));
+            Assert.Equal(new[] { "ZLogin", "COM" + ucom.gnu_SYS_Com1_Port }, new[] { "lblDBName", "lblPortNum" }.Select(s => Field<BarItem>(login, s).Caption));
         }
 
         [Fact]

@@ -49,7 +49,7 @@ namespace ZenreLio.Tests
             db.fuDatabaseOpen(true);
             Assert.True(db.fuCheckTables(true));
 
-            using (var login = new frmDxLogin(ucom, lang, null, db, null, null))
+            using (var login = new frmDxLogin(ucom, lang, ucom.fuLoadFromDeviceLibrary("BCA_XSP970_EN_3_1_00", lang), db, null, null))
             {
                 Call(login, "frmDxLogin_Shown", login, EventArgs.Empty);
                 Field<Control>(login, "txtIDNumber").Text = "100";

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.OleDb;
+using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
@@ -40,6 +41,8 @@ namespace ZenreLio
         // 활동 수준 0 ~ 4 (uUCOM.GetActionValue), 목표 체지방률 0(없음) ~ 98 (장비는 0 을 99 로 보낸다)
         private const int nActivityCount = 5;
         private const int nTargetPbfMax = 98;
+        // 회원 목록의 높이 (대화상자가 이만큼 커진다)
+        private const int nMemberListHeight = 180;
         // uUCOM.DEF_GRID_MEMBER 의 행마다 그 컬럼이 보여 주는 member_info 의 필드
         private string[] m_aryMemberGridField = new string[] { "id_num", "pname", "sungbyul", "age", "tel_num", "email", "address" };
 
@@ -64,6 +67,35 @@ namespace ZenreLio
             for (int i = 0; i <= nTargetPbfMax; i++) cmbTargetPbf.Properties.Items.Add(m_UCOM.CStr(i));
             cmbSearchCnt.Properties.Items.AddRange(new object[] { "10", "50", "100", "1000" });
             cmbSearchCnt.SelectedIndex = 1;
+
+            // The ribbon's items, its page and the title take their texts as the main window's do.
+            foreach (BarItem item in rbbMain.Items) if (item.Name != null && (item is BarButtonItem || item is BarSubItem)) item.Caption = m_LANG.GetFormValue(Name, item.Name);
+            ribbonPage1.Text = m_LANG.GetFormValue(Name, ribbonPage1.Name);
+            Text = m_LANG.GetFormValue(Name, Name);
+            fuSetStatusCaption(m_UCOM, lblDBName, lblPortNum, lblMachineName);
+            lblCertStatus.Caption = "[" + m_LANG.GetMsgValue("INI_XMe_XYou_STATE_BODYPASSFRM", m_DEVICE.IsMachineCertification ? "strPortCertifySuccess" : "strPortCertifyFailed") + "]";
+
+            // The member fields' panel reaches the status bar, holding its lowest field (weight)
+            // whole; the member list lies under it, the dialog growing by the list's height; the
+            // web login panel stays below the client area, where the designer put it.
+            pnlMember.Height = rbbStatus.Top - pnlMember.Top;
+            ClientSize = new Size(ClientSize.Width, ClientSize.Height + nMemberListHeight);
+            pnlGalbetroLogin.Top += nMemberListHeight;
+            dgvMember.SetBounds(0, pnlMember.Bottom, ClientSize.Width, rbbStatus.Top - pnlMember.Bottom);
+            // Nothing shows the wait panel. The height is typed in cm (txtMemberHeight) in unit mode
+            // 0, otherwise in feet and inches in its place.
+            proPanel.Visible = false;
+            pnlFtIn.Location = txtMemberHeight.Location;
+            pnlFtIn.Visible = m_UCOM.gnu_SYS_UnitMode != 0;
+            txtMemberHeight.Visible = !pnlFtIn.Visible;
+        }
+
+        /// <summary>The status bar's database, port and machine, in the dialog and the main window.</summary>
+        internal static void fuSetStatusCaption(uUCOM m_UCOM, BarItem lblDBName, BarItem lblPortNum, BarItem lblMachineName)
+        {
+            lblDBName.Caption = m_UCOM.gsu_DATABASE_DATABASE_NAME;
+            lblPortNum.Caption = "COM" + m_UCOM.gnu_SYS_Com1_Port;
+            lblMachineName.Caption = m_UCOM.gsu_SYS_Region;
         }
 
         /// <summary>The position of a wrestler mode value in m_aryWrestlerMode (0 for an unknown value).</summary>
@@ -330,6 +362,7 @@ namespace ZenreLio
         {
             m_DEVICE.dn_opt_com1_port = m_UCOM.gnu_SYS_Com1_Port;
             m_UCOM.gbu_EnvChange = true;
+            fuSetStatusCaption(m_UCOM, lblDBName, lblPortNum, lblMachineName);
             uDB_SQLER_MDB m_SQLER_MDB = new uDB_SQLER_MDB(m_UCOM, "Admin", m_UCOM.DESDecrypt("ENCRYPTED_DB_OPEN_PASSWORD_PLACEHOLDER", "DES_KEY_PLACEHOLDER"), m_UCOM.gsu_App_Path + "sysinfo.mdb");
             m_SQLER_MDB.SetSystemOption("member_device", "device_port_number", m_UCOM.gnu_SYS_Com1_Port);
             m_SQLER_MDB.SetSystemOption("member_device", "device_com1_baudrate", m_UCOM.gnu_SYS_Com1_Baudrate);

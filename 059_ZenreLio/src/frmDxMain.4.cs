@@ -201,6 +201,8 @@ namespace ZenreLio
                 lblHeight.Caption = string.Empty;
                 lblNeis.Caption = string.Empty;
 
+                frmDxLogin.fuSetStatusCaption(m_UCOM, lblDBName, lblPortNum, lblMachineName);
+
                 string sfontname = m_UCOM.g_sDefaultFontName;
                 // Chinese uses its own font; every other language uses the default font. Each item
                 // keeps its own size and only the font family changes.
