@@ -42,6 +42,17 @@ namespace DevExpress.XtraEditors
         public BorderStyles ButtonStyle { get; set; }
         public ImageLocation ImageLocation { get; set; }
         public bool AllowFocus { get => GetStyle(ControlStyles.Selectable); set => SetStyle(ControlStyles.Selectable, value); }
+        // Mono draws a button's text in the button less 4 px a side and leaves out a line taller
+        // than that (a 20 px button): the text is drawn here across the whole button instead, and
+        // left out where an image sits in the middle (DevExpress shows that image alone).
+        bool paint;
+        public override string Text { get => paint ? "" : base.Text; set => base.Text = value; }
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            paint = true; base.OnPaint(e); paint = false;
+            if (Image == null || ImageLocation != ImageLocation.MiddleCenter)
+                TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+        }
     }
 
     /// <summary>A button that stays down until clicked again.</summary>
@@ -217,7 +228,9 @@ namespace DevExpress.XtraEditors
             base.OnLayout(e);
             int n = Controls.Count; if (n == 0) return;
             int cols = Properties.Columns > 0 ? Properties.Columns : n, rows = (n + cols - 1) / cols;
-            for (int i = 0; i < n; i++) Controls[i].SetBounds(i % cols * Width / cols, i / cols * Height / rows, Width / cols, Height / rows);
+            // The last button of a row runs to the right edge, so a text that the free columns leave
+            // room for is not cut.
+            for (int i = 0; i < n; i++) Controls[i].SetBounds(i % cols * Width / cols, i / cols * Height / rows, i % cols == cols - 1 || i == n - 1 ? Width - i % cols * Width / cols : Width / cols, Height / rows);
         }
     }
 
