@@ -94,6 +94,24 @@ namespace ZenreLio.Tests
         }
     
         [Fact]
+        public void PortClosedAndOpenedAgainStillReceives()
+        {
+            var com = new uCOM { gs_LogFullFileName = Path.Combine(Path.GetTempPath(), "zenrelio-test.log") };
+            using (var device = new FakeDevicePort(46))
+            {
+                var serial = new uSERIAL(com, PortSettings(device.PortNo));
+                var frames = new List<byte[]>();
+                serial.DataReadyEvent += (data, count) => frames.Add(data);
+                Assert.True(serial.fuSerialOpen() && serial.fuSerialClose() && serial.fuSerialOpen());
+
+                device.Write(com.fuGetCheckSendData(new byte[] { 0x41 }, true));
+                WaitFor(() => frames.Count > 0);
+                Assert.Single(frames);
+                Assert.True(serial.fuSerialClose());
+            }
+        }
+
+        [Fact]
         public void BluetoothFrameEndsOneByteAfterItsClosingReturn()
         {
             var com = new uCOM { gs_LogFullFileName = Path.Combine(Path.GetTempPath(), "zenrelio-test.log") };

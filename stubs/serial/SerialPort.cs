@@ -26,9 +26,11 @@ public class SerialPort : System.IO.Ports.SerialPort
             new Thread(Watch) { IsBackground = true, Name = "SerialPort DataReceived" }.Start(new WeakReference(this));
     }
 
+    // Mono's Close() disposes the port as well, and a closed port may be opened again: only a port
+    // disposed while it is closed is done with.
     protected override void Dispose(bool disposing)
     {
-        disposed = true;
+        disposed = !IsOpen;
         base.Dispose(disposing);
     }
 
