@@ -8,6 +8,7 @@ using System.Threading;
 using System.Windows.Forms;
 using CPLU_SQLER;
 using CPLI_DEVICE;
+using DevExpress.XtraBars;
 using GALVATRO;
 using TALVITEC;
 using Xunit;
@@ -25,11 +26,11 @@ namespace ZenreLio.Tests
         readonly BlockingCollection<string> output = new BlockingCollection<string>();
         readonly string link;
 
-        public AnalyserStandIn(string sRegion, int nPortNo, string sValuesFile)
+        public AnalyserStandIn(string sRegion, int nPortNo, string sValuesFile, bool bBluetooth = false)
         {
             link = Path.Combine(Environment.CurrentDirectory, "COM" + nPortNo);
             string sExe = Path.Combine(Path.GetDirectoryName(typeof(uUCOM).Assembly.Location), "DeviceStandIn.exe");
-            process = Process.Start(new ProcessStartInfo("mono", "\"" + sExe + "\" " + sRegion + " \"" + link + "\" \"" + sValuesFile + "\"")
+            process = Process.Start(new ProcessStartInfo("mono", "\"" + sExe + "\" " + (bBluetooth ? "-bluetooth " : "") + sRegion + " \"" + link + "\" \"" + sValuesFile + "\"")
             { UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true });
             process.OutputDataReceived += (sender, e) => { if (e.Data != null) output.Add(e.Data); };
             process.BeginOutputReadLine();
@@ -128,6 +129,43 @@ namespace ZenreLio.Tests
                 Assert.Equal(21.5m, stored["pbf_rate"]);
                 Assert.Equal(sFrame, File.ReadAllText(Directory.GetFiles(Path.Combine(dir, "inter"), "*.txt").Single()).Trim());
             }
+        }
+
+        [Fact]
+        public void BluetoothScreenOfTheLoginMenuListsTheStandInAndConnectsToIt()
+        {
+            var ucom = new uUCOM { gs_LogFullFileName = Path.Combine(dir, "log.txt") };
+            ucom.fuSetGSAppPath(Path.GetDirectoryName(typeof(uUCOM).Assembly.Location) + "/");
+            var lang = ucom.fuLoadFromDBSetLangLibrary(enm_LANGuage.ENG);
+            iDEVICE device = ucom.fuLoadFromDeviceLibrary("BCA_XSP970_EN_3_1_00", lang);
+            Assert.True(ucom.fuGetDeviceDefaultVarient(device));
+            ListViewItem found = null;
+            Exception stop;
+            using (new AnalyserStandIn("BCA_XSP970_EN_3_1_00", 39, Path.Combine(dir, "none.values"), true))
+            using (var login = new frmDxLogin(ucom, lang, device, null, null, null))
+            using (var timer = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                // The user presses Search (after the tick, so that the timer ticks on through its waits), chooses the
+                // device it lists and presses Apply; what is still open after 30 s (a message, then the screen) is closed.
+                int nTicks = 0;
+                timer.Tick += (s, e) =>
+                {
+                    var bluetooth = Application.OpenForms.OfType<frmDxPortBluetooth>().FirstOrDefault();
+                    if (bluetooth == null) return;
+                    var list = MeasurementTests.Field<ListView>(bluetooth, "lvPortList");
+                    if (++nTicks == 1) bluetooth.BeginInvoke((Action)MeasurementTests.Field<Button>(bluetooth, "btnSearch").PerformClick);
+                    else if (found == null && list.Items.Count > 0) { (found = list.Items[0]).Selected = true; MeasurementTests.Field<Button>(bluetooth, "btnApply").PerformClick(); }
+                    else if (nTicks > 150) Application.OpenForms.Cast<Form>().Last(f => f.Modal).DialogResult = DialogResult.Cancel;
+                };
+                timer.Start();
+                stop = Record.Exception(() => typeof(frmDxLogin).GetMethod("mnuItem_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(login, new object[] { login, new ItemClickEventArgs(MeasurementTests.Field<BarItem>(login, "mnuBluetooth"), null) }));
+            }
+            // The CONNECT reply closed the screen with OK: the login dialog keeps the port, up to sysinfo.mdb's hidden password.
+            Assert.Contains("fuSavePortSetting", stop?.ToString() ?? "");
+            Assert.Equal("XSP970", found.SubItems[1].Text);
+            Assert.Equal(found.Text, ucom.gsu_SYS_Bluetooth_Name);
+            Assert.Equal(39, ucom.gnu_SYS_Com1_Port);
         }
     }
 }

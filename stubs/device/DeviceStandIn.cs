@@ -22,7 +22,14 @@
 // the one named on the command line. A values file holds one value a line, in the order of the
 // plug-in's fuGetMachineProtocol keys after the first (protocol_command, the machine name); the
 // values it lacks are sent empty.
-//   usage: mono DeviceStandIn.exe <region> <port link, e.g. COM1> [values file]
+// With -bluetooth it first answers as the Bluetooth serial adapter that frmDxPortBluetooth talks to,
+// with the played device as the one device in reach (an address of its own, the model as its name).
+// Commands end with CR; each reply line is CR LF <text> CR LF, as uBLUETOOTH frames it:
+//   AT: OK.  AT+BTINQ?: OK, "<address>,<model>,<type>", OK.  ATD<address>: CONNECT <address> (another
+//   address: ERROR), and from then on the device is played as above.  The escape +++ (no CR, while
+//   connected outside a frame): OK, and commands again.  ATH: OK.  Any other command: ERROR; bytes
+//   holding no "AT" get no reply.
+//   usage: mono DeviceStandIn.exe [-bluetooth] <region> <port link, e.g. COM1> [values file]
 using System;
 using System.IO;
 using System.Linq;
@@ -48,6 +55,7 @@ static class DeviceStandIn
 
     const byte STX = 0x02, ETX = 0x03, ACK = 0x06, NAK = 0x15;
     const int O_RDWR = 2, O_NOCTTY = 0x100;
+    const string sBluetoothAddress = "0019A5000970";
 
     static uUCOM m_UCOM;
     static iDEVICE m_DEVICE;
@@ -55,12 +63,17 @@ static class DeviceStandIn
     static volatile string[] asMeasurement;
     static volatile bool bMeasuringShown;
     static char cIdle, cMeasuring, cComplete;
+    static bool bBluetooth, bConnected;
+    static string sCommand = "";
+    static int nEscape;
 
     static int Main(string[] args)
     {
+        bBluetooth = args.Length > 0 && args[0] == "-bluetooth";
+        if (bBluetooth) args = args.Skip(1).ToArray();
         if (args.Length < 2)
         {
-            Console.Error.WriteLine("usage: mono DeviceStandIn.exe <region, e.g. BCA_BC360_EN_1_0_00> <port link, e.g. COM1> [values file]");
+            Console.Error.WriteLine("usage: mono DeviceStandIn.exe [-bluetooth] <region, e.g. BCA_BC360_EN_1_0_00> <port link, e.g. COM1> [values file]");
             return 2;
         }
         m_UCOM = new uUCOM
@@ -95,7 +108,8 @@ static class DeviceStandIn
         tcsetattr(nLine, 0, termios);
         File.Delete(args[1]);
         symlink(sDevice, args[1]);
-        Console.WriteLine(m_DEVICE.ds_opt_region + " on " + sDevice + ", linked as " + args[1]);
+        Console.WriteLine(m_DEVICE.ds_opt_region + " on " + sDevice + ", linked as " + args[1]
+            + (bBluetooth ? ", behind a Bluetooth adapter (device address " + sBluetoothAddress + ")" : ""));
 
         string sValuesFile = args.Length > 2 ? args[2] : null;
         new Thread(() => ReadCommands(sValuesFile)) { IsBackground = true }.Start();
@@ -144,6 +158,8 @@ static class DeviceStandIn
             for (int i = 0; i < nRead; i++)
             {
                 byte b = abyteBuffer[i];
+                if (bBluetooth && Adapter(b, bInFrame))
+                    continue;
                 if (nRawLeft > 0)
                 {
                     lstFrame.Add(b);
@@ -173,6 +189,49 @@ static class DeviceStandIn
                 }
             }
         }
+    }
+
+    /// <summary>
+    /// The Bluetooth adapter's part: until the device is connected every byte is the adapter's (true);
+    /// while it is, only the escape outside a frame is.
+    /// </summary>
+    static bool Adapter(byte b, bool bInFrame)
+    {
+        if (bConnected)
+        {
+            nEscape = b == '+' && !bInFrame ? nEscape + 1 : 0;
+            if (nEscape < 3) return false;
+            bConnected = false;
+            AdapterReply("+++", "OK");
+            return true;
+        }
+        if (b != '\r')
+        {
+            if (b != '\n') sCommand += (char)b;
+            if (sCommand.EndsWith("+++")) { sCommand = ""; AdapterReply("+++", "OK"); }
+            return true;
+        }
+        string sLine = sCommand.IndexOf("AT") < 0 ? null : sCommand.Substring(sCommand.IndexOf("AT"));
+        sCommand = "";
+        if (sLine == "AT" || sLine == "ATH")
+            AdapterReply(sLine, "OK");
+        else if (sLine == "AT+BTINQ?")
+            AdapterReply(sLine, "OK", sBluetoothAddress + "," + m_DEVICE.ds_opt_region.Split('_')[1] + ",1F00", "OK");
+        else if (sLine == "ATD" + sBluetoothAddress)
+        {
+            AdapterReply(sLine, "CONNECT " + sBluetoothAddress);
+            bConnected = true;
+        }
+        else if (sLine != null)
+            AdapterReply(sLine, "ERROR");
+        return true;
+    }
+
+    static void AdapterReply(string sReceived, params string[] asLines)
+    {
+        byte[] abyteReply = m_UCOM.fuCharArrToByteArr(string.Concat(asLines.Select(s => "\r\n" + s + "\r\n")).ToCharArray());
+        write(nMaster, abyteReply, (IntPtr)abyteReply.Length);
+        Console.WriteLine("adapter received " + sReceived + ", answered " + string.Join(" / ", asLines));
     }
 
     /// <summary>
