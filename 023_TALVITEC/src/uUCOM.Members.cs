@@ -79,7 +79,7 @@ namespace TALVITEC
         public const string CSU_SENDMEMBER_HEX_FILE = "SENDMEMBER.HEX";
         public const string CSU_LOGO_BMP24_FILE = "LOGO24.BMP";
         public const string CSU_LOGO_BMP1_FILE = "LOGO1.BMP";
-        public const string CSU_REAL_PRINT_WMF_FILE = "REAL_PRINT.wmf";
+        public const string CSU_REAL_PRINT_WMF_FILE = "print.wmf";
         public const string CSU_BCA_CSV_FILE = "BCA_{(000)}.csv";
 
         // machine_name headers sent by the devices (XC350 and BC310 families by body, upper and lower model).
