@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Drawing;
+using System.Drawing.Printing;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -160,6 +161,34 @@ namespace ZenreLio.Tests
                 typeof(frmDxPreview).GetMethod("btnPage_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(preview, new object[] { Field<Control>(preview, "btnPage1"), EventArgs.Empty });
                 Assert.Same(page1, Field<PictureBox>(preview, "picMain").Image);
             }
+        }
+
+        [Fact]
+        public void PrintedPageOneIsRecordedInPrintWmfAndTheProgramKeepsRunning()
+        {
+            frmDxMeasureResult.fuLoadMeasure(ucom, db, device, 1);
+            Assert.Equal("70.5", ucom.GetInterData("weight"));
+            using (var preview = new frmDxPreview(ucom, lang, device, 0, null, null))
+            using (var pd = new PrintDocument { DocumentName = "PRINT" })
+            {
+                // Page 1 sent to the PDF queue as the Print button sends it, through the sheet's own page handler.
+                pd.PrinterSettings.PrinterName = "PDF";
+                typeof(frmDxPreview).GetField("pd", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(preview, pd);
+                pd.PrintPage += (PrintPageEventHandler)Delegate.CreateDelegate(typeof(PrintPageEventHandler), preview, "pd_PrintPage");
+                pd.Print();
+            }
+            Assert.DoesNotContain("pd_PrintPage", File.Exists(ucom.gs_LogFullFileName) ? File.ReadAllText(ucom.gs_LogFullFileName) : "");
+
+            // The device recorded its page into print.wmf: the weight, right-aligned at (129.6, 15.4) mm, is on it.
+            using (var page = new Bitmap(sBin + "print.wmf"))
+            {
+                Assert.Equal(new Size(794, 1123), page.Size);
+                Assert.Contains(Enumerable.Range(400, 90).SelectMany(x => Enumerable.Range(45, 25).Select(y => page.GetPixel(x, y))), c => c.A > 128 && c.R < 100);
+            }
+            File.Delete(sBin + "print.wmf");
+            // The held device context was released, so no graphics fails in its finalizer.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
         }
 
         [Fact]
