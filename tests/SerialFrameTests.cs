@@ -63,7 +63,7 @@ namespace ZenreLio.Tests
         }
 
         [Fact]
-        public void FrameWithGoodChecksumReachesListenersAndBadOneIsDropped()
+        public void FrameWithGoodChecksumReachesListenersAndBadOneIsDroppedAlsoAfterThePortIsOpenedAgain()
         {
             var com = new uCOM { gs_LogFullFileName = Path.Combine(Path.GetTempPath(), "zenrelio-test.log") };
             using (var device = new FakeDevicePort(41))
@@ -90,23 +90,13 @@ namespace ZenreLio.Tests
 
                 Assert.True(serial.fuSerialClose());
                 Assert.Equal(enm_Serial_Status.SERIAL_DISCONNECT, com.gn_SerialStatus);
-            }
-        }
-    
-        [Fact]
-        public void PortClosedAndOpenedAgainStillReceives()
-        {
-            var com = new uCOM { gs_LogFullFileName = Path.Combine(Path.GetTempPath(), "zenrelio-test.log") };
-            using (var device = new FakeDevicePort(46))
-            {
-                var serial = new uSERIAL(com, PortSettings(device.PortNo));
-                var frames = new List<byte[]>();
-                serial.DataReadyEvent += (data, count) => frames.Add(data);
-                Assert.True(serial.fuSerialOpen() && serial.fuSerialClose() && serial.fuSerialOpen());
 
-                device.Write(com.fuGetCheckSendData(new byte[] { 0x41 }, true));
-                WaitFor(() => frames.Count > 0);
-                Assert.Single(frames);
+                // The port closed and opened again (as the port scan does) still receives.
+                Assert.True(serial.fuSerialOpen());
+                frame[4]--;
+                device.Write(frame);
+                WaitFor(() => frames.Count > 1);
+                Assert.Equal(2, frames.Count);
                 Assert.True(serial.fuSerialClose());
             }
         }
