@@ -55,18 +55,18 @@ namespace ZenreLio.Tests
             Directory.Delete(dir, true);
         }
 
-        static object Call(object form, string name, params object[] args)
+        internal static object Call(object form, string name, params object[] args)
         {
             try { return form.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args); }
             catch (TargetInvocationException ex) { ExceptionDispatchInfo.Capture(ex.InnerException).Throw(); throw; }
         }
 
-        static T Field<T>(object form, string name)
+        internal static T Field<T>(object form, string name)
         {
             return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
         }
 
-        static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(All(k)));
+        internal static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(All(k)));
 
         /// <summary>
         /// Runs an action while the program's modal dialogs are answered as a user would: a message

@@ -1,10 +1,7 @@
 using System;
-using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using CPLI_DEVICE;
 using DevExpress.XtraBars;
@@ -15,6 +12,7 @@ using TALVITEC;
 using Xunit;
 using ZENNENIX;
 using ZenreLio.LOGOMAKER;
+using static ZenreLio.Tests.LoginDialogTests;
 
 namespace ZenreLio.Tests
 {
@@ -43,19 +41,6 @@ namespace ZenreLio.Tests
         }
 
         public void Dispose() { Directory.Delete(dir, true); }
-
-        static object Call(object form, string name, params object[] args)
-        {
-            try { return form.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args); }
-            catch (TargetInvocationException ex) { ExceptionDispatchInfo.Capture(ex.InnerException).Throw(); throw; }
-        }
-
-        static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-        }
-
-        static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(All(k)));
 
         /// <summary>The user drags the mouse on a control (the canvas, a picture) from one point to another.</summary>
         static void Drag(object target, string sControl, Point ptFrom, Point ptTo)

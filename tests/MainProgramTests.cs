@@ -1,11 +1,11 @@
 using System;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using CPLU_SQLER;
 using TALVITEC;
 using Xunit;
 using ZENNENIX;
+using static ZenreLio.Tests.LoginDialogTests;
 
 namespace ZenreLio.Tests
 {
@@ -25,16 +25,6 @@ namespace ZenreLio.Tests
         }
 
         public void Dispose() { Directory.Delete(dir, true); }
-
-        static object Call(object form, string name, params object[] args)
-        {
-            return form.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
-        }
-
-        static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-        }
 
         [Fact]
         public void MemberRegisteredInTheLoginDialogLogsIn()
