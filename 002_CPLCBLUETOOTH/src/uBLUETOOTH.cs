@@ -69,6 +69,13 @@ namespace CPLC_BLUETOOTH
         {
             if (Disposed) return;
             else Disposed = true;
+
+            if (bManage && tmLoop != null)
+            {
+                tmLoop.Stop();
+                tmLoop.Dispose();
+            }
+            this.fuSerialClose();
         }
 
         /// <summary>
