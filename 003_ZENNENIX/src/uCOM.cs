@@ -1288,9 +1288,9 @@ namespace ZENNENIX
             gs_DATE_LAST_DATE = gs_DATE_LAST_DATE.Replace("-", gs_DateSection);
 
 
-            gs_DATETIME_DATE_FORMAT_ONLY = gs_DATETIME_DATE_FORMAT.Replace("-", string.Empty);
+            gs_DATETIME_DATE_FORMAT_ONLY = gs_DATETIME_DATE_FORMAT.Replace(gs_DateSection, string.Empty);
             gs_DATETIME_TIME_FORMAT_ONLY = gs_DATETIME_TIME_FORMAT.Replace(":", string.Empty);
-            gs_DATETIME_TIME_FORMAT_ONLY = gs_DATETIME_TIME_FORMAT.Replace(".", string.Empty);
+            gs_DATETIME_TIME_FORMAT_ONLY = gs_DATETIME_TIME_FORMAT_ONLY.Replace(".", string.Empty);
 
             //----------------------------------
 
@@ -1335,7 +1335,7 @@ namespace ZENNENIX
 
             gs_DATETIME_DATE_FORMAT_ONLY = gs_DATETIME_DATE_FORMAT.Replace("-", string.Empty);
             gs_DATETIME_TIME_FORMAT_ONLY = gs_DATETIME_TIME_FORMAT.Replace(":", string.Empty);
-            gs_DATETIME_TIME_FORMAT_ONLY = gs_DATETIME_TIME_FORMAT.Replace(".", string.Empty);
+            gs_DATETIME_TIME_FORMAT_ONLY = gs_DATETIME_TIME_FORMAT_ONLY.Replace(".", string.Empty);
 
             //----------------------------------
 
@@ -1365,6 +1365,8 @@ namespace ZENNENIX
                 process.EnableRaisingEvents = false;
                 process.StartInfo = info;
                 process.Start();
+                process.BeginOutputReadLine();
+                process.BeginErrorReadLine();
                 process.StandardInput.Write(sArgs + Environment.NewLine);
                 process.StandardInput.Close();
                 process.WaitForExit();
@@ -1972,11 +1974,13 @@ namespace ZENNENIX
             try
             {
                 reg = reg.OpenSubKey(sRegPath, true);
-                reg.DeleteValue(sRegKey, false);
+                if (reg != null)
+                    reg.DeleteValue(sRegKey, false);
             }
             finally
             {
-                reg.Close();
+                if (reg != null)
+                    reg.Close();
             }
         }
 
