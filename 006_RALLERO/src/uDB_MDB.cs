@@ -147,8 +147,8 @@ namespace RALLERO
             bool bRet = false;
             try
             {
-                // strConn already starts with "Provider=...;Data Source=", and it is then appended
-                // after a second "Provider=...;Data Source=" prefix passed to Create.
+                // strConn already starts with "Provider=...;Data Source=", and it is passed to
+                // Create as it is.
                 String strConn = sDBConnString.Replace("{(FILENAME)}", sFileName);
                 strConn = strConn.Replace("{(PASSWORD)}", sPWD);
 
@@ -166,7 +166,7 @@ namespace RALLERO
                         System.Reflection.BindingFlags.InvokeMethod,
                         null,
                         objInstance,
-                        new object[] { "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + strConn + ";" });
+                        new object[] { strConn });
 
                     // The result is set to true only after Create returns. Any exception,
                     // including one from Create, is swallowed by the empty catch and leaves the
