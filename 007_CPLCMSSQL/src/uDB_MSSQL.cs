@@ -1003,6 +1003,7 @@ namespace CPLC_MSSQL
             // 2) 윈도우 인증 로그인ID 접속 거부 및 비활성화
             sQuery = "SELECT name FROM [master].[sys].[syslogins] WHERE (isntname = 1) AND NOT (name LIKE 'NT %')";
             DataTable DT_LoginAccount = this.fuSelectQuery(sQuery);
+            if (DT_LoginAccount == null) { return; }
 
             for (int i = 0; i < DT_LoginAccount.Rows.Count; i++)
             {
