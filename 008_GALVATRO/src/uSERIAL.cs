@@ -117,6 +117,13 @@ namespace GALVATRO
             if (this.Disposed)
                 return;
 
+            this.fuSerialClose();
+            if (this.tmLoop != null)
+                this.tmLoop.Dispose();
+            if (this.tmBPMResetState != null)
+                this.tmBPMResetState.Dispose();
+            if (this.m_SERIALPort != null)
+                this.m_SERIALPort.Dispose();
             this.Disposed = true;
         }
         #endregion Dispose
@@ -284,6 +291,7 @@ namespace GALVATRO
             }
             catch (System.Exception ex)
             {
+                m_IsBigDataSend = false;
                 m_COM.gn_SerialStatus = enm_Serial_Status.SEND_EXCEPTION;
                 // Listeners get an empty array with progress 0 so they can react to
                 // SEND_EXCEPTION.
