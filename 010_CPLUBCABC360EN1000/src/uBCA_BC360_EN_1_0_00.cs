@@ -379,10 +379,10 @@ namespace CPLU_BCA_BC360_EN_1_0_00
 	/// 첫번째 COM 포트 설정
 	/// 장비에 할당된 COM 포트 번호
 	/// </summary>
-	private int _dn_opt_com1_port;
+	private int _dn_opt_com1_port = 1;
 	public int dn_opt_com1_port
 	{
-		get { return 1; }
+		get { return _dn_opt_com1_port; }
 		set { _dn_opt_com1_port = value; }
 	}
 
@@ -432,10 +432,10 @@ namespace CPLU_BCA_BC360_EN_1_0_00
 	/// 두번째 COM 포트 설정
 	/// 장비에 할당된 COM 포트 번호
 	/// </summary>
-	private int _dn_opt_com2_port;
+	private int _dn_opt_com2_port = 1;
 	public int dn_opt_com2_port
 	{
-		get { return 1; }
+		get { return _dn_opt_com2_port; }
 		set { _dn_opt_com2_port = value; }
 	}
 
