@@ -146,9 +146,9 @@ namespace CPLU_BCA_XC357S_EN_2_3_00
         		
 		public int dn_opt_com1_port 
 		{ 
-			// The getter always returns port 1; a value passed to the setter is stored in the
-			// backing field but does not change what this property returns.
-			get { return 1; }
+			// The getter returns the backing field, which stays at port 1 until the setter
+			// assigns another port.
+			get { return _dn_opt_com1_port; }
 			set { _dn_opt_com1_port = value; }
 		}
 
@@ -166,9 +166,9 @@ namespace CPLU_BCA_XC357S_EN_2_3_00
 
 		public int dn_opt_com2_port
 		{
-			// The getter always returns port 1; a value passed to the setter is stored in the
-			// backing field but does not change what this property returns.
-			get { return 1; }
+			// The getter returns the backing field, which stays at port 1 until the setter
+			// assigns another port.
+			get { return _dn_opt_com2_port; }
 			set { _dn_opt_com2_port = value; }
 		}
 
@@ -242,8 +242,8 @@ namespace CPLU_BCA_XC357S_EN_2_3_00
 		/// </summary>
 		public bool IsMachineCertification { get { return _IsMachineCertification; }}
 
-		private int _dn_opt_com1_port;
-		private int _dn_opt_com2_port;
+		private int _dn_opt_com1_port = 1;
+		private int _dn_opt_com2_port = 1;
 		private bool _IsMachineCertification;
 
 		/// <summary>
