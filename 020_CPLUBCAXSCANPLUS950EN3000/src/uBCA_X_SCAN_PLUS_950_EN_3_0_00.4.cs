@@ -725,6 +725,13 @@ namespace CPLU_BCA_X_SCAN_PLUS_950_EN_3_0_00
                     byte[] tmpSendData = m_UCOM.fuCharArrToByteArr(tmpSendDataString.ToCharArray());
                     rtnVal = (byte[])m_UCOM.fuGetCheckSendData(tmpSendData, true);
                 }
+                else
+                {
+                    tmpSendDataString = "C0";
+
+                    byte[] tmpSendData = m_UCOM.fuCharArrToByteArr(tmpSendDataString.ToCharArray());
+                    rtnVal = (byte[])m_UCOM.fuGetCheckSendData(tmpSendData, true);
+                }
             }
             catch (Exception ex)
             {
