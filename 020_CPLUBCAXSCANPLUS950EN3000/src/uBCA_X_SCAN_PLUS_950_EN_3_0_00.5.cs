@@ -270,7 +270,7 @@ namespace CPLU_BCA_X_SCAN_PLUS_950_EN_3_0_00
                     bit_low = 1f;
                     bit_lowTmp = 5f;
                     bit_top = 19.8f;
-                    bitTmp = 75.6f;
+                    bitTmp = 60.5f;
                 }
 
                 prediction3 = m_LANG.GetMsgValue("INI_JPN_RESULT_PAGE", "strPredictionFirst").Replace("|", "\r\n");
