@@ -84,7 +84,7 @@ namespace CPLU_BCA_X_SCAN_PLUS_950_EN_3_0_00
             s_rt[i++] = "inter_left_hand_muscle_sec_percent";
             s_rt[i++] = "right_hand_muscle";
             s_rt[i++] = "inter_right_hand_muscle_fir_percent";
-            s_rt[i++] = "part_left_hand_slm_percent";
+            s_rt[i++] = "part_right_hand_slm_percent";
             s_rt[i++] = "inter_right_hand_muscle_sec_percent";
             s_rt[i++] = "left_foot_muscle";
             s_rt[i++] = "inter_left_foot_muscle_fir_percent";
