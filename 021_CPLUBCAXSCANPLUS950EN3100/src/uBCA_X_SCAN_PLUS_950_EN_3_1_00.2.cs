@@ -104,7 +104,7 @@ namespace CPLU_BCA_X_SCAN_PLUS_950_EN_3_1_00
 
             _arrData[_a++] = "right_hand_muscle";//우측손 근육량       
             _arrData[_a++] = "inter_right_hand_muscle_fir_percent";//우측손 근육 원그래프
-            _arrData[_a++] = "part_left_hand_slm_percent";//우측손 근육 퍼센트
+            _arrData[_a++] = "part_right_hand_slm_percent";//우측손 근육 퍼센트
             _arrData[_a++] = "inter_right_hand_muscle_sec_percent";//우측손 근육 가로그래프       
 
             _arrData[_a++] = "left_foot_muscle";//좌측다리 근육량       
