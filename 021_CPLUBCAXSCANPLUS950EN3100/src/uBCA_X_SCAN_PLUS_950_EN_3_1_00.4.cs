@@ -737,6 +737,12 @@ namespace CPLU_BCA_X_SCAN_PLUS_950_EN_3_1_00
                     arSndData = m_UCOM.fuCharArrToByteArr(strData.ToCharArray());
                     arRet = m_UCOM.fuGetCheckSendData(arSndData, true);
                 }
+                else
+                {
+                    strData = "C0";
+                    arSndData = m_UCOM.fuCharArrToByteArr(strData.ToCharArray());
+                    arRet = m_UCOM.fuGetCheckSendData(arSndData, true);
+                }
             }
             catch (Exception ex)
             {
