@@ -335,7 +335,7 @@ namespace CPLU_BCA_X_SCAN_PLUS_950_EN_3_1_00
                     sngGraphMargin = 1.0F;
                     sngBottomPoint = 5;
                     sngLowPoint = 19.8F;
-                    sngTopPoint = 75.6F;
+                    sngTopPoint = 60.5F;
                 }
 
                 strPrintResultDown = m_LANG.GetMsgValue("INI_JPN_RESULT_PAGE", "strPredictionFirst").Replace("|", Environment.NewLine);
