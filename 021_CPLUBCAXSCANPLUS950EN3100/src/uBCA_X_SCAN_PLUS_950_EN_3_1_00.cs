@@ -118,11 +118,11 @@ namespace CPLU_BCA_X_SCAN_PLUS_950_EN_3_1_00
         public int dn_opt_CALCPART_JUDGE { get { return 0; } }
 
         // COMM Port
-        private int _dn_opt_com1_port;
+        private int _dn_opt_com1_port = 1;
         /// <summary>
-        /// Port 1 reports port number 1 from its getter.
+        /// Port 1 reports its stored port number from its getter, which starts at 1.
         /// </summary>
-        public int dn_opt_com1_port { get { return 1; } set { this._dn_opt_com1_port = value; } }
+        public int dn_opt_com1_port { get { return this._dn_opt_com1_port; } set { this._dn_opt_com1_port = value; } }
         /// <summary>
         /// Port 1 is framed 8N1: one start bit, eight data bits, no parity and one stop bit make
         /// ten bits per character. At 38400 baud that is at most 3840 characters a second. Baud
@@ -134,11 +134,11 @@ namespace CPLU_BCA_X_SCAN_PLUS_950_EN_3_1_00
         public System.IO.Ports.Parity de_opt_com1_parity { get { return System.IO.Ports.Parity.None; } }
         public System.IO.Ports.StopBits de_opt_com1_stopbit { get { return System.IO.Ports.StopBits.One; } }
 
-        private int _dn_opt_com2_port;
+        private int _dn_opt_com2_port = 1;
         /// <summary>
-        /// Port 2 also reports port number 1 from its getter.
+        /// Port 2 also reports its stored port number from its getter, which starts at 1.
         /// </summary>
-        public int dn_opt_com2_port { get { return 1; } set { this._dn_opt_com2_port = value; } }
+        public int dn_opt_com2_port { get { return this._dn_opt_com2_port; } set { this._dn_opt_com2_port = value; } }
         /// <summary>
         /// Port 2 runs at a lower rate and is framed 8E2: one start bit, eight data bits, an even
         /// parity bit and two stop bits make twelve bits per character. At 1200 baud that gives at
