@@ -226,8 +226,8 @@ namespace CPLU_BCA_XSP970_EN_3_1_00
         /// <summary>
         /// 설비결과가 들어오는 COM포트 번호
         /// </summary>
-        public int dn_opt_com1_port { get { return 1; } set { _dn_opt_com1_port = value; } }
-        int _dn_opt_com1_port;
+        public int dn_opt_com1_port { get { return _dn_opt_com1_port; } set { _dn_opt_com1_port = value; } }
+        int _dn_opt_com1_port = 1;
         #endregion com1포트 번호 (dn_opt_com1_port)
 
         #region com1포트 baudrate (dn_opt_com1_baudrate)
@@ -255,8 +255,8 @@ namespace CPLU_BCA_XSP970_EN_3_1_00
         /// <summary>
         /// 설비명령을보내는 COM포트
         /// </summary>
-        public int dn_opt_com2_port { get { return 1; } set { _dn_opt_com2_port = value; } }
-        int _dn_opt_com2_port;
+        public int dn_opt_com2_port { get { return _dn_opt_com2_port; } set { _dn_opt_com2_port = value; } }
+        int _dn_opt_com2_port = 1;
         #endregion com2포트 번호 (dn_opt_com2_port)
 
         #region com2포트 baudrate (dn_opt_com2_baudrate)
