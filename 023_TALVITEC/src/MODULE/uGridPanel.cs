@@ -364,6 +364,8 @@ namespace TALVITEC.MODULE
         private void pnl_DragLeave(object sender, EventArgs e)
         {
             m_UCOM.fuSaveLog("pnl_DragLeave", "Drag Leave", m_UCOM.gs_SYS_DebugLog_General);
+            fuSetHideShadowForm();
+            fuUnSetClipCursor();
         }
 
         private void pnl_DragOver(object sender, DragEventArgs e)
