@@ -219,10 +219,9 @@ namespace TALVITEC {
                     intFinishTrainingTime = 0;
                     break;
                 case 4:
-                    // This case uses a fixed 330 rather than the budget of 264 set above. At
-                    // weight 60: 168.3 / 7.56 = 22.3 gives 22.
-                    intStrengthTrainingTime = base.CInt((0.51F * 330F) / (0.126F * sngTempWeight), enm_RoundType.Round);
-                    intAerobicsTrainingTime = base.CInt((0.34F * 330F) / (0.101F * sngTempWeight), enm_RoundType.Round);
+                    // At weight 60 with a budget of 264: strength 134.64 / 7.56 = 17.8 gives 18.
+                    intStrengthTrainingTime = base.CInt((0.51F * sngTempCalory) / (0.126F * sngTempWeight), enm_RoundType.Round);
+                    intAerobicsTrainingTime = base.CInt((0.34F * sngTempCalory) / (0.101F * sngTempWeight), enm_RoundType.Round);
                     break;
                 case 5:
                     intWarmingUpTime = 0;
