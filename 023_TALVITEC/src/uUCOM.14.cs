@@ -148,9 +148,9 @@ namespace TALVITEC
             sQRCode += string.Format("{0:0000}", CSng(GetInterData("muscle_top_limit")) * 10);       // 4
             sQRCode += string.Format("{0:0000}", CSng(GetInterData("muscle_max_limit")) * 10);       // 4
 
-            // Appended exactly as returned, with no substitution. Its length alone decides how
-            // many characters it takes.
-            sQRCode += (GetInterData("muscle_control_value"));                                 // 5
+            // Like the other control values, spaces are turned into '*'. Its length alone decides
+            // how many characters it takes.
+            sQRCode += (GetInterData("muscle_control_value").Replace(" ", "*"));               // 5
 
             sQRCode += string.Format("{0:0000}", CSng(GetInterData("left_hand_muscle")) * 100);      // 4
             sQRCode += string.Format("{0:0000}", CSng(GetInterData("right_hand_muscle")) * 100);     // 4
@@ -525,7 +525,7 @@ namespace TALVITEC
             // an empty value, becomes nine zeros so the field keeps its 9-character width.
             if (GetInterData("bca_main_set").Trim().Length == 9)        //9
             {
-                sQRCode += GetInterData("bca_main_set");
+                sQRCode += GetInterData("bca_main_set").Trim();
             }
             else
             {
