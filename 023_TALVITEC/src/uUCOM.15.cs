@@ -155,9 +155,9 @@ namespace TALVITEC {
             sTmp += string.Format("{0:0000}", CSng(this.GetInterData("muscle_top_limit")) * 10);
             sTmp += string.Format("{0:0000}", CSng(this.GetInterData("muscle_max_limit")) * 10);
 
-            // Unlike the other control values, spaces are not replaced with "*" here, so a space
-            // in muscle_control_value goes into the URL as it is.
-            sTmp += GetInterData("muscle_control_value");
+            // Like the other control values, spaces are replaced with "*" here, so no blank in
+            // muscle_control_value goes into the URL.
+            sTmp += GetInterData("muscle_control_value").Replace(" ", "*");
 
             sTmp += string.Format("{0:0000}", CSng(this.GetInterData("left_hand_muscle")) * 100);
 
@@ -653,11 +653,10 @@ namespace TALVITEC {
             sTmp += string.Format("{0:000}", CSng(this.GetInterData("bujong_judge_opt_low")) * 1000);
             sTmp += string.Format("{0:000}", CSng(this.GetInterData("bujong_judge_opt_top")) * 1000);
             // bca_main_set is accepted only when its trimmed length is exactly 9. Otherwise nine
-            // zeros are written, which keeps the field 9 characters wide. The untrimmed value is
-            // what gets appended, so surrounding spaces would pass the check and still widen the
-            // field.
+            // zeros are written, which keeps the field 9 characters wide. The trimmed value is
+            // what gets appended, so surrounding spaces do not widen the field.
             if (GetInterData("bca_main_set").Trim().Length == 9)
-                sTmp += GetInterData("bca_main_set");
+                sTmp += GetInterData("bca_main_set").Trim();
             else
                 sTmp += "000000000";
             sTmp += string.Format("{0:0}", CSng(this.GetInterData("dex_mode")));
