@@ -138,8 +138,9 @@ namespace TALVITEC
             strHttpQRCode += string.Format("{0:0000}", CSng(GetInterData("muscle_standard")) * 10);
             strHttpQRCode += string.Format("{0:0000}", CSng(GetInterData("muscle_top_limit")) * 10);
             strHttpQRCode += string.Format("{0:0000}", CSng(GetInterData("muscle_max_limit")) * 10);
-            // The muscle control value is appended as received, with no replacement of spaces.
-            strHttpQRCode += GetInterData("muscle_control_value");
+            // As with the other control values, spaces become '*' here, and the character count
+            // stays the same.
+            strHttpQRCode += GetInterData("muscle_control_value").Replace(" ", "*");
 
             strHttpQRCode += string.Format("{0:0000}", CSng(GetInterData("left_hand_muscle")) * 100);
             strHttpQRCode += string.Format("{0:0000}", CSng(GetInterData("right_hand_muscle")) * 100);
@@ -555,7 +556,7 @@ namespace TALVITEC
             // length, including empty, falls back to nine zeros, so this field always contributes
             // a fixed nine-character slot when the check fails.
             if (GetInterData("bca_main_set").Trim().Length == 9)
-                strHttpQRCode += GetInterData("bca_main_set");
+                strHttpQRCode += GetInterData("bca_main_set").Trim();
             else
                 strHttpQRCode += "000000000";
 
