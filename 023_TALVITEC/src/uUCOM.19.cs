@@ -130,9 +130,9 @@ namespace TALVITEC
             strData += string.Format("{0:0000}", CSng(GetInterData("muscle_standard")) * 10);//筋肉量　４
             strData += string.Format("{0:0000}", CSng(GetInterData("muscle_top_limit")) * 10);//筋肉量　４
             strData += string.Format("{0:0000}", CSng(GetInterData("muscle_max_limit")) * 10);//筋肉量　４
-            // The value is copied as stored, with no space replacement. Its stored length sets the
+            // The value is copied as text with spaces turned into '*'. Its stored length sets the
             // field width.
-            strData += GetInterData("muscle_control_value");
+            strData += GetInterData("muscle_control_value").Replace(" ", "*");
             strData += string.Format("{0:0000}", CSng(GetInterData("left_hand_muscle")) * 100);//左腕筋肉率  4
             strData += string.Format("{0:0000}", CSng(GetInterData("right_hand_muscle")) * 100);//右腕筋肉率  4
             strData += string.Format("{0:0000}", CSng(GetInterData("left_foot_muscle")) * 100);
@@ -473,10 +473,10 @@ namespace TALVITEC
                 strData += GetInterData("target_to_control");	//目指す体重コントロール値 4
             }
             // Only a value whose trimmed length is exactly 9 is used. Anything else, including an
-            // empty value, becomes nine zeros. The untrimmed value is what gets appended.
+            // empty value, becomes nine zeros. The trimmed value is what gets appended.
             if (GetInterData("bca_main_set").Trim().Length == 9)
             {
-                strData += GetInterData("bca_main_set");	//スポーツ関係の色々（メインセット版） 9
+                strData += GetInterData("bca_main_set").Trim();	//スポーツ関係の色々（メインセット版） 9
             }
             else
             {
