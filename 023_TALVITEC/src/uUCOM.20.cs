@@ -356,10 +356,10 @@ namespace TALVITEC {
             sResultCode = sResultCode + string.Format("{0:000}", CSng(GetInterData("dias_se")));
             //129-1. MAIN SET
             if (GetInterData("bca_main_set").Trim().Length == 9) {
-                // Only a value that is exactly 9 characters after trimming is used, but the
-                // untrimmed value is appended. Any other length becomes nine zeros, which keeps
+                // Only a value that is exactly 9 characters after trimming is used, and the
+                // trimmed value is appended. Any other length becomes nine zeros, which keeps
                 // this slot at a fixed width.
-                sResultCode = sResultCode + GetInterData("bca_main_set");
+                sResultCode = sResultCode + GetInterData("bca_main_set").Trim();
             } else {
                 sResultCode = sResultCode + "000000000";
             }
@@ -649,14 +649,14 @@ namespace TALVITEC {
                     }
                     TempNewWidth = sngWidth;
                     // The word that overflows is not consumed here: i stays the same, so that word
-                    // starts the next line. A single word wider than the limit (i == 0) is put on
+                    // starts the next line. A single word wider than the limit (i == nFrom) is put on
                     // its own line so the loop still moves forward. Because nCount is the absolute
                     // index i, with nFrom > 0 the line holds words nFrom..i-1.
                     if (sngWidth > sngMaxWidth) {
-                        if (i > 0) {
+                        if (i > nFrom) {
                             nCount = i;
                         } else {
-                            nCount = 1;
+                            nCount = i + 1;
                         }
                         sTempData = string.Empty;
                         for (int j = nFrom; j < nCount; j++) {
@@ -670,8 +670,10 @@ namespace TALVITEC {
                         SplitData.Add(Split);
                         sTempData = string.Empty;
                         nRow++;
-                        // The next line starts with the overflowing word. Because i is not
-                        // advanced, that word is measured again on the next pass.
+                        // The next line starts with the overflowing word, unless that word was
+                        // placed alone on this line, in which case i moves past it.
+                        i = nCount;
+                        TempNewWidth = 0;
                         nFrom = i;
                     } else {
                         // The last word flushes everything from nFrom onward as the final line.
