@@ -61,7 +61,7 @@ namespace TALVITEC
             drawGraph.FillRectangles(drawBrush, new RectangleF[] { DrawRectF });
 
             // The label uses the bar's brush, so that brush must be a SolidBrush.
-            PointF DrawPont = new PointF(drawStxPoint.X + (fBarWidth / 2) - 1, DrawPoint.Y + 4);
+            PointF DrawPont = new PointF(drawStxPoint.X + (fBarWidth / 2) - 1, drawStxPoint.Y + 4);
             fuDrawTxtData(drawGraph, DrawPont, drawFont, (SolidBrush)drawBrush, sData
                             , enm_Align.Z_H_Center, enm_Align.Z_Bottom);
         }
