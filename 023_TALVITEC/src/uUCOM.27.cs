@@ -153,10 +153,10 @@ namespace TALVITEC
             //-- 단위 표시
             if (nType == 1)
             {
-                // The displayed unit follows the IsKgLb setting. The scale labels above are always
-                // in feet/inches and pounds.
+                // The displayed unit matches the scale labels above, which are always in
+                // feet/inches and pounds.
                 if (base.CInt(GetInterData("IsKgLb")) == 0)
-                    strLengthUnit = "cm";
+                    strLengthUnit = "in";
                 else
                     strLengthUnit = "in";
 
@@ -172,7 +172,7 @@ namespace TALVITEC
             else if (nType == 2)
             {
                 if (base.CInt(GetInterData("IsKgLb")) == 0)
-                    strLengthUnit = "kg";
+                    strLengthUnit = "lb";
                 else
                     strLengthUnit = "lb";
 
