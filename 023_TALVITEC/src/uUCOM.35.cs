@@ -592,12 +592,15 @@ namespace TALVITEC
                                 float sngTempXpos = sngStartPosX + (sngPosX * (k + nArrayPulsPress));
                                 fuDrawLine(drawGraph, PenThickBlack, new PointF(sngTempXpos, sngStartPosY), new PointF(sngTempXpos, sngEndPosY));
                             }
-                            // With more than 60 samples the offset is length - 60, which moves
-                            // bars to the right. With fewer, the bars are centered: for example,
-                            // 40 samples give an offset of 10.
+                            // With more than 60 samples the bars start at the left margin and
+                            // their spacing is narrowed so all samples fit the panel width. With
+                            // fewer, the bars are centered: for example, 40 samples give an
+                            // offset of 10.
+                            float sngBarPosX = sngPosX;
                             if (pulsWaveList.Length > 60)
                             {
-                                nArrayPulsPress = pulsWaveList.Length - 60;
+                                nArrayPulsPress = 0;
+                                sngBarPosX = (nWidthMaxSize - (nResWidthPos * 2)) / pulsWaveList.Length;
                             }
                             else
                             {
@@ -624,7 +627,7 @@ namespace TALVITEC
                                 // near the baseline.
                                 nResTempPulse = ((fPLevel * fPow) / fPulseLevel) - ((fPow * nMinLevel) / fPulseLevel / 2);
 
-                                float sngTempXpos = sngStartPosX + (sngPosX * (j + nArrayPulsPress));
+                                float sngTempXpos = sngStartPosX + (sngBarPosX * (j + nArrayPulsPress));
                                 // A sample's pressure is matched to systolic first, then
                                 // diastolic, then max, then min. The first match wins, so a
                                 // pressure that equals more than one of these gets only the first
