@@ -619,7 +619,7 @@ namespace TALVITEC
         /// <returns>Array</returns>
         public string[,] fuGetGridDataToArray(DataGridView dgvTemp)
         {
-            int iTotalRow = dgvTemp.Rows.Count + 1;
+            int iTotalRow = dgvTemp.Rows.Count + 1 - (dgvTemp.NewRowIndex >= 0 ? 1 : 0);
             int iVisibleCol = 0;
             int iColCount = 0;
             string[,] arrStringTemp;
@@ -636,7 +636,7 @@ namespace TALVITEC
             }
 
             /* Visible된 컬럼 수만큼 2차원 문자배열 정의 */
-            arrStringTemp = new string[iVisibleCol, iTotalRow - 1];
+            arrStringTemp = new string[iVisibleCol, iTotalRow];
             for (int iCount = 0; iCount < dgvTemp.Columns.Count; iCount++)
             {
                 if (dgvTemp.Columns[iCount].Visible)
@@ -647,7 +647,7 @@ namespace TALVITEC
             }
 
             /* Visible된 컬럼 Binding 시키기 */
-            for (int iRow = 0; iRow < iTotalRow - 2; iRow++)
+            for (int iRow = 0; iRow < iTotalRow - 1; iRow++)
             {
                 iColCount = 0;
                 for (int iCol = 0; iCol < dgvTemp.Columns.Count; iCol++)
