@@ -269,7 +269,7 @@ namespace TALVITEC
                             typeTempDicomInfo.sImageFullFileName = sFilePath + sFileName + ".jpg"; //전송 할 이미지 File 이름
                             // The second image is passed only if page 2 was actually saved.
                             // Otherwise an empty name is passed.
-                            if (System.IO.File.Exists(sFilePath + sFileName + "_1.jpg"))
+                            if (imgTemp_1 != null)
                                 typeTempDicomInfo.sImageFullFileName_1 = sFilePath + sFileName + "_1.jpg"; //전송 할 이미지 File 이름
                             else
                                 typeTempDicomInfo.sImageFullFileName_1 = string.Empty; //전송 할 이미지 File 이름   
