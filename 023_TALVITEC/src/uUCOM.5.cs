@@ -1077,7 +1077,7 @@ namespace TALVITEC
                 
                 // The device sends a two-digit year. The century comes from the current local
                 // year's first two digits.
-                string getYear = DateTime.Now.ToString("yyyy").Substring(0, 2);
+                string getYear = DateTime.Now.ToString("yyyy", CultureInfo.InvariantCulture).Substring(0, 2);
                 string sSookjungsikDateTime;
                 // The layout is yyMMddHHmm, with an optional ss when longer than 10 characters.
                 // Without seconds, ":00" is appended. A value shorter than 10 characters throws
@@ -1101,7 +1101,7 @@ namespace TALVITEC
                 }
                 // A string that does not match the exact pattern throws here. The error is logged,
                 // and gs_DATE_FIRST_DATE is returned instead.
-                dtGetDateTime = DateTime.ParseExact(sSookjungsikDateTime, "yyyy-MM-dd HH:mm:ss", CultureInfo.CurrentCulture);
+                dtGetDateTime = DateTime.ParseExact(sSookjungsikDateTime, "yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
                 
             }
             catch (Exception e)
