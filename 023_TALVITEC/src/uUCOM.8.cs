@@ -265,6 +265,11 @@ namespace TALVITEC
                 {
                     dtSleepStartTime = dtSleepStartTime_Before;
                     dtSleepStartTime_Before = dtSleepStartTime.AddDays(1);
+
+                    if (dtMeasureTime < dtSleepEndTime)
+                    {
+                        dtMeasureTime = dtMeasureTime.AddDays(1);
+                    }
                 }
 
                 // Measurements inside the wake-up to bedtime window count as awake, and everything
