@@ -210,8 +210,8 @@ namespace TALVITEC
                     fuDrawTxtData(mGraph, new PointF(GRAPH_WIDTH.sngGRAPH_TOP_WIDTH, left_foot_y+1), fontName, fontBrush, CStr(sngFOOT_TOP), enm_Align.CENTER, enm_Align.TOP);
 
                     fontName = new Font("Times New Roman", 8, FontStyle.Bold);
-                    fuDrawTxtData(mGraph, new PointF(GRAPH_WIDTH.sngGRAPH_LOW_WIDTH, right_foot_y+1), fontName, fontBrush, CStr(sngTRUNK_LOW), enm_Align.CENTER, enm_Align.TOP);
-                    fuDrawTxtData(mGraph, new PointF(GRAPH_WIDTH.sngGRAPH_TOP_WIDTH, right_foot_y+1), fontName, fontBrush, CStr(sngTRUNK_TOP), enm_Align.CENTER, enm_Align.TOP);
+                    fuDrawTxtData(mGraph, new PointF(GRAPH_WIDTH.sngGRAPH_LOW_WIDTH, trunk_y+1), fontName, fontBrush, CStr(sngTRUNK_LOW), enm_Align.CENTER, enm_Align.TOP);
+                    fuDrawTxtData(mGraph, new PointF(GRAPH_WIDTH.sngGRAPH_TOP_WIDTH, trunk_y+1), fontName, fontBrush, CStr(sngTRUNK_TOP), enm_Align.CENTER, enm_Align.TOP);
                 }
 
                 // The caller owns the returned bitmap and must dispose it. Only the Graphics
