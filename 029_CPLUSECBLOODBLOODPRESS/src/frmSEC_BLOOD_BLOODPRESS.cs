@@ -410,7 +410,7 @@ namespace CPLU_SEC_BLOOD_BLOODPRESS
             if (m_UCOM.typeMeasureInfo.simple_index > -1)
             {
                 // Taking at most 15 rows from index 0 keeps every point on one of the 15 columns.
-                int recCount = (m_UCOM.dtPrevData.Rows.Count > 15 ? 15 : m_UCOM.dtPrevData.Rows.Count);
+                int recCount = (!m_UCOM.fuIsAssigned(m_UCOM.dtPrevData) ? 0 : (m_UCOM.dtPrevData.Rows.Count > 15 ? 15 : m_UCOM.dtPrevData.Rows.Count));
                 if (m_UCOM.fuIsAssigned(m_UCOM.dtPrevData) && recCount > 0)
                 {
                     for (int i = 0; i < recCount; i++)
