@@ -194,7 +194,7 @@ namespace CPLU_SEC_BODY_BMIBODYTYPECOMMENT
             }
             else
             {
-                sHelpImageFullPath = m_UCOM.gsu_Img_Default_Eng_Section_Path + "_Help.png";
+                sHelpImageFullPath = m_UCOM.gsu_Img_Default_Eng_Section_Path + this.ds_name + "_Help.png";
             }
 
             // Must come after the size fields are set, because fuDrawForm reads _form_width and
