@@ -230,7 +230,7 @@ namespace CPLU_SEC_BODY_BODYTYPE
             }
             else
             {
-                this.sHelpImageFullPath = this.m_UCOM.gsu_Img_Default_Eng_Section_Path + "_Help.png";
+                this.sHelpImageFullPath = this.m_UCOM.gsu_Img_Default_Eng_Section_Path + ds_name + "_Help.png";
             }
 
             // This must run after the size and image paths above are set, because fuDrawForm reads
