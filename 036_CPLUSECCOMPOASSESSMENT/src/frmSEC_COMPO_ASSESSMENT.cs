@@ -234,7 +234,7 @@ namespace CPLU_SEC_COMPO_ASSESSMENT
             }
             else
             {
-                this.sHelpImageFullPath = this.m_UCOM.gsu_Img_Default_Eng_Section_Path + "_Help.png";
+                this.sHelpImageFullPath = this.m_UCOM.gsu_Img_Default_Eng_Section_Path + this.ds_name + "_Help.png";
             }
 
             //==============================
