@@ -845,7 +845,7 @@ namespace CPLU_SQLER
             sDBQry = "UPDATE " + TABLES_LIST[3] + " SET ";
             sDBQry += " Del_State = 1, ";
             sDBQry = sDBQry + " Del_date = '" + sDelDate + "'";
-            sDBQry = sDBQry + " WHERE ((Del_State IS NULL) OR (Del_State = 0)) " + "AND id_num LIKE '" + fuSqlText(sID) + "'";
+            sDBQry = sDBQry + " WHERE ((Del_State IS NULL) OR (Del_State = 0)) " + "AND id_num = '" + fuSqlText(sID) + "'";
 
             try
             {
@@ -864,7 +864,7 @@ namespace CPLU_SQLER
                 sDBQry = "UPDATE " + TABLES_LIST[0] + " SET ";
                 sDBQry += " Del_State = 1, ";
                 sDBQry = sDBQry + " Del_date = '" + sDelDate + "'";
-                sDBQry = sDBQry + " WHERE ((Del_State IS NULL) OR (Del_State = 0)) " + "AND id_number LIKE '" + fuSqlText(sID) + "'";
+                sDBQry = sDBQry + " WHERE ((Del_State IS NULL) OR (Del_State = 0)) " + "AND id_number = '" + fuSqlText(sID) + "'";
 
                 try
                 {
@@ -893,7 +893,7 @@ namespace CPLU_SQLER
             /* 회원측정 데이터에 대한 기타정보삭제*/
             sDBQry = "DELETE FROM " + TABLES_LIST[7] + " ";
             sDBQry += " WHERE SINFO_INDEX IN ( ";
-            sDBQry = sDBQry + "    SELECT SIMPLE_INDEX FROM " + TABLES_LIST[0] + " WHERE ((DEL_STATE IS NULL) OR(DEL_STATE = 0)) AND ID_NUMBER LIKE '" + fuSqlText(sID) + "'";
+            sDBQry = sDBQry + "    SELECT SIMPLE_INDEX FROM " + TABLES_LIST[0] + " WHERE ((DEL_STATE IS NULL) OR(DEL_STATE = 0)) AND ID_NUMBER = '" + fuSqlText(sID) + "'";
             sDBQry += " )";
 
             try
@@ -910,7 +910,7 @@ namespace CPLU_SQLER
                 /* 측정 3차 데이터 삭제 */
                 sDBQry = "DELETE FROM " + TABLES_LIST[2] + " ";
                 sDBQry += " WHERE SINFO_INDEX IN ( ";
-                sDBQry = sDBQry + "    SELECT SIMPLE_INDEX FROM " + TABLES_LIST[0] + " WHERE ((DEL_STATE IS NULL) OR(DEL_STATE = 0)) AND ID_NUMBER LIKE '" + fuSqlText(sID) + "'";
+                sDBQry = sDBQry + "    SELECT SIMPLE_INDEX FROM " + TABLES_LIST[0] + " WHERE ((DEL_STATE IS NULL) OR(DEL_STATE = 0)) AND ID_NUMBER = '" + fuSqlText(sID) + "'";
                 sDBQry += " )";
 
                 try
@@ -929,7 +929,7 @@ namespace CPLU_SQLER
                 /* 측정 2차 데이터 삭제 */
                 sDBQry = "DELETE FROM " + TABLES_LIST[1] + " ";
                 sDBQry += " WHERE SINFO_INDEX IN ( ";
-                sDBQry = sDBQry + "    SELECT SIMPLE_INDEX FROM " + TABLES_LIST[0] + " WHERE ((DEL_STATE IS NULL) OR(DEL_STATE = 0)) AND ID_NUMBER LIKE '" + fuSqlText(sID) + "'";
+                sDBQry = sDBQry + "    SELECT SIMPLE_INDEX FROM " + TABLES_LIST[0] + " WHERE ((DEL_STATE IS NULL) OR(DEL_STATE = 0)) AND ID_NUMBER = '" + fuSqlText(sID) + "'";
                 sDBQry += " )";
 
                 try
@@ -947,7 +947,7 @@ namespace CPLU_SQLER
             {
                 /* 측정 데이터 삭제 */
                 sDBQry = "DELETE FROM " + TABLES_LIST[0] + " ";
-                sDBQry = sDBQry + " WHERE ((DEL_STATE IS NULL) OR (DEL_STATE = 0)) " + "AND ID_NUMBER LIKE '" + fuSqlText(sID) + "'";
+                sDBQry = sDBQry + " WHERE ((DEL_STATE IS NULL) OR (DEL_STATE = 0)) " + "AND ID_NUMBER = '" + fuSqlText(sID) + "'";
 
                 try
                 {
@@ -964,7 +964,7 @@ namespace CPLU_SQLER
             {
                 /* 회원 정보 삭제 */
                 sDBQry = "DELETE FROM " + TABLES_LIST[3] + " ";
-                sDBQry = sDBQry + " WHERE ((Del_State IS NULL) OR (Del_State = 0)) " + "AND id_num LIKE '" + fuSqlText(sID) + "'";
+                sDBQry = sDBQry + " WHERE ((Del_State IS NULL) OR (Del_State = 0)) " + "AND id_num = '" + fuSqlText(sID) + "'";
 
                 try
                 {
@@ -1032,8 +1032,7 @@ namespace CPLU_SQLER
 
             try
             {
-                // The result of the second update replaces this one, so the method's result
-                // reflects the measurement-table update.
+                // The method's result is true only when both updates succeed.
                 sReturn = fuExecuteQuery(sDBQry);
 
                 /* 연동된 테이블에 대한 회원 정보 수정 */
@@ -1041,7 +1040,7 @@ namespace CPLU_SQLER
                 sDBQry = sDBQry + "   SET [id_number] = '" + fuSqlText(typeTmpMemberInfo.id_num) + "', ";
                 sDBQry = sDBQry + "       [mname] = N'" + fuSqlText(typeTmpMemberInfo.pname) + "' ";
                 sDBQry = sDBQry + " WHERE pinfo_index = " + fuSqlNumber(typeTmpMemberInfo.pindex);
-                sReturn = fuExecuteQuery(sDBQry);
+                sReturn = fuExecuteQuery(sDBQry) && sReturn;
 
             }
             catch
