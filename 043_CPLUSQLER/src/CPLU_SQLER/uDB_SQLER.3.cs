@@ -437,8 +437,8 @@ namespace CPLU_SQLER
                 else
                 { throw new Exception("SetMeasureDataIncludeInterfaceInsert : member_data Query Error!!"); }
 
-                // If the first insert reports failure, no exception is raised. iSimple_Index stays
-                // -1 and the later inserts still run with -1.
+                // If the first insert reports failure, an exception is raised and the later inserts
+                // do not run.
                 if (bIsSendState)
                 { 
                     // This depends on dateTemp matching the received_date just written, to the
@@ -448,6 +448,7 @@ namespace CPLU_SQLER
                     if (iSimple_Index > -1) { m_UCOM.typeMeasureInfo.simple_index = iSimple_Index; }
                     else { throw new Exception("SetMeasureDataIncludeInterfaceInsert : Data Search Error!!"); }
                 }
+                else { throw new Exception("SetMeasureDataIncludeInterfaceInsert : member_data Insert Error!!"); }
 
                 sQuery = fuDBSetMeasureDataIncludeInterfaceQuery(enm_DBTables.member_data_second, iSimple_Index);
                
@@ -518,6 +519,7 @@ namespace CPLU_SQLER
                     if (iSimple_Index > -1) { m_UCOM.typeMeasureInfo.simple_index = iSimple_Index; }
                     else { throw new Exception("SetMeasureDataIncludeInterfaceInsert : Data Search Error!!"); }
                 }
+                else { throw new Exception("SetMeasureDataIncludeInterfaceInsert : member_data Insert Error!!"); }
 
                 sQuery = fuDBSetMeasureDataIncludeInterfaceQuery_QRCode(enm_DBTables.member_data_second, iSimple_Index);
 
