@@ -367,8 +367,8 @@ namespace CPLU_SQLER
                     {
                         bResult = this.fuExecuteQuery(sQry);
 
-                        bCcomment_Changed = false;
-                        bResult = true;
+                        if (bResult)
+                            bCcomment_Changed = false;
                     }
                     catch
                     {
