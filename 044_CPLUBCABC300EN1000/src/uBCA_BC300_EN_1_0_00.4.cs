@@ -887,7 +887,10 @@ namespace CPLU_BCA_BC300_EN_1_0_00
                     return m_UCOM.fuGetCheckSendData(tempByte, true);
                 }
 
-                return new byte[] { };
+                sTempData = "C0";
+                tempByte = m_UCOM.fuCharArrToByteArr(sTempData.ToCharArray());
+
+                return m_UCOM.fuGetCheckSendData(tempByte, true);
             }
             catch (Exception ex)
             {
