@@ -486,9 +486,9 @@ namespace CPLU_BCA_BC720_EN_1_1_00
                     BlankCategoryStartLimit = 1f;
                     BlankCategoryEndLimit = 5f;
                     BlankCategoryArrow = 19.8f;
-                    // In the first band the end limit is 75.6 for both sexes, unlike the later
-                    // bands, where the two sexes differ.
-                    CategoryEndLimit = 75.6f;
+                    // In the first band the end limit differs between the two sexes, as in the
+                    // later bands.
+                    CategoryEndLimit = 60.5f;
                 }
                 strCategoryTitle3 = m_LANG.GetMsgValue("INI_JPN_RESULT_PAGE", "strPredictionFirst").Replace("|", "\r\n");
 
