@@ -88,7 +88,7 @@ namespace CPLU_BCA_BC510_EN_1_0_00
             v_szProtocol[i++] = "inter_left_hand_muscle_sec_percent";
             v_szProtocol[i++] = "right_hand_muscle"; // Segmental Lean Body Mass Right Hand
             v_szProtocol[i++] = "inter_right_hand_muscle_fir_percent";
-            v_szProtocol[i++] = "part_left_hand_slm_percent";
+            v_szProtocol[i++] = "part_right_hand_slm_percent";
             v_szProtocol[i++] = "inter_right_hand_muscle_sec_percent";
             v_szProtocol[i++] = "left_foot_muscle"; // Segmental Lean Body Mass Left Foot
             v_szProtocol[i++] = "inter_left_foot_muscle_fir_percent";
