@@ -249,10 +249,10 @@ namespace CPLU_BCA_BC510_EN_1_0_00
         }
 
         //라인 포트 1 (1:COM1 2:COM2)
-        private int _dn_opt_com1_port;
+        private int _dn_opt_com1_port = 1;
         public int dn_opt_com1_port
         {
-            get { return 1; }
+            get { return _dn_opt_com1_port; }
             set { _dn_opt_com1_port = value; }
         }
 
@@ -279,10 +279,10 @@ namespace CPLU_BCA_BC510_EN_1_0_00
         }
 
         //라인 포트 2 (1:COM1 2:COM2)
-        private int _dn_opt_com2_port;
+        private int _dn_opt_com2_port = 1;
         public int dn_opt_com2_port
         {
-            get { return 1; }
+            get { return _dn_opt_com2_port; }
             set { _dn_opt_com2_port = value; }
         }
 
