@@ -229,7 +229,7 @@ namespace ZenreLio
                                 m_UCOM.gsu_Admin_Kid_Paper = m_UCOM.gsu_Admin_Kid_Paper + "|" + m_UCOM.gsu_SYS_Region;
                             }
                         }
-                        else
+                        else if (chkKidResultPaper.Visible == true)
                         {
                             // Same removal and '|' collapse as the detail paper list.
                             m_UCOM.gsu_Admin_Kid_Paper = m_UCOM.gsu_Admin_Kid_Paper.Replace(m_UCOM.gsu_SYS_Region, string.Empty);
