@@ -602,11 +602,11 @@ namespace ZenreLio
                 // keep it out of the exported file. Export goes through the view, so only visible
                 // columns are written.
                 gridView1.Columns[0].Visible = false;
-                if (nTempSaveOption == 1)
+                if (nTempSaveOption == 0)
                 {
                     // The last column in every layout is body-fat rate. It is left out when the
-                    // body-fat assessment option (index 1) is chosen, and kept for the obesity
-                    // assessment option (index 0).
+                    // obesity assessment option (index 0) is chosen, and kept for the body-fat
+                    // assessment option (index 1).
                     gridView1.Columns[gridView1.Columns.Count - 1].Visible = false;
                 }
 
@@ -616,7 +616,7 @@ namespace ZenreLio
                 ExportToEx(saveFile, m_ExportData.GetValue(sfDialog.FilterIndex - 1, 2).ToString(), gridView1);
 
                 gridView1.Columns[0].Visible = true;
-                if (nTempSaveOption == 1)
+                if (nTempSaveOption == 0)
                 {
                     gridView1.Columns[gridView1.Columns.Count - 1].Visible = true;
                 }
