@@ -217,8 +217,8 @@ namespace ZenreLio
 
                         if (bState == true)
                         {
-                            // After a successful load, the load button stays disabled and save
-                            // becomes available, which enforces load before save.
+                            // After a successful load, the load button is disabled until the save
+                            // succeeds and save becomes available, which enforces load before save.
                             this.btnLoad.Enabled = false;
                             this.btnSave.Enabled = true;
                         }
@@ -228,7 +228,7 @@ namespace ZenreLio
                 // 저장 버튼
                 case 1: 
                     // This array is set only by a successful load. Save is enabled only after
-                    // that, and the load button is then disabled, so one dialog saves one file.
+                    // that, and a successful save disables it again until the next file is loaded.
                     if (this.typeArryTempMemberInfo.Length == 0)
                     {
                         MessageBox.Show("검색된 학생정보가 없습니다.", "CONTACT PLUS", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -287,6 +287,8 @@ namespace ZenreLio
                         if (bState)
                         {
                             m_SQLER.fuCommitTransaction();
+                            this.btnLoad.Enabled = true;
+                            this.btnSave.Enabled = false;
                             MessageBox.Show(m_LANG.GetMsgValue("MSGBOX", "save_successed").Replace("|", "\r\n"), "CONTACT PLUS", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         }
                         else
