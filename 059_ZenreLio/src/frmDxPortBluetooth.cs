@@ -235,6 +235,7 @@ namespace ZenreLio
                     bConnectFirst = false;
 
                     fuDrawPortConnLed2(true);
+                    bTimerStart = true;
                     // bIsCloseOk is what tmClose_Tick waits for, so a CONNECT reply closes the
                     // dialog with OK within about one second.
                     bIsCloseOk = true;
@@ -327,7 +328,7 @@ namespace ZenreLio
                 else
                 {
                     // Any frame in the inquiry phase that is not the plain OK reply is treated as
-                    // one discovered device. The bytes are rewritten in place to spaces (32)
+                    // one discovered device when it has three fields. The bytes are rewritten in place to spaces (32)
                     // before the text is split.
                     for (int i = 0; i < asReceiveData.Length; i++)
                     {
@@ -345,6 +346,7 @@ namespace ZenreLio
                     // as comma-separated text: field 0 is the address, field 1 the name, field 2
                     // the type. Each is trimmed of the spaces that replaced the line breaks.
                     string[] sTempSplitData = m_UCOM.fuMeasureDataHexToString(asReceiveData).Split(',');
+                    if (sTempSplitData.Length < 3) return;
 
                     nBluetoothCount = nBluetoothCount + 1;
 
@@ -519,12 +521,17 @@ namespace ZenreLio
             }
 
             lblState.Text = m_LANG.GetMsgValue("MSGBOX", "bluetooth_search_port");
+            // A connect tried before leaves the flag set; each probe starts without it.
+            bIsSearchOk = false;
 
             for (int i = 0; i < nPortCont; i++)
             {
                 m_BLUETOOTH.fuSerialClose();
                 m_BLUETOOTH.fuSetPortNo(nPortList[i]);
                 m_BLUETOOTH.fuSerialOpen();
+
+                bDisconnectFirst = false;
+                bDisconnectSecond = false;
 
                 // The flag must be set before the send so the reply to AT is routed to the search
                 // branch of OnResultDataReady.
@@ -743,8 +750,8 @@ namespace ZenreLio
                 tmLimit.Enabled = false;
                 SetComponent();
 
-                // With devices found, only Apply stays enabled. With none, every control stays
-                // disabled and the progress panel remains visible.
+                // With devices found, only Apply stays enabled. With none, Search, Disconnect and
+                // the text box are enabled again and the progress panel is hidden.
                 if (typeBluetooth.Length != 0)
                 {
                     lvPortList.BeginUpdate();
@@ -773,12 +780,12 @@ namespace ZenreLio
                 {
                     lblState.Text = m_LANG.GetMsgValue("MSGBOX", "bluetooth_no_search");
 
-                    this.txtManualConnect.Enabled = false;
-                    btnSearch.Enabled = false;
+                    this.txtManualConnect.Enabled = true;
+                    btnSearch.Enabled = true;
                     btnApply.Enabled = false;
-                    btnDisconnect.Enabled = false;
+                    btnDisconnect.Enabled = true;
 
-                    pnlProgress.Visible = true;
+                    pnlProgress.Visible = false;
                 }
 
                 // A successful connect also switches the shared settings into Bluetooth mode.
@@ -973,6 +980,7 @@ namespace ZenreLio
             }
 
             lblState.Text = m_LANG.GetMsgValue("MSGBOX", "bluetooth_search_port");
+            bIsSearchOk = false;
 
             for (int i = 0; i < nPortCont; i++)
             {
@@ -1034,7 +1042,8 @@ namespace ZenreLio
                 m_BLUETOOTH.fuDataSend(sendData, false, false);
 
                 // bConnectFirst is cleared only by a CONNECT or ERROR reply. If neither comes
-                // within the 40 s, bReturn keeps its value from the last open call.
+                // within the 40 s, bReturn stays false.
+                bReturn = false;
                 for (int i = 0; i < 200; i++)
                 {
                     if (!bConnectFirst)
