@@ -166,6 +166,7 @@ namespace ZenreLio
             {
                 MessageBox.Show(m_LANG.GetMsgValue("MSGBOX", "preview_bg_load_error").Replace("|", "\r\n"), "CONTACT PLUS", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 this.Close();
+                return;
             }
 
             /* 컴포넌트 세팅 */
@@ -826,6 +827,7 @@ namespace ZenreLio
 
                             /* 사용할 프린터의 설정 정보(속성) 으로할 수 있다 */
                             pd.PrinterSettings = pntDialog.PrinterSettings;
+                            pd.DefaultPageSettings.PaperSize = pntDoc.DefaultPageSettings.PaperSize;
 
                             // Pages are always printed portrait.
                             pd.DefaultPageSettings.Landscape = false; /* 세로 가로 : 가로가 false. 항상 false. 용지는 항상 세로*/
