@@ -66,12 +66,14 @@ namespace ZenreLio
 				this.m_DEVICE = this.m_UCOM.fuLoadFromDeviceLibrary(this.m_UCOM.gsu_SYS_Region, this.m_LANG);
 				System.Windows.Forms.MessageBox.Show("device library load error!!", "CONTACT PLUS", MessageBoxButtons.OK, MessageBoxIcon.Stop);
 				this.Close();
+				return;
 			}
 			if (!fuLoadResultSheetImage(m_nSimpleIndexRight, ref this.m_Bitmap_Page1_Right, ref this.m_Bitmap_Page2_Right, ref this.m_Bitmap_Page3_Right))
 			{
 				this.m_DEVICE = this.m_UCOM.fuLoadFromDeviceLibrary(this.m_UCOM.gsu_SYS_Region, this.m_LANG);
 				System.Windows.Forms.MessageBox.Show("device library load error!!", "CONTACT PLUS", MessageBoxButtons.OK, MessageBoxIcon.Stop);
 				this.Close();
+				return;
 			}
 			// value 설정
 			SetComponent();
@@ -404,7 +406,7 @@ namespace ZenreLio
 				try
 				{
 					fstream = new System.IO.FileStream(su_No_Image, System.IO.FileMode.Open, System.IO.FileAccess.Read);
-					this.picMainSub.Image = System.Drawing.Image.FromStream(fstream);
+					this.picMainSub.Image = new System.Drawing.Bitmap(System.Drawing.Image.FromStream(fstream));
 				}
 				finally
 				{
@@ -421,7 +423,7 @@ namespace ZenreLio
 				try
 				{
 					fstream = new System.IO.FileStream(su_No_Image, System.IO.FileMode.Open, System.IO.FileAccess.Read);
-					this.picMain.Image = System.Drawing.Image.FromStream(fstream);
+					this.picMain.Image = new System.Drawing.Bitmap(System.Drawing.Image.FromStream(fstream));
 				}
 				finally
 				{
@@ -585,6 +587,7 @@ namespace ZenreLio
 								// as its own print job using the dialog's printer settings.
 								this.pd = new System.Drawing.Printing.PrintDocument();
 								this.pd.PrinterSettings = this.pntDialog.PrinterSettings;
+								this.pd.DefaultPageSettings.PaperSize = this.pntDoc.DefaultPageSettings.PaperSize;
 								this.pd.DefaultPageSettings.Landscape = false;
 								this.pd.DocumentName = "PRINT";
 								this.pd.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.pd_PrintPage);
