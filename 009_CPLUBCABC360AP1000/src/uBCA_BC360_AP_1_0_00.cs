@@ -114,12 +114,11 @@ namespace CPLU_BCA_BC360_AP_1_0_00
 
        
         // COM1 PORT
-        private int _dn_opt_com1_port;
+        private int _dn_opt_com1_port = 1;
         /// <summary>
-        /// The getter always returns the constant 1. A value written through the setter is kept
-        /// only in the backing field and does not change what this property returns.
+        /// The getter returns the port last written through the setter, 1 until then.
         /// </summary>
-        public int dn_opt_com1_port { get { return 1; } set { _dn_opt_com1_port = value; } }
+        public int dn_opt_com1_port { get { return _dn_opt_com1_port; } set { _dn_opt_com1_port = value; } }
         // COM1 BAUDRATE
         public int dn_opt_com1_baudrate { get { return 38400; } }
         // COM1 DATABIT
@@ -130,13 +129,13 @@ namespace CPLU_BCA_BC360_AP_1_0_00
         public StopBits de_opt_com1_stopbit { get { return StopBits.One; } }
 
         // COM2 PORT
-        private int _dn_opt_com2_port;
+        private int _dn_opt_com2_port = 1;
         /// <summary>
-        /// As with COM1, the getter returns the constant 1 whatever was assigned. COM2 runs at 1200
+        /// As with COM1, the getter returns the port last assigned, 1 until then. COM2 runs at 1200
         /// baud, 8 data bits, even parity and two stop bits, unlike COM1, which runs at 38400 baud
         /// with 8N1.
         /// </summary>
-        public int dn_opt_com2_port { get { return 1; } set { _dn_opt_com2_port = value; } }
+        public int dn_opt_com2_port { get { return _dn_opt_com2_port; } set { _dn_opt_com2_port = value; } }
 
         // COM2 BAUDRATE
         public int dn_opt_com2_baudrate { get { return 1200; } }
