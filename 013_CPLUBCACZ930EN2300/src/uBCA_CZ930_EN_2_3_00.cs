@@ -369,10 +369,10 @@ namespace CPLU_BCA_CZ930_EN_2_3_00
         /// </value>
         public int dn_opt_com1_port
         {
-            // Both serial channels report port 1 and differ only in line settings. This one runs
+            // Both serial channels report port 1 until another is assigned. This one runs
             // at 38400 baud with 8 data bits, no parity and one stop bit. That is 10 bits per
             // character on the wire, or 38400 / 10 = 3840 characters per second.
-            get { return 1; }
+            get { return _dn_opt_com1_port; }
             set { _dn_opt_com1_port = value; }
         }
         /// <summary>
@@ -415,7 +415,7 @@ namespace CPLU_BCA_CZ930_EN_2_3_00
             // This channel runs at 1200 baud with 8 data bits, even parity and two stop bits. Each
             // character takes 12 bits (start, 8 data, parity, 2 stop), so it carries 1200 / 12 =
             // 100 characters per second.
-            get { return 1; }
+            get { return _dn_opt_com2_port; }
             set { _dn_opt_com2_port = value; }
         }
         /// <summary>
@@ -451,8 +451,8 @@ namespace CPLU_BCA_CZ930_EN_2_3_00
 
         #region 장비 종류별 분류
 
-        private int _dn_opt_com1_port;
-        private int _dn_opt_com2_port;
+        private int _dn_opt_com1_port = 1;
+        private int _dn_opt_com2_port = 1;
 
         /// <summary>
         /// Gets the de_opt_machine_type.
