@@ -70,14 +70,14 @@ namespace CPLU_XC350_CN_5_0_00
         //------------------------------
         // 기기 시리얼 통신
         //------------------------------
-        private int _dn_opt_com1_port;
-        private int _dn_opt_com2_port;
-        public int dn_opt_com1_port { get { return 1; } set { _dn_opt_com1_port = value; } }
+        private int _dn_opt_com1_port = 1;
+        private int _dn_opt_com2_port = 1;
+        public int dn_opt_com1_port { get { return _dn_opt_com1_port; } set { _dn_opt_com1_port = value; } }
         public int dn_opt_com1_baudrate { get { return 230400; } }
         public int dn_opt_com1_databit { get { return 8; } }
         public Parity de_opt_com1_parity { get { return Parity.None; } }
         public StopBits de_opt_com1_stopbit { get { return StopBits.One; } }
-        public int dn_opt_com2_port { get { return 1; } set { _dn_opt_com2_port = value; } }
+        public int dn_opt_com2_port { get { return _dn_opt_com2_port; } set { _dn_opt_com2_port = value; } }
         public int dn_opt_com2_baudrate { get { return 1200; } }
         public int dn_opt_com2_databit { get { return 8; } }
         public Parity de_opt_com2_parity { get { return Parity.Even; } }
