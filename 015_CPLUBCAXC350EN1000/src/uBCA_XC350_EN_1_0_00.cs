@@ -162,7 +162,7 @@ namespace CPLU_BCA_XC350_EN_1_0_00
         public int dn_opt_com1_port { 
             get
             {
-                return 1;
+                return _dn_opt_com1_port;
             }
             set
             {
@@ -191,7 +191,7 @@ namespace CPLU_BCA_XC350_EN_1_0_00
         {
             get
             {
-                return 1;
+                return _dn_opt_com2_port;
             }
             set
             {
