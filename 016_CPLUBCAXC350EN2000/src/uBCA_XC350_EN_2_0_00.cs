@@ -258,10 +258,10 @@ namespace CPLU_BCA_XC350_EN_2_0_00
         #region ComPort설정
         public int dn_opt_com1_port
         {
-            get { return 1; }
+            get { return _dn_opt_com1_port; }
             set { _dn_opt_com1_port = value; }
         }
-        private int _dn_opt_com1_port = 0;
+        private int _dn_opt_com1_port = 1;
         public int dn_opt_com1_baudrate
         {
             get { return 230400; }
@@ -284,10 +284,10 @@ namespace CPLU_BCA_XC350_EN_2_0_00
 
         public int dn_opt_com2_port
         {
-            get { return 1; }
+            get { return _dn_opt_com2_port; }
             set { _dn_opt_com2_port = value; }
         }
-        private int _dn_opt_com2_port = 0;
+        private int _dn_opt_com2_port = 1;
         public int dn_opt_com2_baudrate
         {
             get { return 1200; }
