@@ -99,7 +99,7 @@ namespace CPLU_BCA_XC356_EN_3_1_00
 
         #region 컴 정보
         //Com 정보-----------------------------------------
-        public int dn_opt_com1_port { get { return 1; } set { _dn_opt_com1_port = value; } }                // (COM 1) PORT 	
+        public int dn_opt_com1_port { get { return _dn_opt_com1_port; } set { _dn_opt_com1_port = value; } }                // (COM 1) PORT 	
         /// <summary>
         /// COM 1 runs 8 data bits, no parity and one stop bit. With the start bit that is 10 bits
         /// per character, so 38400 baud moves about 3840 characters per second.
@@ -109,7 +109,7 @@ namespace CPLU_BCA_XC356_EN_3_1_00
         public System.IO.Ports.Parity de_opt_com1_parity { get { return System.IO.Ports.Parity.None; } }           // (COM 1) PARITY
         public System.IO.Ports.StopBits de_opt_com1_stopbit { get { return System.IO.Ports.StopBits.One; } }       // (COM 1) STOP 비트갯수 [1, 2]
 
-        public int dn_opt_com2_port { get { return 1; } set { _dn_opt_com2_port = value; } }                // (COM 2) PORT 	
+        public int dn_opt_com2_port { get { return _dn_opt_com2_port; } set { _dn_opt_com2_port = value; } }                // (COM 2) PORT 	
         /// <summary>
         /// COM 2 runs 8 data bits, even parity and two stop bits. With the start bit that is 12
         /// bits per character, so 1200 baud moves about 100 characters per second, much slower than
@@ -168,8 +168,8 @@ namespace CPLU_BCA_XC356_EN_3_1_00
         private bool _IsMachineCertification = false;
         public bool IsMachineCertification { get { return _IsMachineCertification; } }
 
-        private int _dn_opt_com1_port = 0;
-        private int _dn_opt_com2_port = 0;
+        private int _dn_opt_com1_port = 1;
+        private int _dn_opt_com2_port = 1;
         #endregion
 
         #region 프린트지 칼라별
