@@ -81,10 +81,10 @@ namespace CPLU_BCA_X_SCAN_PLUS_950_EN_3_0_00
         public int dn_opt_CALCPART_JUDGE => 0;
 
         /// <summary>
-        /// The getter always returns port 1 whatever was assigned; the value written by the setter
-        /// is held in _dn_opt_com1_port.
+        /// The getter returns the port written by the setter, held in _dn_opt_com1_port (1 until
+        /// then).
         /// </summary>
-        public int dn_opt_com1_port { get { return 1; } set { _dn_opt_com1_port = value; } }
+        public int dn_opt_com1_port { get { return _dn_opt_com1_port; } set { _dn_opt_com1_port = value; } }
         /// <summary>
         /// At 38400 baud with 8 data bits, no parity and one stop bit, each byte takes 10 bit
         /// times, which gives about 3840 bytes per second.
@@ -94,9 +94,9 @@ namespace CPLU_BCA_X_SCAN_PLUS_950_EN_3_0_00
         public Parity de_opt_com1_parity => Parity.None;            // None, Odd, Even, Mark, Space
         public StopBits de_opt_com1_stopbit => StopBits.One;        // none(0), 1(1), 1.5(2), 2(3)
         /// <summary>
-        /// The getter always returns port 1; the assigned value is held in _dn_opt_com2_port.
+        /// The getter returns the assigned port, held in _dn_opt_com2_port (1 until then).
         /// </summary>
-        public int dn_opt_com2_port { get { return 1; } set { _dn_opt_com2_port = value; } }
+        public int dn_opt_com2_port { get { return _dn_opt_com2_port; } set { _dn_opt_com2_port = value; } }
         /// <summary>
         /// The second port uses 8 data bits, even parity and two stop bits, so each byte is 1 + 8 +
         /// 1 + 2 = 12 bit times. At 1200 baud that is 100 bytes per second.
@@ -170,8 +170,8 @@ namespace CPLU_BCA_X_SCAN_PLUS_950_EN_3_0_00
         private string sPrintBlackPage3 = "X SCAN 950 KID BLACK.wmf";       // 16 Color
         private string sPrintPreviewPage3 = "X SCAN 950 KID.jpg";      // Preview Image
 
-        private int _dn_opt_com1_port;
-        private int _dn_opt_com2_port;
+        private int _dn_opt_com1_port = 1;
+        private int _dn_opt_com2_port = 1;
         // Instance
         public uBCA_X_SCAN_PLUS_950_EN_3_0_00(uUCOM m_TempCOM, uLANG m_TempLang)
         {
