@@ -391,19 +391,19 @@ namespace CPLU_BCA_BC300_EN_1_0_00
         }
 
         /// <summary>
-        /// The setter stores into this field but the getter always returns 1, so an assigned port
-        /// number is not read back through dn_opt_com1_port.
+        /// The setter stores into this field and the getter returns it, so an assigned port
+        /// number is read back through dn_opt_com1_port.
         /// </summary>
-        private int _dn_opt_com1_port;
+        private int _dn_opt_com1_port = 1;
 
         /// <summary>
-        /// Always reports port 1, whatever was last assigned.
+        /// Reports the port last assigned, port 1 until then.
         /// </summary>
         public int dn_opt_com1_port
         {
             get
             {
-                return 1;
+                return _dn_opt_com1_port;
             }
             set
             {
@@ -447,16 +447,16 @@ namespace CPLU_BCA_BC300_EN_1_0_00
         }
 
         /// <summary>
-        /// Same pattern as com1: the stored value is not what the getter returns.
+        /// Same pattern as com1: the stored value is what the getter returns.
         /// </summary>
-        private int _dn_opt_com2_port;
+        private int _dn_opt_com2_port = 1;
 
         public int dn_opt_com2_port
         {
-            // Always reports port 1, whatever was last assigned.
+            // Reports the port last assigned, port 1 until then.
             get
             {
-                return 1;
+                return _dn_opt_com2_port;
             }
             set
             {
