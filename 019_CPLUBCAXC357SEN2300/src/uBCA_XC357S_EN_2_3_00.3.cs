@@ -892,9 +892,9 @@ namespace CPLU_BCA_XC357S_EN_2_3_00
             try
             {
                 // 등록된 데이터가 없는 경우 sendData 값 'all clear'
-                if (!m_UCOM.fuIsAssigned(dtPreData))
+                if (!m_UCOM.fuIsAssigned(dtPreData) || dtPreData.Rows.Count == 0)
                 {
-					// null
+					// null or no rows
 					sTempSendData = "C0";
 					byte[] sendData = m_UCOM.fuCharArrToByteArr(sTempSendData.ToCharArray());	// 통신으로 보내는 command
 					ReturnValue = m_UCOM.fuGetCheckSendData(sendData, true);
