@@ -854,7 +854,7 @@ namespace CPLU_BCA_XSP970_EN_3_1_00
             try
             {
                 //명령어 맨앞 초기화
-                if (!m_UCOM.fuIsAssigned(dtPreData))
+                if (!m_UCOM.fuIsAssigned(dtPreData) || dtPreData.Rows.Count == 0)
                 {
                     sCommand = "C0";
                     byte[] sCommandArr = m_UCOM.fuCharArrToByteArr(sCommand.ToCharArray());
