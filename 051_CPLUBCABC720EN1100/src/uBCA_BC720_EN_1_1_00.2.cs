@@ -26,10 +26,9 @@ namespace CPLU_BCA_BC720_EN_1_1_00
 
             try
             {
-                // With no table assigned, the command is "C0", meaning zero earlier records. An
-                // assigned but empty table falls through both branches and returns an empty array,
-                // so nothing is sent.
-                if (!m_UCOM.fuIsAssigned(dtPreData))
+                // With no table assigned or no rows, the command is "C0", meaning zero earlier
+                // records.
+                if (!m_UCOM.fuIsAssigned(dtPreData) || dtPreData.Rows.Count == 0)
                 {
                     Result = "C0";
                     // send data making
