@@ -19,9 +19,9 @@ namespace CPLU_BCA_BC510_EN_1_0_00
             try
             {
                 #region 2019-01-15, 본인확인 수행 중 취소했을 때 key-in으로 본인정보를 표시하고 몸무게와 키 정보가 전송됨
-                // An unassigned table still sends "C0" so the device gets an empty member list. An
-                // assigned table with zero rows sends nothing and returns an empty array.
-                if(!m_UCOM.fuIsAssigned(dtPreData))
+                // An unassigned table or one with zero rows sends "C0" so the device gets an empty
+                // member list.
+                if(!m_UCOM.fuIsAssigned(dtPreData) || dtPreData.Rows.Count == 0)
                 {
                     sSendData = "C0";
                     byte[] byteChar = m_UCOM.fuCharArrToByteArr(sSendData.ToCharArray());
