@@ -249,7 +249,7 @@ namespace CPLU_BCA_XSP970_EN_3_1_00
                 else
                 {
                     result_x_c_unit = 1;
-                    result_y_c_unit = 75.6f;
+                    result_y_c_unit = 60.5f;
                     result_bottom = 5;
                     result_low = 19.8f;
                 }
