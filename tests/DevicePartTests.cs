@@ -1,3 +1,4 @@
+using System.Data;
 using System.Drawing;
 using System.Globalization;
 using System.IO;
@@ -5,6 +6,7 @@ using System.Threading;
 using System.Text;
 using CPLU_BCA_BC300_EN_1_0_00;
 using CPLU_BCA_XC357S_EN_2_3_00;
+using CPLI_DEVICE;
 using PRIRENOR;
 using TALVITEC;
 using Xunit;
@@ -12,7 +14,7 @@ using ZENNENIX;
 
 namespace ZenreLio.Tests
 {
-    /// <summary>Device libraries 019-022, 044, 056: a device reply read by the device's own code, and a result page.</summary>
+    /// <summary>Device libraries 019-022, 044, 056: a device reply read by the device's own code, a frame and an interface record it builds, and a result page.</summary>
     public class DevicePartTests
     {
         [Fact]
@@ -50,6 +52,38 @@ namespace ZenreLio.Tests
                 for (int x = 0; x < bmp.Width && !bDrawn; x += 3)
                     bDrawn = bmp.GetPixel(x, y).ToArgb() != Color.White.ToArgb();
             Assert.True(bDrawn);
+        }
+
+        static iDEVICE Load(uUCOM ucom, string sRegion)
+        {
+            ucom.gsu_App_Path = Path.GetDirectoryName(typeof(DevicePartTests).Assembly.Location) + "/";
+            return ucom.fuLoadFromDeviceLibrary(sRegion, new uLANG());
+        }
+
+        [Theory]
+        [InlineData("BCA_XSP950_EN_3_0_00")] [InlineData("BCA_BC300_EN_1_0_00")] [InlineData("BCA_XC357S_EN_2_3_00")]
+        [InlineData("BCA_XSP970_EN_3_1_00")] [InlineData("BCA_BC510_EN_1_0_00")]
+        public void KidsPreviousDataOfAMemberWithNoneIsTheNoDataFrame(string sRegion)
+        {
+            var ucom = new uUCOM { gs_LogFullFileName = Path.Combine(Path.GetTempPath(), "zenrelio-device.log") };
+
+            // The kids measurements the send step reads for a member who has none: a table without rows.
+            Assert.Equal(ucom.fuGetCheckSendData(Encoding.ASCII.GetBytes("C0"), true), Load(ucom, sRegion).GetSendMember_SendPreData_kid(new DataTable()));
+        }
+
+        [Theory]
+        [InlineData("BCA_XSP950_EN_3_0_00")] [InlineData("BCA_XSP950_EN_3_1_00")] [InlineData("BCA_BC510_EN_1_0_00")]
+        public void InterfaceRecordCarriesTheRightHandsSlmPercent(string sRegion)
+        {
+            var ucom = new uUCOM { gs_LogFullFileName = Path.Combine(Path.GetTempPath(), "zenrelio-device.log") };
+            ucom.INTERFACE_PROTOCOL_ADULT = Load(ucom, sRegion).fuGetInterfaceProtocol_adult();
+            foreach (string sColumn in ucom.INTERFACE_PROTOCOL_ADULT)
+                ucom.INTERFACE_PROTOCOL_TOTAL[sColumn] = new PROTOCOL_DATA { COLTYPE = "T", VALUE = "" };
+            ucom.SetInterData("received_date", "2024-05-06 07:08:09");
+            ucom.SetInterData("part_left_hand_slm_percent", "90");
+            ucom.SetInterData("part_right_hand_slm_percent", "110");
+
+            Assert.Contains("110", ucom.StrExportProtocolData(false, ",").Split(','));
         }
     }
 }
