@@ -62,9 +62,9 @@ namespace TALVITEC
             str_Format += string.Format("{0:0000}", CSng(GetInterData("bcm_out_water")) * 10);
             str_Format += string.Format("{0:0000}", CSng(GetInterData("bcm")) * 10);
             str_Format += string.Format("{0:0000}", CSng(GetInterData("muscle_standard")) * 10);
-            // Control values are appended raw, with no width enforced, so the source must already
-            // supply them at a fixed length.
-            str_Format += GetInterData("muscle_control_value");
+            // Control values are appended with spaces turned into '*', with no width enforced, so
+            // the source must already supply them at a fixed length.
+            str_Format += GetInterData("muscle_control_value").Replace(" ", "*");
             str_Format += string.Format("{0:0000}", CSng(GetInterData("lbm_top_limit")) * 10);
             str_Format += string.Format("{0:0000}", CSng(GetInterData("lbm_low_limit")) * 10);
             str_Format += string.Format("{0:0000}", CSng(0));    // standard_skin_fat_thickness
