@@ -135,7 +135,7 @@ namespace TALVITEC
             sData = sData + string.Format("{0:0000}", (float) (this.CSng(this.GetInterData("muscle_standard")) * 10f));
             sData = sData + string.Format("{0:0000}", (float) (this.CSng(this.GetInterData("muscle_top_limit")) * 10f));
             sData = sData + string.Format("{0:0000}", (float) (this.CSng(this.GetInterData("muscle_max_limit")) * 10f));
-            sData = sData + this.GetInterData("muscle_control_value");
+            sData = sData + this.GetInterData("muscle_control_value").Replace(" ", "*");
             sData = sData + string.Format("{0:0000}", (float) (this.CSng(this.GetInterData("left_hand_muscle")) * 100f));
             sData = sData + string.Format("{0:0000}", (float) (this.CSng(this.GetInterData("right_hand_muscle")) * 100f));
             sData = sData + string.Format("{0:0000}", (float) (this.CSng(this.GetInterData("left_foot_muscle")) * 100f));
@@ -353,7 +353,7 @@ namespace TALVITEC
             // 9-character default.
             if (this.GetInterData("bca_main_set").Trim().Length == 9)
             {
-                sData = sData + this.GetInterData("bca_main_set");
+                sData = sData + this.GetInterData("bca_main_set").Trim();
             }
             else
             {
