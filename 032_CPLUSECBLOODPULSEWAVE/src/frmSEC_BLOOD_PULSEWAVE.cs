@@ -464,9 +464,12 @@ namespace CPLU_SEC_BLOOD_PULSEWAVE
                         }
                         //그래프 블럭 선 넣기 끝**
 
+                        // More than 60 samples start at the left margin with the spacing narrowed so
+                        // that all of them fit the plot width.
+                        float sngBarWidth = sngGraphWidth;
                         if (tmp_PulWave.Length > 60) // ex) 78
                         {
-                            n_60_1Start = tmp_PulWave.Length - 60; //78-60 = 18
+                            sngBarWidth = (n_grad_max - sngGraphNonMargin * 2f) / tmp_PulWave.Length;
                         }
                         else
                         {
@@ -500,7 +503,7 @@ namespace CPLU_SEC_BLOOD_PULSEWAVE
                             // than throwing, so no exception reaches the catch.
                             f_data_convert_position = (tmp_target_value * tmp_height_pixcel_value) / tmp_max_value;
 
-                            sngTmpX = sngGraphX + sngGraphWidth * (j + n_60_1Start);
+                            sngTmpX = sngGraphX + sngBarWidth * (j + n_60_1Start);
 
                             // Every sample whose pressure equals sys gets a triangle, the value
                             // and "mmHg", and if none matches, no marker is drawn. Sys is tested
