@@ -77,5 +77,21 @@ namespace ZenreLio.Tests
                 Assert.InRange((nLeft + nRight) / 2, 415, 431);
             }
         }
+
+        [Fact]
+        public void CommentWithAWordWiderThanItsBoxKeepsTheWordsAfterIt()
+        {
+            // As the device pages wrap a comment into a box so many millimetres wide: the first word is wider than the
+            // 20 mm box, so it takes a line alone and "is good" follows on the second line.
+            using (var page = new Bitmap(400, 200))
+            using (Graphics g = Graphics.FromImage(page))
+            using (var font = new Font(FontFamily.GenericSansSerif, 10))
+            {
+                g.PageUnit = ucom.gn_PrintUnit;
+                ucom.fuDrawTxtData_Area(g, new PointF(0, 0), font, new SolidBrush(Color.Black), "Bodycompositionanalysis is good", 20f);
+                int nLine = (int)(g.MeasureString("B", font).Height * 96 / 25.4);
+                Assert.Contains(Enumerable.Range(nLine + 2, nLine - 4), y => Enumerable.Range(0, 400).Any(x => page.GetPixel(x, y).A != 0));
+            }
+        }
     }
 }
