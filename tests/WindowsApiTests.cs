@@ -72,5 +72,30 @@ namespace ZenreLio.Tests
             string id = ucom.fuFormatSetLengthChar("AB12", TALVITEC.uUCOM.CNU_MATRIX_X_CNT, '*', enm_Direction.Left);
             Assert.Equal(id + "1" + "035" + "1705", decoded.Substring(head.Length, id.Length + 8));
         }
+
+        [Fact]
+        public void BodyCompositionQrCodeKeepsItsFieldWidthsWithSpacedValues()
+        {
+            // The link of the XC356, X-SCAN and XSP970 result sheets: a muscle control value holding a space and a setting
+            // padded with a space give the same link as "-*1.2" and "000100000", with no space and no field moved.
+            var ucom = new TALVITEC.uUCOM { gs_LogFullFileName = com.gs_LogFullFileName };
+            foreach (var field in new[] { "received_date", "muscle_control_value", "bca_main_set" })
+                ucom.INTERFACE_PROTOCOL_TOTAL.Add(field, new TALVITEC.PROTOCOL_DATA { COLTYPE = "T" });
+            ucom.SetInterData("received_date", "2024-12-13 10:45");
+            Func<string, string, string> link = (sControl, sMainSet) =>
+            {
+                ucom.SetInterData("muscle_control_value", sControl);
+                ucom.SetInterData("bca_main_set", sMainSet);
+                ucom.Picture_Print_Measure_QRCODE_Create_BCA_KgLb("MF", dir + "\\QRCODE.BMP");
+                Process zbar = Process.Start(new ProcessStartInfo("zbarimg", "--quiet --raw \"" + Path.Combine(dir, "QRCODE.BMP") + "\"")
+                { UseShellExecute = false, RedirectStandardOutput = true });
+                string decoded = zbar.StandardOutput.ReadToEnd().TrimEnd('\n');
+                zbar.WaitForExit();
+                return decoded;
+            };
+            string expected = link("-*1.2", "000100000");
+            Assert.Contains("-*1.2", expected);
+            Assert.Equal(expected, link("- 1.2", "000100000 "));
+        }
     }
 }
