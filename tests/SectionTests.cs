@@ -58,5 +58,27 @@ namespace ZenreLio.Tests
             Assert.Equal(Color.FromArgb(255, 163, 30).ToArgb(), at(-105, 8).ToArgb());
             Assert.Equal(Color.White.ToArgb(), at(-30, 12).ToArgb());
         }
+
+        [Fact]
+        public void PulseWaveOfMoreThanSixtySamplesStaysInItsPane()
+        {
+            ucom.fuSetGSAppImagePath(Path.GetFullPath(sBin + "../059_ZenreLio") + "\\");
+            // The second arm: 78 samples (pressure 100, level 50), none at its sys or dias; the first arm has no data.
+            foreach (var kv in new[] { ("sys_se", "130"), ("dias_se", "80"), ("pulswavenum_se", "78"), ("pulswavedata_se", string.Concat(Enumerable.Repeat("100050", 78))) })
+            {
+                ucom.INTERFACE_PROTOCOL_TOTAL.Add(kv.Item1, new PROTOCOL_DATA { COLTYPE = "T" });
+                ucom.SetInterData(kv.Item1, kv.Item2);
+            }
+
+            iSECTION sec = ucom.fuGetAssembly_uSection(new TestLangPack(ucom), ucom.gsu_App_Path + "CPLU_SEC_" + "BLOOD_PulseWave" + ".dll");
+            sec.fuSetFormSize("903|2|1|BLOOD_PulseWave-1", 245 * sec.dn_xblock_size, 255 * sec.dn_yblock_size, ucom.gsu_Img_Section_Path);
+            var img = (Bitmap)((Form)sec).BackgroundImage;
+
+            // The second arm's bars (blue) stand between X 6.5 and 58.5 mm, up to 23 mm; none reaches the first arm's pane.
+            Func<int, int, bool> blue = (x0, x1) => Enumerable.Range(x0 * 96 * 10 / 254, (x1 - x0) * 96 * 10 / 254)
+                .Select(x => img.GetPixel(x, 26 * 96 * 10 / 254)).Any(c => c.B - c.R > 60);
+            Assert.True(blue(6, 59));
+            Assert.False(blue(60, 120));
+        }
     }
 }
