@@ -1,10 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Reflection;
 using System.Runtime.Remoting.Messaging;
 using System.Runtime.Remoting.Proxies;
 using System.Text;
+using System.Threading;
 using CPLI_DEVICE;
 using TALVITEC;
 using Xunit;
@@ -78,6 +80,26 @@ namespace ZenreLio.Tests
             Assert.Equal("C9", ucom.GetInterData("id_number"));
             Assert.Equal("", ucom.GetInterData("weight"));
             Assert.Equal("2024-12-13 10:45", ucom.GetInterData("received_date"));
+        }
+
+        [Fact]
+        public void FrameTimeIsReadAsTheDevicesYearUnderAThaiCulture()
+        {
+            CultureInfo ci = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("th-TH");
+            try { Assert.Equal(new DateTime(2024, 12, 13, 10, 45, 0), Analyze("A1234**,2412131045,0,605")); }
+            finally { Thread.CurrentThread.CurrentCulture = ci; }
+        }
+
+        [Fact]
+        public void MeasurementBeforeABedtimeAfterMidnightIsAwake()
+        {
+            ucom.gs_DATETIME_TIME_FORMAT = "HH:mm:ss";
+            var data = new Measure_FA48_Data { strWakeuptime = "07:00", strBedtime = "01:00" };
+            data.dtDatetime = new DateTime(2024, 12, 13, 0, 30, 0);
+            Assert.False(ucom.IsSleep(data));
+            data.dtDatetime = new DateTime(2024, 12, 13, 3, 0, 0);
+            Assert.True(ucom.IsSleep(data));
         }
     }
 }
