@@ -188,7 +188,7 @@ namespace CPLU_SEC_ABDOM_ABDOMINALTREND
             // 배경화면이 없는 경우 Default를 불러온다.
             else
             {
-                sHelpImageFullPath = m_UCOM.gsu_Img_Default_Eng_Section_Path + "_Help.png";
+                sHelpImageFullPath = m_UCOM.gsu_Img_Default_Eng_Section_Path + ds_name + "_Help.png";
             }
 
 
