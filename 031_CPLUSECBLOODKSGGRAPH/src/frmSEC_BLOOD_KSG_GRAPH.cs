@@ -149,7 +149,7 @@ namespace CPLU_SEC_BLOOD_KSG_GRAPH
             }
             else
             {
-                sHelpImageFullPath = m_UCOM.gsu_Img_Default_Eng_Section_Path + "_Help.png";
+                sHelpImageFullPath = m_UCOM.gsu_Img_Default_Eng_Section_Path + ds_name + "_Help.png";
             }
 
             //section background image
