@@ -190,7 +190,7 @@ namespace CPLU_SEC_COMPO_PRACTICALLIMITDATA
             if (File.Exists(_SectionPath + ds_name + "_Help.png")) {
                 sHelpImageFullPath = _SectionPath + ds_name + "_Help.png";
             } else {
-                sHelpImageFullPath = m_UCOM.gsu_Img_Default_Eng_Section_Path + "_Help.png";
+                sHelpImageFullPath = m_UCOM.gsu_Img_Default_Eng_Section_Path + ds_name + "_Help.png";
             }
 
             // SET SECTION
