@@ -190,7 +190,7 @@ namespace CPLU_SEC_PART_PARTBALANCE
             }
             else
             {
-                sHelpImageFullPath = m_UCOM.gsu_Img_Default_Eng_Section_Path + "_Help.png";
+                sHelpImageFullPath = m_UCOM.gsu_Img_Default_Eng_Section_Path + ds_name + "_Help.png";
             }
 
             // 배경 이미지 지정
