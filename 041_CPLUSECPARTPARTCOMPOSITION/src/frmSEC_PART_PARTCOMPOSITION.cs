@@ -193,7 +193,7 @@ namespace CPLU_SEC_PART_PARTCOMPOSITION
             else
             {
                 // #0017763 [section] : 영문 기본 섹션 이미지 우선 처리
-                sHelpImageFullPath = m_UCOM.gsu_Img_Default_Eng_Section_Path + "_Help.png";
+                sHelpImageFullPath = m_UCOM.gsu_Img_Default_Eng_Section_Path + ds_name + "_Help.png";
             }
 
             // Must come after the fields above are set, because fuDrawForm reads _form_width,
