@@ -186,7 +186,7 @@ namespace CPLU_SEC_PART_PARTTREND
             }
             else
             {
-                sHelpImageFullPath = m_UCOM.gsu_Img_Default_Eng_Section_Path + "_Help.png";
+                sHelpImageFullPath = m_UCOM.gsu_Img_Default_Eng_Section_Path + ds_name + "_Help.png";
             }
             this.BackgroundImage = fuDrawForm();
             fuSetButtonHide(true);
