@@ -259,7 +259,7 @@ namespace CPLU_SEC_PART_SLMDOUBLEGRAPH
             }
             else
             {
-                this.sHelpImageFullPath = this.m_UCOM.gsu_Img_Default_Eng_Section_Path + "_Help.png";
+                this.sHelpImageFullPath = this.m_UCOM.gsu_Img_Default_Eng_Section_Path + this.ds_name + "_Help.png";
             }
             // The image paths and _form_width/_form_height must be set before this call, because
             // drawing reads them.
