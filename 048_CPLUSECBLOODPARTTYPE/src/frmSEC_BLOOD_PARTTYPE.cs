@@ -137,7 +137,7 @@ namespace CPLU_SEC_BLOOD_PARTTYPE
             }
             else
             {
-                sHelpImageFullPath = m_UCOM.gsu_Img_Default_Eng_Section_Path + "_Help.png";
+                sHelpImageFullPath = m_UCOM.gsu_Img_Default_Eng_Section_Path + this.ds_name + "_Help.png";
             }
 
             // This must follow the size and path assignments above, because fuDrawForm reads
