@@ -106,6 +106,18 @@ namespace ZenreLio.Tests
         }
 
         [Fact]
+        public void DeletedMemberIdIsNoPatternForOtherIds()
+        {
+            var db = MemberDatabase();
+            Register(db, "KIM_1", "Kim");
+            Register(db, "KIMA1", "Park");
+
+            Assert.True(db.SetMemberDelete("KIM_1"));
+            Assert.Equal(0, db.GetMember(10, "", "Kim", false).Rows.Count);
+            Assert.Equal(1, db.GetMember(10, "KIMA1", "", false).Rows.Count);
+        }
+
+        [Fact]
         public void MeasurementIsStoredAndReadBackByDate()
         {
             var db = MemberDatabase();
