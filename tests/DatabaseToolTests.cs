@@ -203,8 +203,8 @@ namespace ZenreLio.Tests
             {
                 ((RadioGroup)export.Controls.Find("rdSearchOption", true)[0]).EditValue = "전체자료검색";
                 Call(export, "btnSearch_Click");
-                // The body-fat option leaves out the body-fat rate, so the sheet has the import's eight columns.
-                ((RadioGroup)export.Controls.Find("rdSaveOption", true)[0]).EditValue = "체지방 평가";
+                // The obesity option leaves out the body-fat rate, so the sheet has the import's eight columns.
+                ((RadioGroup)export.Controls.Find("rdSaveOption", true)[0]).EditValue = "비만 평가";
                 Get<SaveFileDialog>(export, "sfDialog").FileName = xlsx;
                 using (new DialogAnswerer(export)) Call(export, "btnSave_Click");
                 var grid = Get<DevExpress.XtraGrid.Views.Grid.GridView>(export, "gridView1");
@@ -212,14 +212,18 @@ namespace ZenreLio.Tests
                 export.GetType().GetMethod("ExportToEx", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(export, new object[] { xls, "xls", grid });
             }
 
-            foreach (string file in new[] { xlsx, xls })
-                using (var import = new frmDxNeisImport(ucom, lang, db))
+            // Both files are imported in one dialog: a saved file cannot be saved again, and the next file can be opened.
+            using (var import = new frmDxNeisImport(ucom, lang, db))
+                foreach (string file in new[] { xlsx, xls })
                 {
+                    Assert.True(Get<SimpleButton>(import, "btnLoad").Enabled);
                     Get<OpenFileDialog>(import, "opnDlg").FileName = file;
                     using (new DialogAnswerer(import)) Call(import, "btnFunction_Click", Get<SimpleButton>(import, "btnLoad"));
                     Member_Info student = Get<Member_Info[]>(import, "typeArryTempMemberInfo").Single();
                     Assert.Equal(new[] { "2024", "3", "2", "B2", "17", "Han" },
                         new[] { student.neis_hakyunyear, student.neis_hakyun, student.neis_banname, student.neis_bancode, student.neis_hakbunnumber, student.pname });
+                    using (new DialogAnswerer(import)) Call(import, "btnFunction_Click", Get<SimpleButton>(import, "btnSave"));
+                    Assert.False(Get<SimpleButton>(import, "btnSave").Enabled);
                 }
         }
 

@@ -72,11 +72,11 @@ namespace ZenreLio.Tests
             Directory.Delete(dir, true);
         }
 
-        void Store(DateTime received, string weight, string sys)
+        void Store(DateTime received, string weight, string sys, string model = "BCA_XC357S_EN_2_3_00")
         {
             ucom.fuSetMeasureInfoClear(ref ucom.typeMeasureInfo);
             foreach (var kv in new[] { ("id_number", "KIM01"), ("mname", "Kim"), ("IsKgLb", "0"), ("received_date", received.ToString("yyyy-MM-dd HH:mm:ss")),
-                                       ("region_machine_model_name", "BCA_XC357S_EN_2_3_00"), ("weight", weight), ("sys_se", sys), ("dias_se", "80") })
+                                       ("region_machine_model_name", model), ("weight", weight), ("sys_se", sys), ("dias_se", "80") })
                 ucom.SetInterData(kv.Item1, kv.Item2);
             Assert.True(db.SetMeasureDataIncludeInterfaceInsert(received, "KIM01"));
         }
@@ -123,6 +123,27 @@ namespace ZenreLio.Tests
                 view.GetType().GetMethod("fuDeleteMeasure", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { new[] { grid.Rows[0] } });
                 Assert.Equal(1, grid.Rows.Count);
                 Assert.Equal(70.5m, decimal.Parse((string)grid.Rows[0].Cells[4].Value, CultureInfo.InvariantCulture));
+            }
+        }
+
+        [Fact]
+        public void ComparisonWhoseOlderSheetCannotBeBuiltClosesWithoutAStop()
+        {
+            // The older measurement names a device library that is not installed: its sheet fails, the user answers the messages and the comparison closes.
+            Store(DateTime.Now.AddDays(-3), "71", "125", "BCA_NONE");
+            using (var view = new frmDxMeasureResult(ucom, lang, device, db, true, ""))
+            {
+                view.Show();
+                var grid = Field<DataGridView>(view, "dgvMeasure");
+                grid.Rows[1].Selected = grid.Rows[2].Selected = true;
+                Exception stop = null;
+                ThreadExceptionEventHandler handler = (s, e) => stop = e.Exception;
+                Application.ThreadException += handler;
+                using (new DialogAnswerer(view))
+                    Field<Control>(view, "btnCompare").GetType().GetMethod("PerformClick").Invoke(Field<Control>(view, "btnCompare"), null);
+                Application.ThreadException -= handler;
+                Assert.Null(stop);
+                Assert.Empty(Application.OpenForms.OfType<frmDxPreviewCompare>());
             }
         }
 
