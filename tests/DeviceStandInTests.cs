@@ -145,15 +145,25 @@ namespace ZenreLio.Tests
             using (var login = new frmDxLogin(ucom, lang, device, null, null, null))
             using (var timer = new System.Windows.Forms.Timer { Interval = 200 })
             {
-                // The user presses Search (after the tick, so that the timer ticks on through its waits), chooses the
-                // device it lists and presses Apply; what is still open after 30 s (a message, then the screen) is closed.
+                // The user types an address the adapter does not know and presses Enter (refused), then presses Search
+                // (after the tick, so that the timer ticks on through its waits), chooses the device it lists and presses
+                // Apply; what is still open after 30 s (a message, then the screen) is closed.
                 int nTicks = 0;
+                bool bRefused = false;
                 timer.Tick += (s, e) =>
                 {
                     var bluetooth = Application.OpenForms.OfType<frmDxPortBluetooth>().FirstOrDefault();
                     if (bluetooth == null) return;
                     var list = MeasurementTests.Field<ListView>(bluetooth, "lvPortList");
-                    if (++nTicks == 1) bluetooth.BeginInvoke((Action)MeasurementTests.Field<Button>(bluetooth, "btnSearch").PerformClick);
+                    var search = MeasurementTests.Field<Button>(bluetooth, "btnSearch");
+                    var address = MeasurementTests.Field<TextBox>(bluetooth, "txtManualConnect");
+                    if (++nTicks == 1) bluetooth.BeginInvoke((Action)(() =>
+                    {
+                        address.Text = "0019A5000000";
+                        LoginDialogTests.Call(bluetooth, "txtManualConnect_KeyDown", address, new KeyEventArgs(Keys.Enter));
+                        bRefused = true;
+                    }));
+                    else if (bRefused && search.Enabled) { bRefused = false; bluetooth.BeginInvoke((Action)search.PerformClick); }
                     else if (found == null && list.Items.Count > 0) { (found = list.Items[0]).Selected = true; MeasurementTests.Field<Button>(bluetooth, "btnApply").PerformClick(); }
                     else if (nTicks > 150) Application.OpenForms.Cast<Form>().Last(f => f.Modal).DialogResult = DialogResult.Cancel;
                 };
