@@ -275,7 +275,7 @@ namespace ZenreLio
         /// <summary>
         /// The menu by Tag (frmDxLogin.cs). Each item opens its screen with the dialog's objects;
         /// where the database, device or port changed, gbu_EnvChange has frmDxMain rebuild its
-        /// objects after the dialog (frmDxMain.2.cs).
+        /// objects after the dialog (frmDxMain.Load.cs).
         /// </summary>
         private void mnuItem_Click(object sender, ItemClickEventArgs e)
         {
@@ -355,7 +355,7 @@ namespace ZenreLio
         }
 
         /// <summary>
-        /// The port the port screens found, kept as the start keeps it (frmDxMain.3.cs): in the device
+        /// The port the port screens found, kept as the start keeps it (frmDxMain.Environment.cs): in the device
         /// and in sysinfo.mdb, and the objects are rebuilt after the dialog.
         /// </summary>
         private void fuSavePortSetting()
