@@ -36,9 +36,9 @@ namespace ZenreLio.Tests
         {
             var ucom = new uUCOM { gs_LogFullFileName = Path.Combine(Path.GetTempPath(), "zenrelio-device.log"), gnu_SYS_Language = enm_LANGuage.ENG };
             var device = new uBCA_XC357S_EN_2_3_00(ucom, new TestLangPack(ucom));
-            // The page backgrounds are read from IMG\PRINT\<language>\ under the program folder (059_ZenreLio).
+            // The page backgrounds are read from IMG\PRINT\<language>\ under the program folder (ZenreLio).
             string sBin = Path.GetDirectoryName(typeof(DevicePartTests).Assembly.Location);
-            ucom.fuSetGSAppImagePath(Path.GetFullPath(Path.Combine(sBin, "..", "059_ZenreLio")) + "/");
+            ucom.fuSetGSAppImagePath(Path.GetFullPath(Path.Combine(sBin, "..", "ZenreLio")) + "/");
             CultureInfo ci = Thread.CurrentThread.CurrentCulture;
             Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
             Image img = null;

@@ -115,8 +115,8 @@ namespace ZenreLio.Tests
         {
             iDEVICE device = ucom.fuLoadFromDeviceLibrary("BCA_BC360_EN_1_0_00", new TestLangPack(ucom));
             ucom.fuGetDeviceDefaultVarient(device);
-            // The page backgrounds are read from IMG\PRINT\<language>\ under the program folder (059_ZenreLio).
-            ucom.fuSetGSAppImagePath(Path.GetFullPath(Path.Combine(ucom.gsu_App_Path, "..", "059_ZenreLio")) + "/");
+            // The page backgrounds are read from IMG\PRINT\<language>\ under the program folder (ZenreLio).
+            ucom.fuSetGSAppImagePath(Path.GetFullPath(Path.Combine(ucom.gsu_App_Path, "..", "ZenreLio")) + "/");
             CultureInfo ci = Thread.CurrentThread.CurrentCulture;
             Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
             Image img = null;

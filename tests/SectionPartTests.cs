@@ -18,7 +18,7 @@ namespace ZenreLio.Tests
         {
             var ucom = new uUCOM { gs_LogFullFileName = Path.Combine(Path.GetTempPath(), "sec-msg.log"), gnu_SYS_Language = enm_LANGuage.ENG };
             // The section images shipped with the main program (libgdiplus opens no backslash path, so the folder is given as is).
-            string sSectionPath = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(SectionPartRuleTests).Assembly.Location), "../059_ZenreLio/IMG/SECTION/ENG")) + "/";
+            string sSectionPath = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(SectionPartRuleTests).Assembly.Location), "../ZenreLio/IMG/SECTION/ENG")) + "/";
             foreach (var kv in new[] { ("part_left_hand_slm_percent", "100"), ("part_right_hand_slm_percent", "130"), ("part_left_foot_slm_percent", "60") })
             {
                 ucom.INTERFACE_PROTOCOL_TOTAL.Add(kv.Item1, new PROTOCOL_DATA { COLTYPE = "T" });

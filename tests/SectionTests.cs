@@ -36,7 +36,7 @@ namespace ZenreLio.Tests
         {
             // The section images shipped with the main program, found by the program's own '\' paths.
             ucom.gnu_SYS_Language = enm_LANGuage.ENG;
-            ucom.fuSetGSAppImagePath(Path.GetFullPath(sBin + "../059_ZenreLio") + "\\");
+            ucom.fuSetGSAppImagePath(Path.GetFullPath(sBin + "../ZenreLio") + "\\");
             foreach (var kv in new[] { ("sys_se", "130"), ("dias_se", "80") })
             {
                 ucom.INTERFACE_PROTOCOL_TOTAL.Add(kv.Item1, new PROTOCOL_DATA { COLTYPE = "T" });
@@ -62,7 +62,7 @@ namespace ZenreLio.Tests
         [Fact]
         public void PulseWaveOfMoreThanSixtySamplesStaysInItsPane()
         {
-            ucom.fuSetGSAppImagePath(Path.GetFullPath(sBin + "../059_ZenreLio") + "\\");
+            ucom.fuSetGSAppImagePath(Path.GetFullPath(sBin + "../ZenreLio") + "\\");
             // The second arm: 78 samples (pressure 100, level 50), none at its sys or dias; the first arm has no data.
             foreach (var kv in new[] { ("sys_se", "130"), ("dias_se", "80"), ("pulswavenum_se", "78"), ("pulswavedata_se", string.Concat(Enumerable.Repeat("100050", 78))) })
             {

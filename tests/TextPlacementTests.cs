@@ -22,8 +22,8 @@ namespace ZenreLio.Tests
         {
             iDEVICE device = ucom.fuLoadFromDeviceLibrary(sRegion, new TestLangPack(ucom));
             Assert.True(ucom.fuGetDeviceDefaultVarient(device));
-            // The page backgrounds are read from IMG\PRINT\<language>\ under the program folder (059_ZenreLio).
-            ucom.fuSetGSAppImagePath(Path.GetFullPath(sBin + "../059_ZenreLio") + "/");
+            // The page backgrounds are read from IMG\PRINT\<language>\ under the program folder (ZenreLio).
+            ucom.fuSetGSAppImagePath(Path.GetFullPath(sBin + "../ZenreLio") + "/");
             foreach (string sKey in device.fuGetInterfaceProtocol_adult().Concat(new[] { "muscle_grade_i", "muscle_grade_ii", "mbf_grade_i", "mbf_grade_ii", "fat_xy", "dex_mode" }))
                 if (sKey != null)
                     ucom.INTERFACE_PROTOCOL_TOTAL[sKey] = new PROTOCOL_DATA { COLTYPE = "T", VALUE = "111" };
