@@ -439,17 +439,17 @@ namespace ZenreLio
             /* 사용가능한 영역 리턴 */
             System.Drawing.RectangleF printable_area = e.PageSettings.PrintableArea;
 
-            // Despite the name, this holds the horizontal extent. It is the margin width when the
+            // This holds the horizontal extent. It is the margin width when the
             // origin is at the margins; otherwise it is the printable width, with the axes swapped
-            // for landscape. printableWidthRounded holds the vertical extent in the same way.
-            int printableHeightRounded = (int)Math.Floor(
+            // for landscape. printableHeightRounded holds the vertical extent in the same way.
+            int printableWidthRounded = (int)Math.Floor(
             (pd.OriginAtMargins
                             ? bounds.Width
                             : e.PageSettings.Landscape
                                     ? printable_area.Height
                                     : printable_area.Width));
 
-            int printableWidthRounded = (int)Math.Floor
+            int printableHeightRounded = (int)Math.Floor
                    (pd.OriginAtMargins
                             ? bounds.Height
                             : e.PageSettings.Landscape
@@ -500,16 +500,16 @@ namespace ZenreLio
                             g.DrawImage(bmp,
                                 m_UCOM.gnu_result_left_right_margin - 22,
                                 m_UCOM.gnu_result_up_down_margin - 15,
-                                printableHeightRounded - 1 + m_UCOM.gnu_result_width_margin + 50,
-                                printableWidthRounded - 1 + m_UCOM.gnu_result_height_margin + 38);
+                                printableWidthRounded - 1 + m_UCOM.gnu_result_width_margin + 50,
+                                printableHeightRounded - 1 + m_UCOM.gnu_result_height_margin + 38);
                         }
                         else if (m_UCOM.gnu_result_paper_a4_letter == 1)
                         {
                             g.DrawImage(bmp,
                                 m_UCOM.gnu_result_left_right_margin - 18,
                                 m_UCOM.gnu_result_up_down_margin - 23,
-                                printableHeightRounded - 1 + m_UCOM.gnu_result_width_margin + 15,
-                                printableWidthRounded - 1 + m_UCOM.gnu_result_height_margin + 103);
+                                printableWidthRounded - 1 + m_UCOM.gnu_result_width_margin + 15,
+                                printableHeightRounded - 1 + m_UCOM.gnu_result_height_margin + 103);
                         }
                     }
                     else
@@ -517,8 +517,8 @@ namespace ZenreLio
                         g.DrawImage(bmp,
                             0,
                             0,
-                            printableHeightRounded - 1,
-                            printableWidthRounded - 1);
+                            printableWidthRounded - 1,
+                            printableHeightRounded - 1);
                     }
                 }
                 else
