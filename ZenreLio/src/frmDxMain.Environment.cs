@@ -46,8 +46,8 @@ namespace ZenreLio
 
             string sDBType = String.Empty;
 
-            string sfDBName = string.Empty;
-            string sfDBTablePassword = string.Empty; string sfSaPassword = string.Empty;
+            string sfDBOpenPassword = string.Empty;
+            string sfDBTablePassword = string.Empty; string sfDBID = string.Empty;
 
             Font fOldFont = DevExpress.XtraEditors.WindowsFormsSettings.DefaultFont;
 
@@ -256,8 +256,8 @@ namespace ZenreLio
                         }
                     }
 
-                    sfSaPassword = "sa";
-                    sfDBName = m_UCOM.DESDecrypt("ENCRYPTED_DB_OPEN_PASSWORD_PLACEHOLDER", "DES_KEY_PLACEHOLDER");
+                    sfDBID = "sa";
+                    sfDBOpenPassword = m_UCOM.DESDecrypt("ENCRYPTED_DB_OPEN_PASSWORD_PLACEHOLDER", "DES_KEY_PLACEHOLDER");
                     sfDBTablePassword = m_UCOM.DESDecrypt("ENCRYPTED_DB_TABLE_PASSWORD_PLACEHOLDER", "DES_KEY_PLACEHOLDER");
 
                     // The splash is shown only if none is open yet. The progress steps are 20, 40,
@@ -427,12 +427,12 @@ namespace ZenreLio
                         else if (m_UCOM.m_enmCompanyType == TALVITEC.enum_Company_Type.EVDEREL) sDataFolder = "C:\\EVDEREL_MEDICAL\\";
                         else if (m_UCOM.m_enmCompanyType == TALVITEC.enum_Company_Type.GALBETRO) sDataFolder = "C:\\GALBETRO\\";
 
-                        m_SQLER = new uDB_SQLER(m_UCOM, m_UCOM.gnu_SYS_DatabaseType, m_UCOM.gsu_DATABASE_REMOTE_NAME, m_UCOM.gsu_DATABASE_INSTANCE_NAME, m_UCOM.gsu_DATABASE_DATABASE_NAME, sfSaPassword, sfDBName, sDataFolder + "database" + "\\");
+                        m_SQLER = new uDB_SQLER(m_UCOM, m_UCOM.gnu_SYS_DatabaseType, m_UCOM.gsu_DATABASE_REMOTE_NAME, m_UCOM.gsu_DATABASE_INSTANCE_NAME, m_UCOM.gsu_DATABASE_DATABASE_NAME, sfDBID, sfDBOpenPassword, sDataFolder + "database" + "\\");
                         // The first attempt uses the open password. If that fails, it tries once
                         // more with the table password before counting the attempt as failed.
                         if (m_SQLER.IsDBConn == false)
                         {
-                            m_SQLER = new uDB_SQLER(m_UCOM, m_UCOM.gnu_SYS_DatabaseType, m_UCOM.gsu_DATABASE_REMOTE_NAME, m_UCOM.gsu_DATABASE_INSTANCE_NAME, m_UCOM.gsu_DATABASE_DATABASE_NAME, sfSaPassword, sfDBTablePassword, sDataFolder + "database" + "\\");
+                            m_SQLER = new uDB_SQLER(m_UCOM, m_UCOM.gnu_SYS_DatabaseType, m_UCOM.gsu_DATABASE_REMOTE_NAME, m_UCOM.gsu_DATABASE_INSTANCE_NAME, m_UCOM.gsu_DATABASE_DATABASE_NAME, sfDBID, sfDBTablePassword, sDataFolder + "database" + "\\");
                         }
 
                         if (m_SQLER.IsDBConn == true)
