@@ -19,7 +19,7 @@ namespace ZenreLio
         private uDB_SQLER m_SQLER;
         private uDB_SQLER_MDB m_SQLER_MDB;
 
-        private int sListboxTag = 0;
+        private int nListboxTag = 0;
         private Point p = Point.Empty;
 
         #region "CREATE OR CLOSE EVENT"
@@ -171,7 +171,7 @@ namespace ZenreLio
                 return;
             }
 
-            this.sListboxTag = this.m_UCOM.CInt(lstSelectItems.Tag);
+            this.nListboxTag = this.m_UCOM.CInt(lstSelectItems.Tag);
         }
 
         /// <summary>
@@ -204,11 +204,11 @@ namespace ZenreLio
             bool bEqual = false;
 
             point = ((Control)lstSelectItems).PointToClient(point);
-            int intdex = lstSelectItems.IndexFromPoint(point);
+            int nIndex = lstSelectItems.IndexFromPoint(point);
 
-            // sListboxTag tells which list the drag started from. 0 copies an item from the source
+            // nListboxTag tells which list the drag started from. 0 copies an item from the source
             // list, and 1 moves an item within the target list.
-            switch (this.sListboxTag)
+            switch (this.nListboxTag)
             {
                 case 0:
                     // p is still the MouseDown position in the source list, so this picks the
@@ -226,13 +226,13 @@ namespace ZenreLio
                     }
                     if (bEqual == false)
                     {
-                        if (intdex == -1)
+                        if (nIndex == -1)
                         {
                             lstSelectItems.Items.Add(vItem);
                         }
                         else
                         {
-                            lstSelectItems.Items.Insert(intdex, vItem);
+                            lstSelectItems.Items.Insert(nIndex, vItem);
                         }
                     }
                     else
@@ -245,13 +245,13 @@ namespace ZenreLio
                     // index, which was worked out before the removal.
                     object vItem2 = this.lstTarget.Items[this.lstTarget.IndexFromPoint(this.p)];
                     this.lstTarget.Items.Remove(this.lstTarget.Items[this.lstTarget.IndexFromPoint(this.p)]);
-                    if (intdex== -1)
+                    if (nIndex== -1)
                     {
                         lstSelectItems.Items.Add(vItem2);
                     }
                     else
                     {
-                        lstSelectItems.Items.Insert(intdex, vItem2);
+                        lstSelectItems.Items.Insert(nIndex, vItem2);
                     }
                     break;
             }
@@ -263,7 +263,7 @@ namespace ZenreLio
         /// </summary>
         private void pictureEdit1_DragOver(object sender, DragEventArgs e)
         {
-            if (this.sListboxTag == 1)
+            if (this.nListboxTag == 1)
             {
                 e.Effect = DragDropEffects.Move;
             }
@@ -279,7 +279,7 @@ namespace ZenreLio
         /// </summary>
         private void pictureEdit1_DragDrop(object sender, DragEventArgs e)
         {
-            if (this.sListboxTag == 1)
+            if (this.nListboxTag == 1)
             {
                 object vItem = this.lstTarget.Items[this.lstTarget.IndexFromPoint(this.p)];
                 this.lstTarget.Items.Remove(this.lstTarget.Items[this.lstTarget.IndexFromPoint(this.p)]);
