@@ -116,8 +116,8 @@ namespace ZenreLio
         private void btnFunc_Click(object sender, EventArgs e)
         {
             string sIndex = string.Empty;
-            int fuIndex = int.Parse((sender as DevExpress.XtraEditors.SimpleButton).Tag.ToString());
-            switch (fuIndex)
+            int nIndex = int.Parse((sender as DevExpress.XtraEditors.SimpleButton).Tag.ToString());
+            switch (nIndex)
             {
                 case 0:     // [저장] 버튼
                     // Builds a string like "simple_index@A@B@" and then drops the final '@',

@@ -84,8 +84,8 @@ namespace ZenreLio
 
         private void btnClick(object sender, EventArgs e)
         {
-            int fuIndex = int.Parse((sender as DevExpress.XtraEditors.SimpleButton).Tag.ToString());
-            switch (fuIndex)
+            int nIndex = int.Parse((sender as DevExpress.XtraEditors.SimpleButton).Tag.ToString());
+            switch (nIndex)
             {
                 case 0:     //< ... btnSave Click
                     // The trimmed text is handed back through gsu_MessageValue, and DialogResult
