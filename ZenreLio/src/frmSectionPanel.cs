@@ -108,7 +108,7 @@ namespace ZenreLio
                 Point pos = new Point(frmMain.Right, frmMain.Top + (frmMain.Height - frmMain.ClientSize.Height));
                 m_MainUnit.fuIsShowMagnetShadow(frmMain, true, new Point(pos.X + 4, pos.Y + 4));
                 m_MainUnit.fuIsShowNavigator(frmMain, true, pos, false);
-                m_MainUnit.fuSetNaviMagent(true);
+                m_MainUnit.fuSetNaviMagnet(true);
             }
         }
 

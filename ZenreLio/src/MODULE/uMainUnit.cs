@@ -68,7 +68,7 @@ namespace ZenreLio.MODULE
             }
         }
 
-        public void fuSetNaviMagent(bool IsMagnet)
+        public void fuSetNaviMagnet(bool IsMagnet)
         {
             if (this.m_UCOM.fuIsAssigned(m_Navigator))
             {
@@ -79,7 +79,7 @@ namespace ZenreLio.MODULE
         /// <summary>
         /// Returns false when no navigator is open.
         /// </summary>
-        public bool fuGetNaviMagent()
+        public bool fuGetNaviMagnet()
         {
             bool IsMagnet = false;
 
