@@ -313,9 +313,9 @@ namespace ZenreLio.MODULE
                 }
 
 
-                DevExpress.XtraCharts.Series chartData = new DevExpress.XtraCharts.Series(sItemName, chartViewType);
-                chartData.ArgumentScaleType = DevExpress.XtraCharts.ScaleType.Auto;
-                chartData.ValueScaleType = DevExpress.XtraCharts.ScaleType.Numerical;
+                DevExpress.XtraCharts.Series chartSeries = new DevExpress.XtraCharts.Series(sItemName, chartViewType);
+                chartSeries.ArgumentScaleType = DevExpress.XtraCharts.ScaleType.Auto;
+                chartSeries.ValueScaleType = DevExpress.XtraCharts.ScaleType.Numerical;
 
                 for (Int32 i = 0; i < nTdataLength; i++)
                 {
@@ -331,7 +331,7 @@ namespace ZenreLio.MODULE
                         // The point value is passed as the raw column text, while the bounds below
                         // use the same text converted by CSng.
                         DevExpress.XtraCharts.SeriesPoint chartPoint = new DevExpress.XtraCharts.SeriesPoint(dtMeasureTime, dtTdata.Rows[i][sColumnName].ToString());
-                        chartData.Points.Add(chartPoint);
+                        chartSeries.Points.Add(chartPoint);
 
                         if (m_UCOM.CSng(dtTdata.Rows[i][sColumnName].ToString()) > sngMaxValue)
                         {
@@ -355,10 +355,10 @@ namespace ZenreLio.MODULE
                     }
                 }
 
-                chartTemp.Series.Add(chartData);
+                chartTemp.Series.Add(chartSeries);
                 // Receives the running bounds gathered over every series added so far in this
                 // refresh, not only this one.
-                m_UCOM.fuSetSeriesType(chartTemp, chartData, sngMaxValue, sngMinValue, dtMaxValue, dtMinValue);
+                m_UCOM.fuSetSeriesType(chartTemp, chartSeries, sngMaxValue, sngMinValue, dtMaxValue, dtMinValue);
             }
             catch (System.Exception ex)
             {
