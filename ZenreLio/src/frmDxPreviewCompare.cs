@@ -183,7 +183,7 @@ namespace ZenreLio
 			// 0.71428573 is 5/7, so each sheet is drawn at five sevenths of its page-pixel size.
 			// For A4 (0) that gives 794 x 1123 becoming about 567 x 802, and for Letter (1) 817 x
 			// 1057 becoming about 584 x 755.
-			float fScreenReate = 0.71428573f;
+			float fScreenRate = 0.71428573f;
 
 			int nMainSubWidth = 0;
 			int nMainSubHeight = 0;
@@ -192,13 +192,13 @@ namespace ZenreLio
 			// collapses.
 			if (this.m_UCOM.gnu_result_paper_a4_letter == 0)
 			{
-				nMainSubWidth = this.m_UCOM.CInt(794 * fScreenReate);
-				nMainSubHeight = this.m_UCOM.CInt(1123 * fScreenReate);
+				nMainSubWidth = this.m_UCOM.CInt(794 * fScreenRate);
+				nMainSubHeight = this.m_UCOM.CInt(1123 * fScreenRate);
 			}
 			else if (this.m_UCOM.gnu_result_paper_a4_letter == 1)
 			{
-				nMainSubWidth = this.m_UCOM.CInt(817 * fScreenReate);
-				nMainSubHeight = this.m_UCOM.CInt(1057 * fScreenReate);
+				nMainSubWidth = this.m_UCOM.CInt(817 * fScreenRate);
+				nMainSubHeight = this.m_UCOM.CInt(1057 * fScreenRate);
 			}
 			
 			// 본체 볼더 사이즈
@@ -210,7 +210,7 @@ namespace ZenreLio
 			this.pnlBackgroundSub.AutoSize = false;
 
 			// x 프린트 화면 좌표 x 75
-			this.picMainSub.Location = new Point(Math.Abs((this.pnlBackgroundSub.Width - this.m_UCOM.CInt(this.m_Bitmap_Page1_Left.Width * fScreenReate) - 15) / 2), 0);
+			this.picMainSub.Location = new Point(Math.Abs((this.pnlBackgroundSub.Width - this.m_UCOM.CInt(this.m_Bitmap_Page1_Left.Width * fScreenRate) - 15) / 2), 0);
 			this.picMainSub.SizeMode = PictureBoxSizeMode.StretchImage;
 
 			int nMainWidth = 0;
@@ -218,13 +218,13 @@ namespace ZenreLio
 
 			if (this.m_UCOM.gnu_result_paper_a4_letter == 0)
 			{
-				nMainWidth = this.m_UCOM.CInt(794 * fScreenReate);
-				nMainHeight = this.m_UCOM.CInt(1123 * fScreenReate);
+				nMainWidth = this.m_UCOM.CInt(794 * fScreenRate);
+				nMainHeight = this.m_UCOM.CInt(1123 * fScreenRate);
 			}
 			else if (this.m_UCOM.gnu_result_paper_a4_letter == 1)
 			{
-				nMainWidth = this.m_UCOM.CInt(817 * fScreenReate);
-				nMainHeight = this.m_UCOM.CInt(1057 * fScreenReate);
+				nMainWidth = this.m_UCOM.CInt(817 * fScreenRate);
+				nMainHeight = this.m_UCOM.CInt(1057 * fScreenRate);
 			}
 
 			this.picMain.Size = new System.Drawing.Size(nMainWidth, nMainHeight);
@@ -234,7 +234,7 @@ namespace ZenreLio
 			// to cover both gaps.
 			this.pnlBackground.Location = new Point(this.pnlBackgroundSub.Width + 20, 45);
 			this.pnlBackground.AutoSize = false;
-			this.picMain.Location = new Point(Math.Abs((this.pnlBackground.Width - this.m_UCOM.CInt(this.m_Bitmap_Page1_Left.Width * fScreenReate) - 15) / 2), 0);
+			this.picMain.Location = new Point(Math.Abs((this.pnlBackground.Width - this.m_UCOM.CInt(this.m_Bitmap_Page1_Left.Width * fScreenRate) - 15) / 2), 0);
 			this.picMain.SizeMode = PictureBoxSizeMode.StretchImage;
 
 			this.Size = new System.Drawing.Size(this.pnlBackgroundSub.Width + this.pnlBackground.Width + 40, 749);
@@ -300,13 +300,13 @@ namespace ZenreLio
 
 			// This is the highest Value the wheel may set, matching the picture overflow. For A4
 			// it is 258 - 100 = 158.
-			int nMaximun_nValue = this.m_Scrollbar.Maximum - this.m_Scrollbar.LargeChange;
+			int nMaximumValue = this.m_Scrollbar.Maximum - this.m_Scrollbar.LargeChange;
 
 			if (e.Delta > 0)
 			{
 				// Steps of 40 that would pass either end snap to the end instead. This keeps Value
 				// inside the range the scroll bar accepts.
-				if ((this.m_Scrollbar.Value - nSmallChange >= 0) && (this.m_Scrollbar.Value - nSmallChange <= nMaximun_nValue))
+				if ((this.m_Scrollbar.Value - nSmallChange >= 0) && (this.m_Scrollbar.Value - nSmallChange <= nMaximumValue))
 				{
 					this.m_Scrollbar.Value = this.m_Scrollbar.Value - nSmallChange;
 				}
@@ -317,13 +317,13 @@ namespace ZenreLio
 			}
 			else if (e.Delta < 0)
 			{
-				if ((this.m_Scrollbar.Value + nSmallChange >= 0) && (this.m_Scrollbar.Value + nSmallChange <= nMaximun_nValue))
+				if ((this.m_Scrollbar.Value + nSmallChange >= 0) && (this.m_Scrollbar.Value + nSmallChange <= nMaximumValue))
 				{
 					this.m_Scrollbar.Value = this.m_Scrollbar.Value + nSmallChange;
 				}
 				else
 				{
-					this.m_Scrollbar.Value = nMaximun_nValue;
+					this.m_Scrollbar.Value = nMaximumValue;
 				}
 			}
 
