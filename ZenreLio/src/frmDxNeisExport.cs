@@ -393,9 +393,9 @@ namespace ZenreLio
             // The grid is refreshed after the update so the new values show.
             if (!sUpdateQuery.Equals(string.Empty) && MessageBox.Show(sConfirmMessage, "CONTACT PLUS", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.Yes)
             {
-                ((uDB_MSSQL)(m_SQLER)).fuDatabaseOpen(true);
-                ((uDB_MSSQL)(m_SQLER)).fuExecuteQuery(sUpdateQuery);
-                ((uDB_MSSQL)(m_SQLER)).fuDatabaseOpen(false);
+                m_SQLER.fuDatabaseOpen(true);
+                m_SQLER.fuExecuteQuery(sUpdateQuery);
+                m_SQLER.fuDatabaseOpen(false);
 
                 btnSearch_Click(btnSearch, null);
             }
@@ -417,9 +417,9 @@ namespace ZenreLio
 
             sSearchQuery += " ORDER BY neis_hakyun, neis_banname, neis_hakbunnumber ";
 
-            ((uDB_MSSQL)(m_SQLER)).fuDatabaseOpen(true);
-            System.Data.DataTable dgData = ((uDB_MSSQL)(m_SQLER)).fuSelectQuery(sSearchQuery);
-            ((uDB_MSSQL)(m_SQLER)).fuDatabaseOpen(false);
+            m_SQLER.fuDatabaseOpen(true);
+            System.Data.DataTable dgData = m_SQLER.fuSelectQuery(sSearchQuery);
+            m_SQLER.fuDatabaseOpen(false);
             
             DevExpress.XtraGrid.Views.Grid.GridView dgvGridView = (DevExpress.XtraGrid.Views.Grid.GridView)dgvMember.Views[0];
             int nGridCount;

@@ -99,7 +99,7 @@ namespace ZenreLio
 				//m_LANG, m_SQLER, m_UCOM
 				//typeResultData, typeMemberInfo, typeMeasureInfo 채우기
 				//--(1) 측정결과 정보를 불러온다. .. 내부적으로 전역변수에 채운다.				
-				((CPLC_MSSQL.uDB_MSSQL)this.m_SQLER).fuDatabaseOpen(true);
+				this.m_SQLER.fuDatabaseOpen(true);
 				dtMeasureInfo = this.m_SQLER.GetOneMeasure(nSimpleIndex, string.Empty);
 
 				// 2. 이전 결과지 데이터 가져오기
@@ -108,7 +108,7 @@ namespace ZenreLio
 				// The previous-result window ends one second before this measurement's received
 				// date, so the current measurement is excluded from its own history.
 				this.m_UCOM.dtPrevData = this.m_SQLER.GetMeasureDateTime(6, su_MemberID, string.Empty, this.m_UCOM.CDate(this.m_UCOM.gs_DATE_FIRST_DATE), this.m_UCOM.CDate(dtMeasureInfo.Rows[0]["received_date"].ToString()).AddSeconds(-1), ZENNENIX.enm_DBOrderBy.enm_OrderBy_DESC);
-				((CPLC_MSSQL.uDB_MSSQL)this.m_SQLER).fuDatabaseOpen(false);
+				this.m_SQLER.fuDatabaseOpen(false);
 
 				m_UCOM.fuSetMeasureInfoClear(ref this.m_UCOM.typeMeasureInfo);
 				this.m_UCOM.fuGetMemberDbToReceiveData(this.m_DEVICE, dtMeasureInfo, this.m_UCOM.typeMemberInfo);
@@ -647,7 +647,7 @@ namespace ZenreLio
 				//m_LANG, m_SQLER, m_UCOM
 				//typeResultData, typeMemberInfo, typeMeasureInfo 채우기
 				//--(1) 측정결과 정보를 불러온다. .. 내부적으로 전역변수에 채운다.								
-				((CPLC_MSSQL.uDB_MSSQL)this.m_SQLER).fuDatabaseOpen(true);
+				this.m_SQLER.fuDatabaseOpen(true);
 				dtMeasureInfo = this.m_SQLER.GetOneMeasure(nSimpleIndex, string.Empty);
 
 				// 2. 이전 결과지 데이터 가져오기
@@ -656,7 +656,7 @@ namespace ZenreLio
 				// This is the same previous-result window as in loading: it ends one second before
 				// the measurement's received date.
 				this.m_UCOM.dtPrevData = this.m_SQLER.GetMeasureDateTime(6, su_MemberID, string.Empty, this.m_UCOM.CDate(this.m_UCOM.gs_DATE_FIRST_DATE), this.m_UCOM.CDate(dtMeasureInfo.Rows[0]["received_date"].ToString()).AddSeconds(-1), ZENNENIX.enm_DBOrderBy.enm_OrderBy_DESC);
-				((CPLC_MSSQL.uDB_MSSQL)this.m_SQLER).fuDatabaseOpen(false);
+				this.m_SQLER.fuDatabaseOpen(false);
 
 				m_UCOM.fuSetMeasureInfoClear(ref this.m_UCOM.typeMeasureInfo);
 				this.m_UCOM.fuGetMemberDbToReceiveData(this.m_DEVICE, dtMeasureInfo, this.m_UCOM.typeMemberInfo);

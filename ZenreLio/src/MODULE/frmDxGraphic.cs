@@ -272,11 +272,11 @@ namespace ZenreLio.MODULE
             {
                 //조회 데이터 가져 오기
 
-                ((CPLC_MSSQL.uDB_MSSQL)m_SQLER).fuDatabaseOpen(true);
+                m_SQLER.fuDatabaseOpen(true);
                 // Rows are read in ascending order for the member currently held in
                 // typeMemberInfo, limited to the chosen date range.
                 dtTdata = m_SQLER.GetMeasureDate(9999, typeMemberTemp.id_num, String.Empty, dtStartDate.DateTime, dtEndDate.DateTime, ZENNENIX.enm_DBOrderBy.ASC);
-                ((CPLC_MSSQL.uDB_MSSQL)m_SQLER).fuDatabaseOpen(false);
+                m_SQLER.fuDatabaseOpen(false);
 
 
 
