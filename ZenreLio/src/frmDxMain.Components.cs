@@ -122,7 +122,7 @@ namespace ZenreLio
             {
                 // m_UCOM may already be null here if the failure came after its disposal, so the
                 // log call is guarded by the same assigned check.
-                if (m_UCOM.fuIsAssigned(m_UCOM)) m_UCOM.fuSaveLog("frmMain Close()", (object)ex);
+                if (m_UCOM.fuIsAssigned(m_UCOM)) m_UCOM.fuSaveLog("frmMain Close()", ex);
             }
             finally
             {
@@ -242,7 +242,7 @@ namespace ZenreLio
             catch (System.Exception ex)
             {
                 bRtn = false;
-                m_UCOM.fuSaveLog("SetComponent_load", (object)ex);
+                m_UCOM.fuSaveLog("SetComponent_load", ex);
             }
 
             return bRtn;
@@ -344,7 +344,7 @@ namespace ZenreLio
                     // top-level form cannot be a child control.
                     m_MeasureResult.TopLevel = false;
                     pnlMain.Controls.Add(m_MeasureResult);
-                    m_MeasureResult.Anchor = (AnchorStyles)(AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right);
+                    m_MeasureResult.Anchor = (AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right);
 
                     m_MeasureResult.Show();
                     break;
@@ -354,7 +354,7 @@ namespace ZenreLio
                     m_MeasureResult.Hide();
                     m_MeasureResult.TopLevel = false;
                     pnlMain.Controls.Add(m_MeasureResult);
-                    m_MeasureResult.Anchor = (AnchorStyles)(AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right);
+                    m_MeasureResult.Anchor = (AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right);
 
                     m_MeasureResult.Show();
                     break;
@@ -374,7 +374,7 @@ namespace ZenreLio
                     }
                     catch (Exception ex)
                     {
-                        m_UCOM.fuSaveLog("fuCreatePanel", (object)ex);
+                        m_UCOM.fuSaveLog("fuCreatePanel", ex);
                     }
 
                     break;
@@ -384,7 +384,7 @@ namespace ZenreLio
                     m_Graphic.Hide();
                     m_Graphic.TopLevel = false;
                     pnlMain.Controls.Add(m_Graphic);
-                    m_Graphic.Anchor = (AnchorStyles)(AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right);
+                    m_Graphic.Anchor = (AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right);
 
                     m_Graphic.Show();
                     break;
@@ -476,7 +476,7 @@ namespace ZenreLio
             }
             catch (Exception ex)
             {
-                m_UCOM.fuSaveLog("SetThreadProcAddText", (object)ex);
+                m_UCOM.fuSaveLog("SetThreadProcAddText", ex);
             }
         }
 
@@ -497,7 +497,7 @@ namespace ZenreLio
             }
             catch (Exception ex)
             {
-                m_UCOM.fuSaveLog("SetThreadProcAutoAddText", (object)ex);
+                m_UCOM.fuSaveLog("SetThreadProcAutoAddText", ex);
             }
         }
 
@@ -518,7 +518,7 @@ namespace ZenreLio
             }
             catch (Exception ex)
             {
-                m_UCOM.fuSaveLog("SetThreadProcReDataAddText", (object)ex);
+                m_UCOM.fuSaveLog("SetThreadProcReDataAddText", ex);
             }
         }
 
