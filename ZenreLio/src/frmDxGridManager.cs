@@ -102,7 +102,7 @@ namespace ZenreLio
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             
-            m_LANG.fuSetComponentLang((Form)this);
+            m_LANG.fuSetComponentLang(this);
         }
 
         #endregion

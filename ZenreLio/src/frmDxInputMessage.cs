@@ -69,7 +69,7 @@ namespace ZenreLio
 
             // Title and subtitle are set after the language pass, so the caller's text wins. '|'
             // in that text becomes a line break.
-            m_LANG.fuSetComponentLang((Form) this);
+            m_LANG.fuSetComponentLang(this);
 
             lblTitle.Text = sTitle.Replace("|", "\r\n");
             lblSubTitle.Text = sSubTitle.Replace("|", "\r\n");

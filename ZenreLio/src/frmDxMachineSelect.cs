@@ -80,7 +80,7 @@ namespace ZenreLio
             this.pnlFA48.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.lsbMachine.Items.Clear();
 
-            this.m_LANG.fuSetComponentLang((Form)this);
+            this.m_LANG.fuSetComponentLang(this);
             // All three panels get their "off" image first. The click on the BCA panel then makes
             // BCA the starting family, lights its panel and fills the list.
             this.pnlBCA_MouseLeave(pnlBCA, null);
