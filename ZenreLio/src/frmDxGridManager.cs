@@ -165,7 +165,7 @@ namespace ZenreLio
             this.p = new Point(e.X, e.Y);
             // A press on empty space resets p to Point.Empty, and MouseMove then never starts a
             // drag.
-            if (lstSelectItems.IndexFromPoint((Point)this.p) == -1)
+            if (lstSelectItems.IndexFromPoint(this.p) == -1)
             {
                 this.p = Point.Empty;
                 return;
@@ -183,7 +183,7 @@ namespace ZenreLio
             if (e.Button == MouseButtons.Left && this.p != Point.Empty)
             {
                 if (Math.Abs(e.X - this.p.X) > SystemInformation.DragSize.Width || Math.Abs(e.Y - this.p.Y) > SystemInformation.DragSize.Height)
-                    ((Control) this.lstSource).DoDragDrop(sender, DragDropEffects.Move);
+                    this.lstSource.DoDragDrop(sender, DragDropEffects.Move);
             }
         }
 
@@ -200,10 +200,10 @@ namespace ZenreLio
         private void lstTarget_DragDrop(object sender, DragEventArgs e)
         {
             DevExpress.XtraEditors.ListBoxControl lstSelectItems = sender as DevExpress.XtraEditors.ListBoxControl;
-            Point point = new Point((int) e.X, (int)e.Y);
+            Point point = new Point(e.X, e.Y);
             bool bEqual = false;
 
-            point = ((Control)lstSelectItems).PointToClient(point);
+            point = lstSelectItems.PointToClient(point);
             int nIndex = lstSelectItems.IndexFromPoint(point);
 
             // nListboxTag tells which list the drag started from. 0 copies an item from the source
