@@ -716,11 +716,11 @@ namespace ZenreLio
         {
             if (bOn)
             {
-                ((DevExpress.XtraGauges.Win.Gauges.State.StateIndicatorComponent)this.stateIndicatorComponent1).StateIndex = 3;
+                this.stateIndicatorComponent1.StateIndex = 3;
             }
             else
             {
-                ((DevExpress.XtraGauges.Win.Gauges.State.StateIndicatorComponent)this.stateIndicatorComponent1).StateIndex = 1;
+                this.stateIndicatorComponent1.StateIndex = 1;
             }
         }
 
@@ -731,11 +731,11 @@ namespace ZenreLio
         {
             if (bOn)
             {
-                ((DevExpress.XtraGauges.Win.Gauges.State.StateIndicatorComponent)this.stateIndicatorComponent2).StateIndex = 3;
+                this.stateIndicatorComponent2.StateIndex = 3;
             }
             else
             {
-                ((DevExpress.XtraGauges.Win.Gauges.State.StateIndicatorComponent)this.stateIndicatorComponent2).StateIndex = 1;
+                this.stateIndicatorComponent2.StateIndex = 1;
             }
         }
 
