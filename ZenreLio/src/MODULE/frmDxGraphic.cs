@@ -275,7 +275,7 @@ namespace ZenreLio.MODULE
                 m_SQLER.fuDatabaseOpen(true);
                 // Rows are read in ascending order for the member currently held in
                 // typeMemberInfo, limited to the chosen date range.
-                dtTdata = m_SQLER.GetMeasureDate(9999, typeMemberTemp.id_num, String.Empty, dtStartDate.DateTime, dtEndDate.DateTime, ZENNENIX.enm_DBOrderBy.ASC);
+                dtTdata = m_SQLER.GetMeasureDate(enum_Enml_DBMeasureDateType.PersonalMeasureDate, typeMemberTemp.id_num, String.Empty, dtStartDate.DateTime, dtEndDate.DateTime, ZENNENIX.enm_DBOrderBy.ASC);
                 m_SQLER.fuDatabaseOpen(false);
 
 
