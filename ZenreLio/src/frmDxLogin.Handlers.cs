@@ -480,7 +480,7 @@ namespace ZenreLio
             if (e.KeyCode == Keys.Enter) btnGalbetroLogin_Click(sender, e);
         }
 
-        #region Handlers the first commit wires in the designer but does not write; they do nothing yet
+        #region Handlers the designer wires; they do nothing
         private void frmDxLogin_Activated(object sender, EventArgs e) { }
         private void rbbMain_Click(object sender, EventArgs e) { }
         private void lblMachineName_ItemDoubleClick(object sender, ItemClickEventArgs e) { }
