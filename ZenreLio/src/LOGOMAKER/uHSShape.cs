@@ -339,7 +339,7 @@ namespace ZenreLio.LOGOMAKER
 
                 if (this.bIsFill == true)
                 {
-                    g.FillRectangle((Brush)new SolidBrush(this.cColor_Sec), intXPos, intYPos, intWidth, intHeight);
+                    g.FillRectangle(new SolidBrush(this.cColor_Sec), intXPos, intYPos, intWidth, intHeight);
                 }
                 else
                 {

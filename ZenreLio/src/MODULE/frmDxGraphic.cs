@@ -148,7 +148,7 @@ namespace ZenreLio.MODULE
 
             // The start date is today minus the saved search length in days; FormClosed writes
             // that length back.
-            dtStartDate.DateTime = System.DateTime.Now.AddDays((Double)(m_UCOM.gnu_Option_User_SearchDate * -1));
+            dtStartDate.DateTime = System.DateTime.Now.AddDays(m_UCOM.gnu_Option_User_SearchDate * -1);
             dtEndDate.DateTime = System.DateTime.Now;
 
 

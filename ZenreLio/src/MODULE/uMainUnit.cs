@@ -109,7 +109,7 @@ namespace ZenreLio.MODULE
                     m_MagnetShadow.BackgroundImage = global::ZenreLio.Properties.Resources.frmNavigator_Shadow;
                     // The shadow is kept at two thirds of the common form opacity, so a value of
                     // 0.9 gives 0.6.
-                    m_MagnetShadow.Opacity = ((double)m_UCOM.gdu_Form_Opacity) * 2.0 / 3.0;
+                    m_MagnetShadow.Opacity = m_UCOM.gdu_Form_Opacity * 2.0 / 3.0;
 
                     m_MagnetShadow.Owner = frmOwner;
                     m_MagnetShadow.Show();
