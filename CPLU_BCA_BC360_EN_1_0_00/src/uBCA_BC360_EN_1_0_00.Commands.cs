@@ -695,10 +695,10 @@ namespace CPLU_BCA_BC360_EN_1_0_00
             }
             else
             {
-                int ItE = m_UCOM.CInt(MemberHeight / 12);
-                float ItI = MemberHeight - (ItE * 12);
+                int iFeet = m_UCOM.CInt(MemberHeight / 12);
+                float sngInch = MemberHeight - (iFeet * 12);
 
-                sHeight = string.Format("{0:0}", ItE) + string.Format("{0:000}", ItI * 10);
+                sHeight = string.Format("{0:0}", iFeet) + string.Format("{0:000}", sngInch * 10);
             }
 
             string sTempdtMeasureDate;

@@ -540,9 +540,9 @@ namespace CPLU_BCA_BC510_EN_1_0_00{
 			if (m_UCOM.gnu_SYS_UnitMode == 0) {
 				sMemberHeight = string.Format("{0:0000}", (MemberHeight * 10)); //cm로
 			} else {
-				int nTTT = m_UCOM.CInt(MemberHeight / 12f);
-				float nTTT1 = MemberHeight - (nTTT * 12);
-				sMemberHeight = string.Format("{0:0}", nTTT) + string.Format("{0:000}", (nTTT1 * 10));
+				int nFeet = m_UCOM.CInt(MemberHeight / 12f);
+				float sngInch = MemberHeight - (nFeet * 12);
+				sMemberHeight = string.Format("{0:0}", nFeet) + string.Format("{0:000}", (sngInch * 10));
 			}
 
 			sPreCheckDate = string.Empty;

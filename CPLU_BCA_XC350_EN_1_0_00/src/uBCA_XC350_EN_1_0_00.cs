@@ -2705,9 +2705,9 @@ namespace CPLU_BCA_XC350_EN_1_0_00
             }
             else
             {
-                int iFit = m_UCOM.CInt(MemberHeight / 12);
-                float sinch = (MemberHeight - (iFit * 12));
-                sHeight = string.Format("{0:0}", iFit) + string.Format("{0:000}", sinch * 10);
+                int iFeet = m_UCOM.CInt(MemberHeight / 12);
+                float sinch = (MemberHeight - (iFeet * 12));
+                sHeight = string.Format("{0:0}", iFeet) + string.Format("{0:000}", sinch * 10);
             }
 
 

@@ -1974,9 +1974,9 @@ namespace CPLU_BCA_XC350_EN_2_0_00
             {
                 // Imperial height is sent as whole feet (1 digit) followed by the remaining inches
                 // in tenths (3 digits), for example 62 in becomes "5" + "020".
-                int nTemp = m_UCOM.CInt(MemberHeight / 12);
-                float sngTemp = MemberHeight - (nTemp * 12);
-                strMemberHeight = string.Format("{0:0}", nTemp) + string.Format("{0:000}", sngTemp * 10);
+                int nFeet = m_UCOM.CInt(MemberHeight / 12);
+                float sngInch = MemberHeight - (nFeet * 12);
+                strMemberHeight = string.Format("{0:0}", nFeet) + string.Format("{0:000}", sngInch * 10);
             }
             // The weight field is always sent as "0000", whatever weight is passed in.
             string strMemberWeight = string.Format("{0:0000}", 0);

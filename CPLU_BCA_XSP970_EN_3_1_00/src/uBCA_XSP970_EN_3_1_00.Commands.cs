@@ -705,10 +705,10 @@ namespace CPLU_BCA_XSP970_EN_3_1_00
             }
             else
             {
-                int value = m_UCOM.CInt(MemberHeight / 12);
+                int feet = m_UCOM.CInt(MemberHeight / 12);
 
-                float inches = MemberHeight - (value * 12);
-                sMemberHeight = string.Format("{0:0}", value) + string.Format("{0:000}", (inches * 10));
+                float inches = MemberHeight - (feet * 12);
+                sMemberHeight = string.Format("{0:0}", feet) + string.Format("{0:000}", (inches * 10));
             }
 
             //이전데이터

@@ -575,7 +575,7 @@ namespace CPLU_BCA_X_SCAN_PLUS_950_EN_3_1_00
 
             string strMemberHeight;
             int iFeet;
-            float sngFeet;
+            float sngInch;
 
             if (m_UCOM.gnu_SYS_UnitMode == 0)
             {
@@ -584,9 +584,9 @@ namespace CPLU_BCA_X_SCAN_PLUS_950_EN_3_1_00
             else
             {
                 iFeet = m_UCOM.CInt(MemberHeight / 12.0f);
-                sngFeet = MemberHeight - (iFeet * 12);
+                sngInch = MemberHeight - (iFeet * 12);
                 strMemberHeight = String.Format("{0:0}", iFeet) +
-                                String.Format("{0:000}", sngFeet * 10);
+                                String.Format("{0:000}", sngInch * 10);
             }
 
             string strMemberMeasureDate = string.Empty;
