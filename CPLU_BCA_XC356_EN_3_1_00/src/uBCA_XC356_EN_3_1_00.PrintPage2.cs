@@ -149,7 +149,7 @@ namespace CPLU_BCA_XC356_EN_3_1_00
                             int intLogoImageWidth = 51;
                             int intLogoImageHeight = 12;
                             objPicBoxTemp.SizeMode = PictureBoxSizeMode.StretchImage;
-                            objPicBoxTemp.Size = new Size((int)intLogoImageWidth, (int)intLogoImageHeight);
+                            objPicBoxTemp.Size = new Size(intLogoImageWidth, intLogoImageHeight);
                             objPicBoxTemp.Image = objBgLogo;
 
                             // Only the x position differs by paper size: 146 on A4 and 152.5 on

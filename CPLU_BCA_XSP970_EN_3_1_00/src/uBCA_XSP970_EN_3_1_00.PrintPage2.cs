@@ -154,9 +154,9 @@ namespace CPLU_BCA_XSP970_EN_3_1_00 {
                             pbUnitImage.Image = bmImgCompany;
 
                             if (m_UCOM.gnu_result_paper_a4_letter == 0)
-                                gTemp.DrawImage((Image)pbUnitImage.Image, 146, 20.5F, rectPbUnitWidth, rectPbUnitHeight);
+                                gTemp.DrawImage(pbUnitImage.Image, 146, 20.5F, rectPbUnitWidth, rectPbUnitHeight);
                             else
-                                gTemp.DrawImage((Image)pbUnitImage.Image, 152.5F, 19, rectPbUnitWidth, rectPbUnitHeight);
+                                gTemp.DrawImage(pbUnitImage.Image, 152.5F, 19, rectPbUnitWidth, rectPbUnitHeight);
                         }
 
                     }

@@ -512,7 +512,7 @@ namespace CPLU_BCA_X_SCAN_PLUS_950_EN_3_0_00
             byte[] rtnVal = new byte[0];
             byte[] tmpSendPacket = m_UCOM.fuCharArrToByteArr("M".ToCharArray());
 
-            rtnVal = (byte[])m_UCOM.fuGetCheckSendData(tmpSendPacket, true);
+            rtnVal = m_UCOM.fuGetCheckSendData(tmpSendPacket, true);
 
             return rtnVal;
         }
@@ -522,7 +522,7 @@ namespace CPLU_BCA_X_SCAN_PLUS_950_EN_3_0_00
             byte[] rtnVal = new byte[0];
             byte[] tmpSendPacket = m_UCOM.fuCharArrToByteArr(("D" + ((Char)0x06).ToString()).ToCharArray());
 
-            rtnVal = (byte[])m_UCOM.fuGetCheckSendData(tmpSendPacket, true);
+            rtnVal = m_UCOM.fuGetCheckSendData(tmpSendPacket, true);
 
             return rtnVal;
         }
@@ -648,7 +648,7 @@ namespace CPLU_BCA_X_SCAN_PLUS_950_EN_3_0_00
                     tmpSendDataString = "E0";
 
                     byte[] tmpSendData = m_UCOM.fuCharArrToByteArr(tmpSendDataString.ToCharArray());
-                    rtnVal = (byte[])m_UCOM.fuGetCheckSendData(tmpSendData, true);
+                    rtnVal = m_UCOM.fuGetCheckSendData(tmpSendData, true);
                 }
                 else if (dtPreData.Rows.Count > 0) //전회 측정 data가 있을때
                 {
@@ -668,14 +668,14 @@ namespace CPLU_BCA_X_SCAN_PLUS_950_EN_3_0_00
 
 
                     byte[] tmpSendData = m_UCOM.fuCharArrToByteArr(tmpSendDataString.ToCharArray());
-                    rtnVal = (byte[])m_UCOM.fuGetCheckSendData(tmpSendData, true);
+                    rtnVal = m_UCOM.fuGetCheckSendData(tmpSendData, true);
                 }
                 else
                 {
                     tmpSendDataString = "E0";
 
                     byte[] tmpSendData = m_UCOM.fuCharArrToByteArr(tmpSendDataString.ToCharArray());
-                    rtnVal = (byte[])m_UCOM.fuGetCheckSendData(tmpSendData, true);
+                    rtnVal = m_UCOM.fuGetCheckSendData(tmpSendData, true);
                 }
             }
             catch (Exception ex)
@@ -704,7 +704,7 @@ namespace CPLU_BCA_X_SCAN_PLUS_950_EN_3_0_00
                     tmpSendDataString = "C0";
 
                     byte[] tmpSendData = m_UCOM.fuCharArrToByteArr(tmpSendDataString.ToCharArray());
-                    rtnVal = (byte[])m_UCOM.fuGetCheckSendData(tmpSendData, true);
+                    rtnVal = m_UCOM.fuGetCheckSendData(tmpSendData, true);
                 }
                 else if (dtPreData.Rows.Count > 0) //전회 측정 data가 있을때
                 {
@@ -723,14 +723,14 @@ namespace CPLU_BCA_X_SCAN_PLUS_950_EN_3_0_00
                     }
 
                     byte[] tmpSendData = m_UCOM.fuCharArrToByteArr(tmpSendDataString.ToCharArray());
-                    rtnVal = (byte[])m_UCOM.fuGetCheckSendData(tmpSendData, true);
+                    rtnVal = m_UCOM.fuGetCheckSendData(tmpSendData, true);
                 }
                 else
                 {
                     tmpSendDataString = "C0";
 
                     byte[] tmpSendData = m_UCOM.fuCharArrToByteArr(tmpSendDataString.ToCharArray());
-                    rtnVal = (byte[])m_UCOM.fuGetCheckSendData(tmpSendData, true);
+                    rtnVal = m_UCOM.fuGetCheckSendData(tmpSendData, true);
                 }
             }
             catch (Exception ex)

@@ -2358,19 +2358,19 @@ namespace CPLU_BCA_X_SCAN_PLUS_950_EN_3_1_00
                 // The graphics and metafile are disposed before print.wmf is read back. The order
                 // matters because the metafile output is only complete once its Graphics is
                 // released.
-                if (m_UCOM.fuIsAssigned((object)this_Graphics))
+                if (m_UCOM.fuIsAssigned(this_Graphics))
                 {
                     this_Graphics.Dispose();
                 }
-                if (m_UCOM.fuIsAssigned((object)this_osGraphics))
+                if (m_UCOM.fuIsAssigned(this_osGraphics))
                 {
                     this_osGraphics.Dispose();
                 }
-                if (m_UCOM.fuIsAssigned((object)this_MetaData))
+                if (m_UCOM.fuIsAssigned(this_MetaData))
                 {
                     this_MetaData.Dispose();
                 }
-                if (m_UCOM.fuIsAssigned((object)this_Picture))
+                if (m_UCOM.fuIsAssigned(this_Picture))
                 {
                     this_Picture.Dispose();
                 }
