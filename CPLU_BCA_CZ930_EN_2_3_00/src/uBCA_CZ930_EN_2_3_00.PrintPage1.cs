@@ -77,7 +77,7 @@ namespace CPLU_BCA_CZ930_EN_2_3_00
                 // 2012-11-19 2ch 측정여부에 따른 그래프 위치 분리
                 strProtocol = m_UCOM.GetInterData("kiko_kids_state_ext");
                 strProtocolKikoBodyState = m_UCOM.GetProtocolKikoBodyResultSheetState(strProtocol);
-                bKidsStateExt = ((uCOM)m_UCOM).CBool(strProtocolKikoBodyState);
+                bKidsStateExt = m_UCOM.CBool(strProtocolKikoBodyState);
                 // This runs before any of the graph width values below are read, and it is given
                 // the 2ch state that selects the graph layout.
                 GetGraphDivideData(bKidsStateExt);
@@ -114,7 +114,7 @@ namespace CPLU_BCA_CZ930_EN_2_3_00
                     try
                     {
                         /// Logo Image 처리
-                        objImg.SetResolution(((uCOM)m_UCOM).gn_BitXResol, ((uCOM)m_UCOM).gn_BitYResol);
+                        objImg.SetResolution(m_UCOM.gn_BitXResol, m_UCOM.gn_BitYResol);
 
                         if (File.Exists(m_UCOM.gsu_ImageLogo24FullName))
                         {
@@ -1306,7 +1306,7 @@ namespace CPLU_BCA_CZ930_EN_2_3_00
                     Bitmap objImg1 = new Bitmap(1, 1);
                     try
                     {
-                        objImg1.SetResolution(((uCOM)m_UCOM).gn_BitXResol, ((uCOM)m_UCOM).gn_BitYResol);
+                        objImg1.SetResolution(m_UCOM.gn_BitXResol, m_UCOM.gn_BitYResol);
                         if (File.Exists(strTempQRFilePath))
                         {
                             objImg1 = new Bitmap(strTempQRFilePath);
