@@ -40,11 +40,11 @@ namespace CPLU_BCA_BC720_EN_1_1_00
 
             float sngTemp = 0;
             IntPtr pHdc = new IntPtr();
-            Font pFont_bold = new Font(((uCOM)m_UCOM).gs_FontName, 9f, FontStyle.Bold);
-            Font pFont_sys11 = new Font(((uCOM)m_UCOM).gs_FontName, 9f);
-            Font pFont_sys13 = new System.Drawing.Font(((uCOM)m_UCOM).gs_FontName, 8f);
-            Font pFont_sys13_1 = new System.Drawing.Font(((uCOM)m_UCOM).gs_FontName, 7f);
-            Font pFont_sys08 = new System.Drawing.Font(((uCOM)m_UCOM).gs_FontName, 6f);
+            Font pFont_bold = new Font(m_UCOM.gs_FontName, 9f, FontStyle.Bold);
+            Font pFont_sys11 = new Font(m_UCOM.gs_FontName, 9f);
+            Font pFont_sys13 = new System.Drawing.Font(m_UCOM.gs_FontName, 8f);
+            Font pFont_sys13_1 = new System.Drawing.Font(m_UCOM.gs_FontName, 7f);
+            Font pFont_sys08 = new System.Drawing.Font(m_UCOM.gs_FontName, 6f);
 
 
             PictureBox imgTemp1 = new PictureBox();
@@ -63,7 +63,7 @@ namespace CPLU_BCA_BC720_EN_1_1_00
 
                 //Page2 
                 string strDisplayModeState = m_UCOM.GetProtocolKikoBodyResultSheetState(m_UCOM.GetInterData("kiko_kids_state_ext"));
-                bool IsUseToday = ((uCOM)m_UCOM).CBool(strDisplayModeState);
+                bool IsUseToday = m_UCOM.CBool(strDisplayModeState);
 
                 // Fills typeGRAPH_WIDTH_Info, which every bar graph and scale below reads for its
                 // start point and segment widths. It must run before any graph is drawn.
@@ -94,7 +94,7 @@ namespace CPLU_BCA_BC720_EN_1_1_00
                     Bitmap bt = new Bitmap(1, 1);
                     try
                     {
-                        bt.SetResolution(((uCOM)m_UCOM).gn_BitXResol, ((uCOM)m_UCOM).gn_BitYResol);
+                        bt.SetResolution(m_UCOM.gn_BitXResol, m_UCOM.gn_BitYResol);
                         // If the logo file is absent, the 1x1 bitmap is stretched into the logo
                         // box instead.
                         if (System.IO.File.Exists(m_UCOM.gsu_ImageLogo24FullName))
@@ -264,7 +264,7 @@ namespace CPLU_BCA_BC720_EN_1_1_00
                     {
                         sngTemp = 73;
                     }
-                    m_UCOM.fuDrawTxtData(gImage, new PointF(sngTemp, 25.8f), pFont_bold, solidBrush, m_UCOM.GetMemberGender(m_LANG, ((uCOM)m_UCOM).CInt(m_UCOM.GetInterData("sex"))), Align.LEFT, Align.MIDDLE);
+                    m_UCOM.fuDrawTxtData(gImage, new PointF(sngTemp, 25.8f), pFont_bold, solidBrush, m_UCOM.GetMemberGender(m_LANG, m_UCOM.CInt(m_UCOM.GetInterData("sex"))), Align.LEFT, Align.MIDDLE);
                     
                     // The program name is printed only when it differs from "CONTACT PLUS".
                     if (m_UCOM.GetInterData("used_program").Equals("CONTACT PLUS") == false)
@@ -285,7 +285,7 @@ namespace CPLU_BCA_BC720_EN_1_1_00
                         m_UCOM.sngCurrentY = -5.5f;
                     }
                     // The age passed is the man_age value, not age.
-                    m_UCOM.fuKidPerComment_Draw(m_LANG, gImage, solidBrush, ((uCOM)m_UCOM).CInt(m_UCOM.GetInterData("man_age")));
+                    m_UCOM.fuKidPerComment_Draw(m_LANG, gImage, solidBrush, m_UCOM.CInt(m_UCOM.GetInterData("man_age")));
                     if (m_UCOM.gnu_result_paper_a4_letter == 0)
                     {
                         m_UCOM.sngCurrentX = 0;
@@ -304,12 +304,12 @@ namespace CPLU_BCA_BC720_EN_1_1_00
 
                     // The standard point passed is the midpoint of low and top. Example: low 90
                     // and top 110 give 100.
-                    sngTemp2 = ((uCOM)m_UCOM).CSng(m_UCOM.GetGraphPercent(m_UCOM.GetInterData("right_hand_muscle"),
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_hand_muscle_min")),
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_hand_muscle_low")),
-                                                                (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_hand_muscle_low")) + ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_hand_muscle_top"))) / 2,
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_hand_muscle_top")),
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_hand_muscle_max")),
+                    sngTemp2 = m_UCOM.CSng(m_UCOM.GetGraphPercent(m_UCOM.GetInterData("right_hand_muscle"),
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("part_hand_muscle_min")),
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("part_hand_muscle_low")),
+                                                                (m_UCOM.CSng(m_UCOM.GetInterData("part_hand_muscle_low")) + m_UCOM.CSng(m_UCOM.GetInterData("part_hand_muscle_top"))) / 2,
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("part_hand_muscle_top")),
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("part_hand_muscle_max")),
                                                                 m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT,
                                                                 m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH,
                                                                 m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH,
@@ -321,12 +321,12 @@ namespace CPLU_BCA_BC720_EN_1_1_00
                     // hand, trunk, right foot, left foot.
                     m_UCOM.fuDrawLineData(gImage, pFont_bold, solidBrush, new PointF(m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, sngX + sngTemp1 * 0), new PointF(m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, sngX + sngTemp1 * 0), sngY, sngTemp2, m_UCOM.GetInterData("right_hand_muscle"));
                     m_UCOM.fuDrawDevideLine(gImage, pFont_bold, pBrushGray, sngX + sngTemp1 * 0,
-                    ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("right_hand_muscle")),
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_hand_muscle_min")),
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_hand_muscle_low")),
-                        (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_hand_muscle_low")) + ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_hand_muscle_top"))) / 2,
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_hand_muscle_top")),
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_hand_muscle_max")),
+                    m_UCOM.CSng(m_UCOM.GetInterData("right_hand_muscle")),
+                        m_UCOM.CSng(m_UCOM.GetInterData("part_hand_muscle_min")),
+                        m_UCOM.CSng(m_UCOM.GetInterData("part_hand_muscle_low")),
+                        (m_UCOM.CSng(m_UCOM.GetInterData("part_hand_muscle_low")) + m_UCOM.CSng(m_UCOM.GetInterData("part_hand_muscle_top"))) / 2,
+                        m_UCOM.CSng(m_UCOM.GetInterData("part_hand_muscle_top")),
+                        m_UCOM.CSng(m_UCOM.GetInterData("part_hand_muscle_max")),
                         m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT,
                         m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH,
                         m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH,
@@ -338,12 +338,12 @@ namespace CPLU_BCA_BC720_EN_1_1_00
                     // The unit label sits 3.5 mm above its bar and 2.5 mm past the graph end.
                     m_UCOM.fuDrawTxtData(gImage, new PointF(m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH + 2.5f, sngX - 3.5f + sngTemp1 * 0), pFont_sys08, solidBrush, "(%)", Align.LEFT, Align.MIDDLE);
 
-                    sngTemp4 = ((uCOM)m_UCOM).CSng(m_UCOM.GetGraphPercent(m_UCOM.GetInterData("left_hand_muscle"),
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_hand_muscle_min")),
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_hand_muscle_low")),
-                                                                (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_hand_muscle_low")) + ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_hand_muscle_top"))) / 2,
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_hand_muscle_top")),
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_hand_muscle_max")),
+                    sngTemp4 = m_UCOM.CSng(m_UCOM.GetGraphPercent(m_UCOM.GetInterData("left_hand_muscle"),
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("part_hand_muscle_min")),
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("part_hand_muscle_low")),
+                                                                (m_UCOM.CSng(m_UCOM.GetInterData("part_hand_muscle_low")) + m_UCOM.CSng(m_UCOM.GetInterData("part_hand_muscle_top"))) / 2,
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("part_hand_muscle_top")),
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("part_hand_muscle_max")),
                                                                 m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT,
                                                                 m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH,
                                                                 m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH,
@@ -353,12 +353,12 @@ namespace CPLU_BCA_BC720_EN_1_1_00
 
                     m_UCOM.fuDrawLineData(gImage, pFont_bold, solidBrush, new PointF(m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, sngX + sngTemp1 * 1), new PointF(m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, sngX + sngTemp1 * 1), sngY, sngTemp4, m_UCOM.GetInterData("left_hand_muscle"));
                     m_UCOM.fuDrawDevideLine(gImage, pFont_bold, pBrushGray, sngX + sngTemp1 * 1,
-                    ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("left_hand_muscle")),
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_hand_muscle_min")),
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_hand_muscle_low")),
-                        (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_hand_muscle_low")) + ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_hand_muscle_top"))) / 2,
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_hand_muscle_top")),
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_hand_muscle_max")),
+                    m_UCOM.CSng(m_UCOM.GetInterData("left_hand_muscle")),
+                        m_UCOM.CSng(m_UCOM.GetInterData("part_hand_muscle_min")),
+                        m_UCOM.CSng(m_UCOM.GetInterData("part_hand_muscle_low")),
+                        (m_UCOM.CSng(m_UCOM.GetInterData("part_hand_muscle_low")) + m_UCOM.CSng(m_UCOM.GetInterData("part_hand_muscle_top"))) / 2,
+                        m_UCOM.CSng(m_UCOM.GetInterData("part_hand_muscle_top")),
+                        m_UCOM.CSng(m_UCOM.GetInterData("part_hand_muscle_max")),
                         m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT,
                         m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH,
                         m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH,
@@ -369,12 +369,12 @@ namespace CPLU_BCA_BC720_EN_1_1_00
                     m_UCOM.fuDrawTxtData(gImage, new PointF(m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH + 2.5f, sngX - 3.5f + sngTemp1 * 1), pFont_sys08, solidBrush, "(%)", Align.LEFT, Align.MIDDLE);
 
                     //체간
-                    sngTemp4 = ((uCOM)m_UCOM).CSng(m_UCOM.GetGraphPercent(m_UCOM.GetInterData("trunk_muscle"),
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_trunk_muscle_min")),
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_trunk_muscle_low")),
-                                                                (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_trunk_muscle_low")) + ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_trunk_muscle_top"))) / 2,
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_trunk_muscle_top")),
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_trunk_muscle_max")),
+                    sngTemp4 = m_UCOM.CSng(m_UCOM.GetGraphPercent(m_UCOM.GetInterData("trunk_muscle"),
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("part_trunk_muscle_min")),
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("part_trunk_muscle_low")),
+                                                                (m_UCOM.CSng(m_UCOM.GetInterData("part_trunk_muscle_low")) + m_UCOM.CSng(m_UCOM.GetInterData("part_trunk_muscle_top"))) / 2,
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("part_trunk_muscle_top")),
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("part_trunk_muscle_max")),
                                                                 m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT,
                                                                 m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH,
                                                                 m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH,
@@ -384,12 +384,12 @@ namespace CPLU_BCA_BC720_EN_1_1_00
 
                     m_UCOM.fuDrawLineData(gImage, pFont_bold, solidBrush, new PointF(m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, sngX + sngTemp1 * 2), new PointF(m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, sngX + sngTemp1 * 2), sngY, sngTemp4, m_UCOM.GetInterData("trunk_muscle"));
                     m_UCOM.fuDrawDevideLine(gImage, pFont_bold, pBrushGray, sngX + sngTemp1 * 2,
-                    ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("trunk_muscle")),
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_trunk_muscle_min")),
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_trunk_muscle_low")),
-                        (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_trunk_muscle_low")) + ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_trunk_muscle_top"))) / 2,
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_trunk_muscle_top")),
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_trunk_muscle_max")),
+                    m_UCOM.CSng(m_UCOM.GetInterData("trunk_muscle")),
+                        m_UCOM.CSng(m_UCOM.GetInterData("part_trunk_muscle_min")),
+                        m_UCOM.CSng(m_UCOM.GetInterData("part_trunk_muscle_low")),
+                        (m_UCOM.CSng(m_UCOM.GetInterData("part_trunk_muscle_low")) + m_UCOM.CSng(m_UCOM.GetInterData("part_trunk_muscle_top"))) / 2,
+                        m_UCOM.CSng(m_UCOM.GetInterData("part_trunk_muscle_top")),
+                        m_UCOM.CSng(m_UCOM.GetInterData("part_trunk_muscle_max")),
                         m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT,
                         m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH,
                         m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH,
@@ -400,12 +400,12 @@ namespace CPLU_BCA_BC720_EN_1_1_00
                     m_UCOM.fuDrawTxtData(gImage, new PointF(m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH + 2.5f, sngX - 3.5f + sngTemp1 * 2), pFont_sys08, solidBrush, "(%)", Align.LEFT, Align.MIDDLE);
 
                     //right foot
-                    sngTemp4 = ((uCOM)m_UCOM).CSng(m_UCOM.GetGraphPercent(m_UCOM.GetInterData("right_foot_muscle"),
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_foot_muscle_min")),
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_foot_muscle_low")),
-                                                                (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_foot_muscle_low")) + ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_foot_muscle_top"))) / 2,
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_foot_muscle_top")),
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_foot_muscle_max")),
+                    sngTemp4 = m_UCOM.CSng(m_UCOM.GetGraphPercent(m_UCOM.GetInterData("right_foot_muscle"),
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("part_foot_muscle_min")),
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("part_foot_muscle_low")),
+                                                                (m_UCOM.CSng(m_UCOM.GetInterData("part_foot_muscle_low")) + m_UCOM.CSng(m_UCOM.GetInterData("part_foot_muscle_top"))) / 2,
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("part_foot_muscle_top")),
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("part_foot_muscle_max")),
                                                                 m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT,
                                                                 m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH,
                                                                 m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH,
@@ -415,12 +415,12 @@ namespace CPLU_BCA_BC720_EN_1_1_00
 
                     m_UCOM.fuDrawLineData(gImage, pFont_bold, solidBrush, new PointF(m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, sngX + sngTemp1 * 3), new PointF(m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, sngX + sngTemp1 * 3), sngY, sngTemp4, m_UCOM.GetInterData("right_foot_muscle"));
                     m_UCOM.fuDrawDevideLine(gImage, pFont_bold, pBrushGray, sngX + sngTemp1 * 3,
-                    ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("right_foot_muscle")),
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_foot_muscle_min")),
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_foot_muscle_low")),
-                        (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_foot_muscle_low")) + ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_foot_muscle_top"))) / 2,
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_foot_muscle_top")),
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_foot_muscle_max")),
+                    m_UCOM.CSng(m_UCOM.GetInterData("right_foot_muscle")),
+                        m_UCOM.CSng(m_UCOM.GetInterData("part_foot_muscle_min")),
+                        m_UCOM.CSng(m_UCOM.GetInterData("part_foot_muscle_low")),
+                        (m_UCOM.CSng(m_UCOM.GetInterData("part_foot_muscle_low")) + m_UCOM.CSng(m_UCOM.GetInterData("part_foot_muscle_top"))) / 2,
+                        m_UCOM.CSng(m_UCOM.GetInterData("part_foot_muscle_top")),
+                        m_UCOM.CSng(m_UCOM.GetInterData("part_foot_muscle_max")),
                         m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT,
                         m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH,
                         m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH,
@@ -431,12 +431,12 @@ namespace CPLU_BCA_BC720_EN_1_1_00
                     m_UCOM.fuDrawTxtData(gImage, new PointF(m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH + 2.5f, sngX - 3.5f + sngTemp1 * 3), pFont_sys08, solidBrush, "(%)", Align.LEFT, Align.MIDDLE);
 
                     //left foot
-                    sngTemp4 = ((uCOM)m_UCOM).CSng(m_UCOM.GetGraphPercent(m_UCOM.GetInterData("left_foot_muscle"),
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_foot_muscle_min")),
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_foot_muscle_low")),
-                                                                (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_foot_muscle_low")) + ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_foot_muscle_top"))) / 2,
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_foot_muscle_top")),
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_foot_muscle_max")),
+                    sngTemp4 = m_UCOM.CSng(m_UCOM.GetGraphPercent(m_UCOM.GetInterData("left_foot_muscle"),
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("part_foot_muscle_min")),
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("part_foot_muscle_low")),
+                                                                (m_UCOM.CSng(m_UCOM.GetInterData("part_foot_muscle_low")) + m_UCOM.CSng(m_UCOM.GetInterData("part_foot_muscle_top"))) / 2,
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("part_foot_muscle_top")),
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("part_foot_muscle_max")),
                                                                 m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT,
                                                                 m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH,
                                                                 m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH,
@@ -446,12 +446,12 @@ namespace CPLU_BCA_BC720_EN_1_1_00
 
                     m_UCOM.fuDrawLineData(gImage, pFont_bold, solidBrush, new PointF(m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, sngX + sngTemp1 * 4), new PointF(m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, sngX + sngTemp1 * 4), sngY, sngTemp4, m_UCOM.GetInterData("left_foot_muscle"));
                     m_UCOM.fuDrawDevideLine(gImage, pFont_bold, pBrushGray, sngX + sngTemp1 * 4,
-                    ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("left_foot_muscle")),
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_foot_muscle_min")),
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_foot_muscle_low")),
-                        (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_foot_muscle_low")) + ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_foot_muscle_top"))) / 2,
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_foot_muscle_top")),
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_foot_muscle_max")),
+                    m_UCOM.CSng(m_UCOM.GetInterData("left_foot_muscle")),
+                        m_UCOM.CSng(m_UCOM.GetInterData("part_foot_muscle_min")),
+                        m_UCOM.CSng(m_UCOM.GetInterData("part_foot_muscle_low")),
+                        (m_UCOM.CSng(m_UCOM.GetInterData("part_foot_muscle_low")) + m_UCOM.CSng(m_UCOM.GetInterData("part_foot_muscle_top"))) / 2,
+                        m_UCOM.CSng(m_UCOM.GetInterData("part_foot_muscle_top")),
+                        m_UCOM.CSng(m_UCOM.GetInterData("part_foot_muscle_max")),
                         m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT,
                         m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH,
                         m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH,
@@ -468,7 +468,7 @@ namespace CPLU_BCA_BC720_EN_1_1_00
                     sngTemp1 = 7.2f;	//항목간 거리.
                     sngTemp2 = 1.5f;	//그래프 1눈금마다 표기할 세로줄입니다.
                     //right_hand
-                    if (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("right_hand_muscle")) > 0)
+                    if (m_UCOM.CSng(m_UCOM.GetInterData("right_hand_muscle")) > 0)
                     {
                         //일반 눈금
                         m_UCOM.Graph_Graduation_Mark_Adult_160222(gImage, pFont_sys08, solidBrush,
@@ -479,10 +479,10 @@ namespace CPLU_BCA_BC720_EN_1_1_00
                             m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH,
                             m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH,
                             m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH,
-                            ((uCOM)m_UCOM).CInt(m_UCOM.GetInterData("sex")), ((uCOM)m_UCOM).CInt(m_UCOM.GetInterData("age")),
+                            m_UCOM.CInt(m_UCOM.GetInterData("sex")), m_UCOM.CInt(m_UCOM.GetInterData("age")),
                             true);
                     }
-                    if (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("left_hand_muscle")) > 0)
+                    if (m_UCOM.CSng(m_UCOM.GetInterData("left_hand_muscle")) > 0)
                     {
                         //일반 눈금
                         m_UCOM.Graph_Graduation_Mark_Adult_160222(gImage, pFont_sys08, solidBrush,
@@ -493,11 +493,11 @@ namespace CPLU_BCA_BC720_EN_1_1_00
                             m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH,
                             m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH,
                             m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH,
-                            ((uCOM)m_UCOM).CInt(m_UCOM.GetInterData("sex")), ((uCOM)m_UCOM).CInt(m_UCOM.GetInterData("age")),
+                            m_UCOM.CInt(m_UCOM.GetInterData("sex")), m_UCOM.CInt(m_UCOM.GetInterData("age")),
                             true);
                     }
                     //trunk
-                    if (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("trunk_muscle")) > 0)
+                    if (m_UCOM.CSng(m_UCOM.GetInterData("trunk_muscle")) > 0)
                     {
                         //일반 눈금
                         m_UCOM.Graph_Graduation_Mark_Adult_160222(gImage, pFont_sys08, solidBrush,
@@ -508,11 +508,11 @@ namespace CPLU_BCA_BC720_EN_1_1_00
                             m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH,
                             m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH,
                             m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH,
-                            ((uCOM)m_UCOM).CInt(m_UCOM.GetInterData("sex")), ((uCOM)m_UCOM).CInt(m_UCOM.GetInterData("age")),
+                            m_UCOM.CInt(m_UCOM.GetInterData("sex")), m_UCOM.CInt(m_UCOM.GetInterData("age")),
                             true);
                     }
                     //right_foot
-                    if (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("right_foot_muscle")) > 0)
+                    if (m_UCOM.CSng(m_UCOM.GetInterData("right_foot_muscle")) > 0)
                     {
                         //일반 눈금
                         m_UCOM.Graph_Graduation_Mark_Adult_160222(gImage, pFont_sys08, solidBrush,
@@ -523,11 +523,11 @@ namespace CPLU_BCA_BC720_EN_1_1_00
                             m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH,
                             m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH,
                             m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH,
-                            ((uCOM)m_UCOM).CInt(m_UCOM.GetInterData("sex")), ((uCOM)m_UCOM).CInt(m_UCOM.GetInterData("age")),
+                            m_UCOM.CInt(m_UCOM.GetInterData("sex")), m_UCOM.CInt(m_UCOM.GetInterData("age")),
                             true);
                     }
                     //left_foot
-                    if (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("left_foot_muscle")) > 0)
+                    if (m_UCOM.CSng(m_UCOM.GetInterData("left_foot_muscle")) > 0)
                     {
                         //일반 눈금
                         m_UCOM.Graph_Graduation_Mark_Adult_160222(gImage, pFont_sys08, solidBrush,
@@ -538,7 +538,7 @@ namespace CPLU_BCA_BC720_EN_1_1_00
                             m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH,
                             m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH,
                             m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH,
-                            ((uCOM)m_UCOM).CInt(m_UCOM.GetInterData("sex")), ((uCOM)m_UCOM).CInt(m_UCOM.GetInterData("age")),
+                            m_UCOM.CInt(m_UCOM.GetInterData("sex")), m_UCOM.CInt(m_UCOM.GetInterData("age")),
                             true);
                     }
 
@@ -559,12 +559,12 @@ namespace CPLU_BCA_BC720_EN_1_1_00
                     sngY = 1.5f;   //그래프 세로크기.
                     sngTemp1 = 7.2f;	//항목간 거리.
 
-                    sngTemp2 = ((uCOM)m_UCOM).CSng(m_UCOM.GetGraphPercent(m_UCOM.GetInterData("right_hand_mbf"),
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_right_hand_mbf_min")),
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_right_hand_mbf_low")),
-                                                                (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_right_hand_mbf_low")) + ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_right_hand_mbf_top"))) / 2,
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_right_hand_mbf_top")),
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_right_hand_mbf_max")),
+                    sngTemp2 = m_UCOM.CSng(m_UCOM.GetGraphPercent(m_UCOM.GetInterData("right_hand_mbf"),
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("part_right_hand_mbf_min")),
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("part_right_hand_mbf_low")),
+                                                                (m_UCOM.CSng(m_UCOM.GetInterData("part_right_hand_mbf_low")) + m_UCOM.CSng(m_UCOM.GetInterData("part_right_hand_mbf_top"))) / 2,
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("part_right_hand_mbf_top")),
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("part_right_hand_mbf_max")),
                                                                 m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT,
                                                                 m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH,
                                                                 m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH,
@@ -574,12 +574,12 @@ namespace CPLU_BCA_BC720_EN_1_1_00
 
                     m_UCOM.fuDrawLineData(gImage, pFont_bold, solidBrush, new PointF(m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, sngX + sngTemp1 * 0), new PointF(m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, sngX + sngTemp1 * 0), sngY, sngTemp2, m_UCOM.GetInterData("right_hand_mbf"));
                     m_UCOM.fuDrawDevideLine(gImage, pFont_bold, pBrushGray, sngX + sngTemp1 * 0,
-                    ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("right_hand_mbf")),
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_right_hand_mbf_min")),
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_right_hand_mbf_low")),
-                        (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_right_hand_mbf_low")) + ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_right_hand_mbf_top"))) / 2,
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_right_hand_mbf_top")),
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_right_hand_mbf_max")),
+                    m_UCOM.CSng(m_UCOM.GetInterData("right_hand_mbf")),
+                        m_UCOM.CSng(m_UCOM.GetInterData("part_right_hand_mbf_min")),
+                        m_UCOM.CSng(m_UCOM.GetInterData("part_right_hand_mbf_low")),
+                        (m_UCOM.CSng(m_UCOM.GetInterData("part_right_hand_mbf_low")) + m_UCOM.CSng(m_UCOM.GetInterData("part_right_hand_mbf_top"))) / 2,
+                        m_UCOM.CSng(m_UCOM.GetInterData("part_right_hand_mbf_top")),
+                        m_UCOM.CSng(m_UCOM.GetInterData("part_right_hand_mbf_max")),
                         m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT,
                         m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH,
                         m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH,
@@ -590,12 +590,12 @@ namespace CPLU_BCA_BC720_EN_1_1_00
                     );
                     m_UCOM.fuDrawTxtData(gImage, new PointF(m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH + 2.5f, sngX - 3.5f + sngTemp1 * 0), pFont_sys08, solidBrush, "(%)", Align.LEFT, Align.MIDDLE);
 
-                    sngTemp4 = ((uCOM)m_UCOM).CSng(m_UCOM.GetGraphPercent(m_UCOM.GetInterData("left_hand_bmf"),
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_right_hand_mbf_min")),
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_right_hand_mbf_low")),
-                                                                (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_right_hand_mbf_low")) + ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_right_hand_mbf_top"))) / 2,
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_right_hand_mbf_top")),
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_right_hand_mbf_max")),
+                    sngTemp4 = m_UCOM.CSng(m_UCOM.GetGraphPercent(m_UCOM.GetInterData("left_hand_bmf"),
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("part_right_hand_mbf_min")),
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("part_right_hand_mbf_low")),
+                                                                (m_UCOM.CSng(m_UCOM.GetInterData("part_right_hand_mbf_low")) + m_UCOM.CSng(m_UCOM.GetInterData("part_right_hand_mbf_top"))) / 2,
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("part_right_hand_mbf_top")),
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("part_right_hand_mbf_max")),
                                                                 m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT,
                                                                 m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH,
                                                                 m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH,
@@ -605,12 +605,12 @@ namespace CPLU_BCA_BC720_EN_1_1_00
 
                     m_UCOM.fuDrawLineData(gImage, pFont_bold, solidBrush, new PointF(m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, sngX + sngTemp1 * 1), new PointF(m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, sngX + sngTemp1 * 1), sngY, sngTemp4, m_UCOM.GetInterData("left_hand_bmf"));
                     m_UCOM.fuDrawDevideLine(gImage, pFont_bold, pBrushGray, sngX + sngTemp1 * 1,
-                    ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("left_hand_bmf")),
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_right_hand_mbf_min")),
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_right_hand_mbf_low")),
-                        (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_right_hand_mbf_low")) + ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_right_hand_mbf_top"))) / 2,
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_right_hand_mbf_top")),
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_right_hand_mbf_max")),
+                    m_UCOM.CSng(m_UCOM.GetInterData("left_hand_bmf")),
+                        m_UCOM.CSng(m_UCOM.GetInterData("part_right_hand_mbf_min")),
+                        m_UCOM.CSng(m_UCOM.GetInterData("part_right_hand_mbf_low")),
+                        (m_UCOM.CSng(m_UCOM.GetInterData("part_right_hand_mbf_low")) + m_UCOM.CSng(m_UCOM.GetInterData("part_right_hand_mbf_top"))) / 2,
+                        m_UCOM.CSng(m_UCOM.GetInterData("part_right_hand_mbf_top")),
+                        m_UCOM.CSng(m_UCOM.GetInterData("part_right_hand_mbf_max")),
                         m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT,
                         m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH,
                         m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH,
@@ -621,12 +621,12 @@ namespace CPLU_BCA_BC720_EN_1_1_00
                     m_UCOM.fuDrawTxtData(gImage, new PointF(m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH + 2.5f, sngX - 3.5f + sngTemp1 * 1), pFont_sys08, solidBrush, "(%)", Align.LEFT, Align.MIDDLE);
 
                     //체간
-                    sngTemp4 = ((uCOM)m_UCOM).CSng(m_UCOM.GetGraphPercent(m_UCOM.GetInterData("trunk_mbf"),
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_trunk_mbf_min")),
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_trunk_mbf_low")),
-                                                                (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_trunk_mbf_low")) + ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_trunk_mbf_top"))) / 2,
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_trunk_mbf_top")),
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_trunk_mbf_max")),
+                    sngTemp4 = m_UCOM.CSng(m_UCOM.GetGraphPercent(m_UCOM.GetInterData("trunk_mbf"),
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("part_trunk_mbf_min")),
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("part_trunk_mbf_low")),
+                                                                (m_UCOM.CSng(m_UCOM.GetInterData("part_trunk_mbf_low")) + m_UCOM.CSng(m_UCOM.GetInterData("part_trunk_mbf_top"))) / 2,
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("part_trunk_mbf_top")),
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("part_trunk_mbf_max")),
                                                                 m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT,
                                                                 m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH,
                                                                 m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH,
@@ -635,12 +635,12 @@ namespace CPLU_BCA_BC720_EN_1_1_00
                                                                 m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH));
                     m_UCOM.fuDrawLineData(gImage, pFont_bold, solidBrush, new PointF(m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, sngX + sngTemp1 * 2), new PointF(m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, sngX + sngTemp1 * 2), sngY, sngTemp4, m_UCOM.GetInterData("trunk_mbf"));
                     m_UCOM.fuDrawDevideLine(gImage, pFont_bold, pBrushGray, sngX + sngTemp1 * 2,
-                    ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("trunk_mbf")),
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_trunk_mbf_min")),
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_trunk_mbf_low")),
-                        (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_trunk_mbf_low")) + ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_trunk_mbf_top"))) / 2,
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_trunk_mbf_top")),
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_trunk_mbf_max")),
+                    m_UCOM.CSng(m_UCOM.GetInterData("trunk_mbf")),
+                        m_UCOM.CSng(m_UCOM.GetInterData("part_trunk_mbf_min")),
+                        m_UCOM.CSng(m_UCOM.GetInterData("part_trunk_mbf_low")),
+                        (m_UCOM.CSng(m_UCOM.GetInterData("part_trunk_mbf_low")) + m_UCOM.CSng(m_UCOM.GetInterData("part_trunk_mbf_top"))) / 2,
+                        m_UCOM.CSng(m_UCOM.GetInterData("part_trunk_mbf_top")),
+                        m_UCOM.CSng(m_UCOM.GetInterData("part_trunk_mbf_max")),
                         m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT,
                         m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH,
                         m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH,
@@ -651,12 +651,12 @@ namespace CPLU_BCA_BC720_EN_1_1_00
                     m_UCOM.fuDrawTxtData(gImage, new PointF(m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH + 2.5f, sngX - 3.5f + sngTemp1 * 2), pFont_sys08, solidBrush, "(%)", Align.LEFT, Align.MIDDLE);
 
                     //right foot
-                    sngTemp4 = ((uCOM)m_UCOM).CSng(m_UCOM.GetGraphPercent(m_UCOM.GetInterData("right_foot_mbf"),
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_right_foot_mbf_min")),
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_right_foot_mbf_low")),
-                                                                (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_right_foot_mbf_low")) + ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_right_foot_mbf_top"))) / 2,
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_right_foot_mbf_top")),
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_right_foot_mbf_max")),
+                    sngTemp4 = m_UCOM.CSng(m_UCOM.GetGraphPercent(m_UCOM.GetInterData("right_foot_mbf"),
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("part_right_foot_mbf_min")),
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("part_right_foot_mbf_low")),
+                                                                (m_UCOM.CSng(m_UCOM.GetInterData("part_right_foot_mbf_low")) + m_UCOM.CSng(m_UCOM.GetInterData("part_right_foot_mbf_top"))) / 2,
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("part_right_foot_mbf_top")),
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("part_right_foot_mbf_max")),
                                                                 m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT,
                                                                 m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH,
                                                                 m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH,
@@ -666,12 +666,12 @@ namespace CPLU_BCA_BC720_EN_1_1_00
 
                     m_UCOM.fuDrawLineData(gImage, pFont_bold, solidBrush, new PointF(m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, sngX + sngTemp1 * 3), new PointF(m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, sngX + sngTemp1 * 3), sngY, sngTemp4, m_UCOM.GetInterData("right_foot_mbf"));
                     m_UCOM.fuDrawDevideLine(gImage, pFont_bold, pBrushGray, sngX + sngTemp1 * 3,
-                    ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("right_foot_mbf")),
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_right_foot_mbf_min")),
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_right_foot_mbf_low")),
-                        (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_right_foot_mbf_low")) + ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_right_foot_mbf_top"))) / 2,
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_right_foot_mbf_top")),
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_right_foot_mbf_max")),
+                    m_UCOM.CSng(m_UCOM.GetInterData("right_foot_mbf")),
+                        m_UCOM.CSng(m_UCOM.GetInterData("part_right_foot_mbf_min")),
+                        m_UCOM.CSng(m_UCOM.GetInterData("part_right_foot_mbf_low")),
+                        (m_UCOM.CSng(m_UCOM.GetInterData("part_right_foot_mbf_low")) + m_UCOM.CSng(m_UCOM.GetInterData("part_right_foot_mbf_top"))) / 2,
+                        m_UCOM.CSng(m_UCOM.GetInterData("part_right_foot_mbf_top")),
+                        m_UCOM.CSng(m_UCOM.GetInterData("part_right_foot_mbf_max")),
                         m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT,
                         m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH,
                         m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH,
@@ -682,12 +682,12 @@ namespace CPLU_BCA_BC720_EN_1_1_00
                     m_UCOM.fuDrawTxtData(gImage, new PointF(m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH + 2.5f, sngX - 3.5f + sngTemp1 * 3), pFont_sys08, solidBrush, "(%)", Align.LEFT, Align.MIDDLE);
 
                     //left foot
-                    sngTemp4 = ((uCOM)m_UCOM).CSng(m_UCOM.GetGraphPercent(m_UCOM.GetInterData("left_foot_mbf"),
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_right_foot_mbf_min")),
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_right_foot_mbf_low")),
-                                                                (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_right_foot_mbf_low")) + ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_right_foot_mbf_top"))) / 2,
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_right_foot_mbf_top")),
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_right_foot_mbf_max")),
+                    sngTemp4 = m_UCOM.CSng(m_UCOM.GetGraphPercent(m_UCOM.GetInterData("left_foot_mbf"),
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("part_right_foot_mbf_min")),
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("part_right_foot_mbf_low")),
+                                                                (m_UCOM.CSng(m_UCOM.GetInterData("part_right_foot_mbf_low")) + m_UCOM.CSng(m_UCOM.GetInterData("part_right_foot_mbf_top"))) / 2,
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("part_right_foot_mbf_top")),
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("part_right_foot_mbf_max")),
                                                                 m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT,
                                                                 m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH,
                                                                 m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH,
@@ -697,12 +697,12 @@ namespace CPLU_BCA_BC720_EN_1_1_00
 
                     m_UCOM.fuDrawLineData(gImage, pFont_bold, solidBrush, new PointF(m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, sngX + sngTemp1 * 4), new PointF(m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, sngX + sngTemp1 * 4), sngY, sngTemp4, m_UCOM.GetInterData("left_foot_mbf"));
                     m_UCOM.fuDrawDevideLine(gImage, pFont_bold, pBrushGray, sngX + sngTemp1 * 4,
-                    ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("left_foot_mbf")),
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_right_foot_mbf_min")),
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_right_foot_mbf_low")),
-                        (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_right_foot_mbf_low")) + ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_right_foot_mbf_top"))) / 2,
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_right_foot_mbf_top")),
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("part_right_foot_mbf_max")),
+                    m_UCOM.CSng(m_UCOM.GetInterData("left_foot_mbf")),
+                        m_UCOM.CSng(m_UCOM.GetInterData("part_right_foot_mbf_min")),
+                        m_UCOM.CSng(m_UCOM.GetInterData("part_right_foot_mbf_low")),
+                        (m_UCOM.CSng(m_UCOM.GetInterData("part_right_foot_mbf_low")) + m_UCOM.CSng(m_UCOM.GetInterData("part_right_foot_mbf_top"))) / 2,
+                        m_UCOM.CSng(m_UCOM.GetInterData("part_right_foot_mbf_top")),
+                        m_UCOM.CSng(m_UCOM.GetInterData("part_right_foot_mbf_max")),
                         m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT,
                         m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH,
                         m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH,
@@ -719,7 +719,7 @@ namespace CPLU_BCA_BC720_EN_1_1_00
                     sngTemp1 = 7.2f;	//항목간 거리.
                     sngTemp2 = 1.5f;	//그래프 1눈금마다 표기할 세로줄입니다.
                     //right_hand
-                    if (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("right_hand_mbf")) > 0)
+                    if (m_UCOM.CSng(m_UCOM.GetInterData("right_hand_mbf")) > 0)
                     {
                         //일반 눈금
                         m_UCOM.Graph_Graduation_Mark_Adult_160222(gImage, pFont_sys08, solidBrush,
@@ -730,10 +730,10 @@ namespace CPLU_BCA_BC720_EN_1_1_00
                             m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH,
                             m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH,
                             m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH,
-                            ((uCOM)m_UCOM).CInt(m_UCOM.GetInterData("sex")), ((uCOM)m_UCOM).CInt(m_UCOM.GetInterData("age")),
+                            m_UCOM.CInt(m_UCOM.GetInterData("sex")), m_UCOM.CInt(m_UCOM.GetInterData("age")),
                             true);
                     }
-                    if (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("left_hand_bmf")) > 0)
+                    if (m_UCOM.CSng(m_UCOM.GetInterData("left_hand_bmf")) > 0)
                     {
                         //일반 눈금
                         m_UCOM.Graph_Graduation_Mark_Adult_160222(gImage, pFont_sys08, solidBrush,
@@ -744,11 +744,11 @@ namespace CPLU_BCA_BC720_EN_1_1_00
                             m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH,
                             m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH,
                             m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH,
-                            ((uCOM)m_UCOM).CInt(m_UCOM.GetInterData("sex")), ((uCOM)m_UCOM).CInt(m_UCOM.GetInterData("age")),
+                            m_UCOM.CInt(m_UCOM.GetInterData("sex")), m_UCOM.CInt(m_UCOM.GetInterData("age")),
                             true);
                     }
                     //trunk
-                    if (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("trunk_mbf")) > 0)
+                    if (m_UCOM.CSng(m_UCOM.GetInterData("trunk_mbf")) > 0)
                     {
                         //일반 눈금
                         m_UCOM.Graph_Graduation_Mark_Adult_160222(gImage, pFont_sys08, solidBrush,
@@ -759,11 +759,11 @@ namespace CPLU_BCA_BC720_EN_1_1_00
                             m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH,
                             m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH,
                             m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH,
-                            ((uCOM)m_UCOM).CInt(m_UCOM.GetInterData("sex")), ((uCOM)m_UCOM).CInt(m_UCOM.GetInterData("age")),
+                            m_UCOM.CInt(m_UCOM.GetInterData("sex")), m_UCOM.CInt(m_UCOM.GetInterData("age")),
                             true);
                     }
                     //right_foot
-                    if (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("right_foot_mbf")) > 0)
+                    if (m_UCOM.CSng(m_UCOM.GetInterData("right_foot_mbf")) > 0)
                     {
                         //일반 눈금
                         m_UCOM.Graph_Graduation_Mark_Adult_160222(gImage, pFont_sys08, solidBrush,
@@ -774,11 +774,11 @@ namespace CPLU_BCA_BC720_EN_1_1_00
                             m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH,
                             m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH,
                             m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH,
-                            ((uCOM)m_UCOM).CInt(m_UCOM.GetInterData("sex")), ((uCOM)m_UCOM).CInt(m_UCOM.GetInterData("age")),
+                            m_UCOM.CInt(m_UCOM.GetInterData("sex")), m_UCOM.CInt(m_UCOM.GetInterData("age")),
                             true);
                     }
                     //left_foot
-                    if (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("left_foot_mbf")) > 0)
+                    if (m_UCOM.CSng(m_UCOM.GetInterData("left_foot_mbf")) > 0)
                     {
                         //일반 눈금
                         m_UCOM.Graph_Graduation_Mark_Adult_160222(gImage, pFont_sys08, solidBrush,
@@ -789,7 +789,7 @@ namespace CPLU_BCA_BC720_EN_1_1_00
                             m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH,
                             m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH,
                             m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH,
-                            ((uCOM)m_UCOM).CInt(m_UCOM.GetInterData("sex")), ((uCOM)m_UCOM).CInt(m_UCOM.GetInterData("age")),
+                            m_UCOM.CInt(m_UCOM.GetInterData("sex")), m_UCOM.CInt(m_UCOM.GetInterData("age")),
                             true);
                     }
 
@@ -811,12 +811,12 @@ namespace CPLU_BCA_BC720_EN_1_1_00
                     sngY = 1.5f;   //그래프 세로크기.  
                     sngTemp1 = 7.2f;	//항목간 거리.
 
-                    sngTemp2 = ((uCOM)m_UCOM).CSng(m_UCOM.GetGraphPercent(m_UCOM.GetInterData("right_hand_edema_ecw"),
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_min")),
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_low")),
-                                                                (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_low")) + ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_top"))) / 2,
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_top")),
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_max")),
+                    sngTemp2 = m_UCOM.CSng(m_UCOM.GetGraphPercent(m_UCOM.GetInterData("right_hand_edema_ecw"),
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_min")),
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_low")),
+                                                                (m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_low")) + m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_top"))) / 2,
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_top")),
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_max")),
                                                                 m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT,
                                                                 m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH,
                                                                 m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH,
@@ -825,14 +825,14 @@ namespace CPLU_BCA_BC720_EN_1_1_00
                                                                 m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH));
 
                     // Water values are printed with three decimals, for example 0.385.
-                    m_UCOM.fuDrawLineData(gImage, pFont_bold, solidBrush, new PointF(m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, sngX + sngTemp1 * 0), new PointF(m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, sngX + sngTemp1 * 0), sngY, sngTemp2, string.Format("{0:0.000}", ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("right_hand_edema_ecw"))));
+                    m_UCOM.fuDrawLineData(gImage, pFont_bold, solidBrush, new PointF(m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, sngX + sngTemp1 * 0), new PointF(m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, sngX + sngTemp1 * 0), sngY, sngTemp2, string.Format("{0:0.000}", m_UCOM.CSng(m_UCOM.GetInterData("right_hand_edema_ecw"))));
                     m_UCOM.fuDrawDevideLine(gImage, pFont_bold, pBrushGray, sngX + sngTemp1 * 0,
-                    ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("right_hand_edema_ecw")),
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_min")),
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_low")),
-                        (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_low")) + ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_top"))) / 2,
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_top")),
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_max")),
+                    m_UCOM.CSng(m_UCOM.GetInterData("right_hand_edema_ecw")),
+                        m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_min")),
+                        m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_low")),
+                        (m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_low")) + m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_top"))) / 2,
+                        m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_top")),
+                        m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_max")),
                         m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT,
                         m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH,
                         m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH,
@@ -842,12 +842,12 @@ namespace CPLU_BCA_BC720_EN_1_1_00
                         sngY, 4
                     );
 
-                    sngTemp4 = ((uCOM)m_UCOM).CSng(m_UCOM.GetGraphPercent(m_UCOM.GetInterData("left_hand_edema_ecw"),
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_min")),
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_low")),
-                                                                (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_low")) + ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_top"))) / 2,
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_top")),
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_max")),
+                    sngTemp4 = m_UCOM.CSng(m_UCOM.GetGraphPercent(m_UCOM.GetInterData("left_hand_edema_ecw"),
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_min")),
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_low")),
+                                                                (m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_low")) + m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_top"))) / 2,
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_top")),
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_max")),
                                                                 m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT,
                                                                 m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH,
                                                                 m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH,
@@ -855,14 +855,14 @@ namespace CPLU_BCA_BC720_EN_1_1_00
                                                                 m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH,
                                                                 m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH));
 
-                    m_UCOM.fuDrawLineData(gImage, pFont_bold, solidBrush, new PointF(m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, sngX + sngTemp1 * 1), new PointF(m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, sngX + sngTemp1 * 1), sngY, sngTemp4, string.Format("{0:0.000}", ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("left_hand_edema_ecw"))));
+                    m_UCOM.fuDrawLineData(gImage, pFont_bold, solidBrush, new PointF(m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, sngX + sngTemp1 * 1), new PointF(m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, sngX + sngTemp1 * 1), sngY, sngTemp4, string.Format("{0:0.000}", m_UCOM.CSng(m_UCOM.GetInterData("left_hand_edema_ecw"))));
                     m_UCOM.fuDrawDevideLine(gImage, pFont_bold, pBrushGray, sngX + sngTemp1 * 1,
-                    ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("left_hand_edema_ecw")),
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_min")),
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_low")),
-                        (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_low")) + ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_top"))) / 2,
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_top")),
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_max")),
+                    m_UCOM.CSng(m_UCOM.GetInterData("left_hand_edema_ecw")),
+                        m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_min")),
+                        m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_low")),
+                        (m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_low")) + m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_top"))) / 2,
+                        m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_top")),
+                        m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_max")),
                         m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT,
                         m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH,
                         m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH,
@@ -872,26 +872,26 @@ namespace CPLU_BCA_BC720_EN_1_1_00
                         sngY, 4);
 
                     //체간
-                    sngTemp4 = ((uCOM)m_UCOM).CSng(m_UCOM.GetGraphPercent(m_UCOM.GetInterData("trunk_ecw"),
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_min")),
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_low")),
-                                                                (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_low")) + ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_top"))) / 2,
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_top")),
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_max")),
+                    sngTemp4 = m_UCOM.CSng(m_UCOM.GetGraphPercent(m_UCOM.GetInterData("trunk_ecw"),
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_min")),
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_low")),
+                                                                (m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_low")) + m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_top"))) / 2,
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_top")),
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_max")),
                                                                 m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT,
                                                                 m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH,
                                                                 m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH,
                                                                 m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH,
                                                                 m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH,
                                                                 m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH));
-                    m_UCOM.fuDrawLineData(gImage, pFont_bold, solidBrush, new PointF(m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, sngX + sngTemp1 * 2), new PointF(m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, sngX + sngTemp1 * 2), sngY, sngTemp4, string.Format("{0:0.000}", ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("trunk_ecw"))));
+                    m_UCOM.fuDrawLineData(gImage, pFont_bold, solidBrush, new PointF(m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, sngX + sngTemp1 * 2), new PointF(m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, sngX + sngTemp1 * 2), sngY, sngTemp4, string.Format("{0:0.000}", m_UCOM.CSng(m_UCOM.GetInterData("trunk_ecw"))));
                     m_UCOM.fuDrawDevideLine(gImage, pFont_bold, pBrushGray, sngX + sngTemp1 * 2,
-                    ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("trunk_ecw")),
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_min")),
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_low")),
-                        (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_low")) + ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_top"))) / 2,
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_top")),
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_max")),
+                    m_UCOM.CSng(m_UCOM.GetInterData("trunk_ecw")),
+                        m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_min")),
+                        m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_low")),
+                        (m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_low")) + m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_top"))) / 2,
+                        m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_top")),
+                        m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_max")),
                         m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT,
                         m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH,
                         m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH,
@@ -901,12 +901,12 @@ namespace CPLU_BCA_BC720_EN_1_1_00
                         sngY, 4);
 
                     //right foot
-                    sngTemp4 = ((uCOM)m_UCOM).CSng(m_UCOM.GetGraphPercent(m_UCOM.GetInterData("right_foot_edema_ecw"),
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_min")),
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_low")),
-                                                                (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_low")) + ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_top"))) / 2,
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_top")),
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_max")),
+                    sngTemp4 = m_UCOM.CSng(m_UCOM.GetGraphPercent(m_UCOM.GetInterData("right_foot_edema_ecw"),
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_min")),
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_low")),
+                                                                (m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_low")) + m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_top"))) / 2,
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_top")),
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_max")),
                                                                 m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT,
                                                                 m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH,
                                                                 m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH,
@@ -914,14 +914,14 @@ namespace CPLU_BCA_BC720_EN_1_1_00
                                                                 m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH,
                                                                 m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH));
 
-                    m_UCOM.fuDrawLineData(gImage, pFont_bold, solidBrush, new PointF(m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, sngX + sngTemp1 * 3), new PointF(m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, sngX + sngTemp1 * 3), sngY, sngTemp4, string.Format("{0:0.000}", ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("right_foot_edema_ecw"))));
+                    m_UCOM.fuDrawLineData(gImage, pFont_bold, solidBrush, new PointF(m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, sngX + sngTemp1 * 3), new PointF(m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, sngX + sngTemp1 * 3), sngY, sngTemp4, string.Format("{0:0.000}", m_UCOM.CSng(m_UCOM.GetInterData("right_foot_edema_ecw"))));
                     m_UCOM.fuDrawDevideLine(gImage, pFont_bold, pBrushGray, sngX + sngTemp1 * 3,
-                    ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("right_foot_edema_ecw")),
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_min")),
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_low")),
-                        (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_low")) + ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_top"))) / 2,
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_top")),
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_max")),
+                    m_UCOM.CSng(m_UCOM.GetInterData("right_foot_edema_ecw")),
+                        m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_min")),
+                        m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_low")),
+                        (m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_low")) + m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_top"))) / 2,
+                        m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_top")),
+                        m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_max")),
                         m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT,
                         m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH,
                         m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH,
@@ -930,12 +930,12 @@ namespace CPLU_BCA_BC720_EN_1_1_00
                         m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH,
                         sngY, 4);
 
-                    sngTemp4 = ((uCOM)m_UCOM).CSng(m_UCOM.GetGraphPercent(m_UCOM.GetInterData("left_foot_edema_ecw"),
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_min")),
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_low")),
-                                                                (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_low")) + ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_top"))) / 2,
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_top")),
-                                                                ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_max")),
+                    sngTemp4 = m_UCOM.CSng(m_UCOM.GetGraphPercent(m_UCOM.GetInterData("left_foot_edema_ecw"),
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_min")),
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_low")),
+                                                                (m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_low")) + m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_top"))) / 2,
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_top")),
+                                                                m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_max")),
                                                                 m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT,
                                                                 m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH,
                                                                 m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH,
@@ -943,14 +943,14 @@ namespace CPLU_BCA_BC720_EN_1_1_00
                                                                 m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH,
                                                                 m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH));
 
-                    m_UCOM.fuDrawLineData(gImage, pFont_bold, solidBrush, new PointF(m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, sngX + sngTemp1 * 4), new PointF(m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, sngX + sngTemp1 * 4), sngY, sngTemp4, string.Format("{0:0.000}", ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("left_foot_edema_ecw"))));
+                    m_UCOM.fuDrawLineData(gImage, pFont_bold, solidBrush, new PointF(m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, sngX + sngTemp1 * 4), new PointF(m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, sngX + sngTemp1 * 4), sngY, sngTemp4, string.Format("{0:0.000}", m_UCOM.CSng(m_UCOM.GetInterData("left_foot_edema_ecw"))));
                     m_UCOM.fuDrawDevideLine(gImage, pFont_bold, pBrushGray, sngX + sngTemp1 * 4,
-                    ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("left_foot_edema_ecw")),
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_min")),
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_low")),
-                        (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_low")) + ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_top"))) / 2,
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_top")),
-                        ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bujong_judge_max")),
+                    m_UCOM.CSng(m_UCOM.GetInterData("left_foot_edema_ecw")),
+                        m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_min")),
+                        m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_low")),
+                        (m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_low")) + m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_top"))) / 2,
+                        m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_top")),
+                        m_UCOM.CSng(m_UCOM.GetInterData("bujong_judge_max")),
                         m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT,
                         m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH,
                         m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH,
@@ -966,7 +966,7 @@ namespace CPLU_BCA_BC720_EN_1_1_00
                     sngTemp1 = 7.2f;	//항목간 거리.
                     sngTemp2 = 1.5f;	//그래프 1눈금마다 표기할 세로줄입니다.
                     //right_hand
-                    if (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("right_hand_edema_ecw")) > 0)
+                    if (m_UCOM.CSng(m_UCOM.GetInterData("right_hand_edema_ecw")) > 0)
                     {
                         //일반 눈금
                         m_UCOM.Graph_Graduation_Mark_Adult_160222(gImage, pFont_sys08, solidBrush,
@@ -977,10 +977,10 @@ namespace CPLU_BCA_BC720_EN_1_1_00
                             m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH,
                             m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH,
                             m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH,
-                            ((uCOM)m_UCOM).CInt(m_UCOM.GetInterData("sex")), ((uCOM)m_UCOM).CInt(m_UCOM.GetInterData("age")),
+                            m_UCOM.CInt(m_UCOM.GetInterData("sex")), m_UCOM.CInt(m_UCOM.GetInterData("age")),
                             true);
                     }
-                    if (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("left_hand_edema_ecw")) > 0)
+                    if (m_UCOM.CSng(m_UCOM.GetInterData("left_hand_edema_ecw")) > 0)
                     {
                         //일반 눈금
                         m_UCOM.Graph_Graduation_Mark_Adult_160222(gImage, pFont_sys08, solidBrush,
@@ -991,11 +991,11 @@ namespace CPLU_BCA_BC720_EN_1_1_00
                             m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH,
                             m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH,
                             m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH,
-                            ((uCOM)m_UCOM).CInt(m_UCOM.GetInterData("sex")), ((uCOM)m_UCOM).CInt(m_UCOM.GetInterData("age")),
+                            m_UCOM.CInt(m_UCOM.GetInterData("sex")), m_UCOM.CInt(m_UCOM.GetInterData("age")),
                             true);
                     }
                     //trunk
-                    if (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("trunk_ecw")) > 0)
+                    if (m_UCOM.CSng(m_UCOM.GetInterData("trunk_ecw")) > 0)
                     {
                         //일반 눈금
                         m_UCOM.Graph_Graduation_Mark_Adult_160222(gImage, pFont_sys08, solidBrush,
@@ -1006,11 +1006,11 @@ namespace CPLU_BCA_BC720_EN_1_1_00
                             m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH,
                             m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH,
                             m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH,
-                            ((uCOM)m_UCOM).CInt(m_UCOM.GetInterData("sex")), ((uCOM)m_UCOM).CInt(m_UCOM.GetInterData("age")),
+                            m_UCOM.CInt(m_UCOM.GetInterData("sex")), m_UCOM.CInt(m_UCOM.GetInterData("age")),
                             true);
                     }
                     //right_foot
-                    if (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("right_foot_edema_ecw")) > 0)
+                    if (m_UCOM.CSng(m_UCOM.GetInterData("right_foot_edema_ecw")) > 0)
                     {
                         //일반 눈금
                         m_UCOM.Graph_Graduation_Mark_Adult_160222(gImage, pFont_sys08, solidBrush,
@@ -1021,11 +1021,11 @@ namespace CPLU_BCA_BC720_EN_1_1_00
                             m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH,
                             m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH,
                             m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH,
-                            ((uCOM)m_UCOM).CInt(m_UCOM.GetInterData("sex")), ((uCOM)m_UCOM).CInt(m_UCOM.GetInterData("age")),
+                            m_UCOM.CInt(m_UCOM.GetInterData("sex")), m_UCOM.CInt(m_UCOM.GetInterData("age")),
                             true);
                     }
                     //left_foot
-                    if (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("left_foot_edema_ecw")) > 0)
+                    if (m_UCOM.CSng(m_UCOM.GetInterData("left_foot_edema_ecw")) > 0)
                     {
                         //일반 눈금
                         m_UCOM.Graph_Graduation_Mark_Adult_160222(gImage, pFont_sys08, solidBrush,
@@ -1036,7 +1036,7 @@ namespace CPLU_BCA_BC720_EN_1_1_00
                             m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH,
                             m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH,
                             m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH,
-                            ((uCOM)m_UCOM).CInt(m_UCOM.GetInterData("sex")), ((uCOM)m_UCOM).CInt(m_UCOM.GetInterData("age")),
+                            m_UCOM.CInt(m_UCOM.GetInterData("sex")), m_UCOM.CInt(m_UCOM.GetInterData("age")),
                             true);
                     }
 
@@ -1059,7 +1059,7 @@ namespace CPLU_BCA_BC720_EN_1_1_00
                         // Fills pPosX/pPosY with the point's offset inside the judge table. The
                         // point is then centred on (131.5 + x, 82 + y) by subtracting half its 2
                         // mm size.
-                        Picture_Print_Measure_Body_Type_Judge_Table(((uCOM)m_UCOM).CInt(m_UCOM.GetInterData("fat_type")), 69f, 40f, 0, ref pPosX, ref pPosY);
+                        Picture_Print_Measure_Body_Type_Judge_Table(m_UCOM.CInt(m_UCOM.GetInterData("fat_type")), 69f, 40f, 0, ref pPosX, ref pPosY);
                         m_UCOM.fuGetBodyTypeComment_BRALEDOR(m_LANG, m_UCOM.GetInterData("fat_type"), m_UCOM.GetInterData("bujong_judge"), true, ref strBodyTypeComment);
 
                         m_UCOM.fuDrawPoint(gImage, solidBrush, new SizeF(2, 2), new PointF(pPt11X + pPosX - 1, pPt11Y + pPosY - 1), true);
@@ -1274,82 +1274,82 @@ namespace CPLU_BCA_BC720_EN_1_1_00
                     // table, QR code and blood pressure parts still print.
                     try
                     {
-                        if (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("weight")) > 0)
+                        if (m_UCOM.CSng(m_UCOM.GetInterData("weight")) > 0)
                         {
-                            if (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("weight")) > sngHeightWeightMax)
+                            if (m_UCOM.CSng(m_UCOM.GetInterData("weight")) > sngHeightWeightMax)
                             {
-                                sngHeightWeightMax = ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("weight"));
+                                sngHeightWeightMax = m_UCOM.CSng(m_UCOM.GetInterData("weight"));
                             }
-                            if (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("weight")) < sngHeightWeightMin)
+                            if (m_UCOM.CSng(m_UCOM.GetInterData("weight")) < sngHeightWeightMin)
                             {
-                                sngHeightWeightMin = ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("weight"));
+                                sngHeightWeightMin = m_UCOM.CSng(m_UCOM.GetInterData("weight"));
                             }
                         }
-                        if (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bone_slim")) > 0)
+                        if (m_UCOM.CSng(m_UCOM.GetInterData("bone_slim")) > 0)
                         {
-                            if (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bone_slim")) > sngHeightBoneMax)
+                            if (m_UCOM.CSng(m_UCOM.GetInterData("bone_slim")) > sngHeightBoneMax)
                             {
-                                sngHeightBoneMax = ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bone_slim"));
+                                sngHeightBoneMax = m_UCOM.CSng(m_UCOM.GetInterData("bone_slim"));
                             }
-                            if (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bone_slim")) < sngHeightBoneMin)
+                            if (m_UCOM.CSng(m_UCOM.GetInterData("bone_slim")) < sngHeightBoneMin)
                             {
-                                sngHeightBoneMin = ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bone_slim"));
+                                sngHeightBoneMin = m_UCOM.CSng(m_UCOM.GetInterData("bone_slim"));
                             }
                         }
-                        if (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("mbf_quantity")) > 0)
+                        if (m_UCOM.CSng(m_UCOM.GetInterData("mbf_quantity")) > 0)
                         {
-                            if (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("mbf_quantity")) > sngHeightMuscleMax)
+                            if (m_UCOM.CSng(m_UCOM.GetInterData("mbf_quantity")) > sngHeightMuscleMax)
                             {
-                                sngHeightMuscleMax = ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("mbf_quantity"));
+                                sngHeightMuscleMax = m_UCOM.CSng(m_UCOM.GetInterData("mbf_quantity"));
                             }
-                            if (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("mbf_quantity")) < sngHeightMuscleMin)
+                            if (m_UCOM.CSng(m_UCOM.GetInterData("mbf_quantity")) < sngHeightMuscleMin)
                             {
-                                sngHeightMuscleMin = ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("mbf_quantity"));
+                                sngHeightMuscleMin = m_UCOM.CSng(m_UCOM.GetInterData("mbf_quantity"));
                             }
                         }
-                        if (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("pbf_rate")) > 0)
+                        if (m_UCOM.CSng(m_UCOM.GetInterData("pbf_rate")) > 0)
                         {
-                            if (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("pbf_rate")) > sngHeightPbfMax)
+                            if (m_UCOM.CSng(m_UCOM.GetInterData("pbf_rate")) > sngHeightPbfMax)
                             {
-                                sngHeightPbfMax = ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("pbf_rate"));
+                                sngHeightPbfMax = m_UCOM.CSng(m_UCOM.GetInterData("pbf_rate"));
                             }
-                            if (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("pbf_rate")) < sngHeightPbfMin)
+                            if (m_UCOM.CSng(m_UCOM.GetInterData("pbf_rate")) < sngHeightPbfMin)
                             {
-                                sngHeightPbfMin = ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("pbf_rate"));
+                                sngHeightPbfMin = m_UCOM.CSng(m_UCOM.GetInterData("pbf_rate"));
                             }
                         }
-                        if (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bmi")) > 0)
+                        if (m_UCOM.CSng(m_UCOM.GetInterData("bmi")) > 0)
                         {
-                            if (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bmi")) > sngHeightBmiMax)
+                            if (m_UCOM.CSng(m_UCOM.GetInterData("bmi")) > sngHeightBmiMax)
                             {
-                                sngHeightBmiMax = ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bmi"));
+                                sngHeightBmiMax = m_UCOM.CSng(m_UCOM.GetInterData("bmi"));
                             }
-                            if (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bmi")) < sngHeightBmiMin)
+                            if (m_UCOM.CSng(m_UCOM.GetInterData("bmi")) < sngHeightBmiMin)
                             {
-                                sngHeightBmiMin = ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("bmi"));
+                                sngHeightBmiMin = m_UCOM.CSng(m_UCOM.GetInterData("bmi"));
                             }
                         }
 
-                        if (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("whr_rate")) > 0)
+                        if (m_UCOM.CSng(m_UCOM.GetInterData("whr_rate")) > 0)
                         {
-                            if (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("whr_rate")) > sngHeightWhrMax)
+                            if (m_UCOM.CSng(m_UCOM.GetInterData("whr_rate")) > sngHeightWhrMax)
                             {
-                                sngHeightWhrMax = ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("whr_rate"));
+                                sngHeightWhrMax = m_UCOM.CSng(m_UCOM.GetInterData("whr_rate"));
                             }
-                            if (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("whr_rate")) < sngHeightWhrMin)
+                            if (m_UCOM.CSng(m_UCOM.GetInterData("whr_rate")) < sngHeightWhrMin)
                             {
-                                sngHeightWhrMin = ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("whr_rate"));
+                                sngHeightWhrMin = m_UCOM.CSng(m_UCOM.GetInterData("whr_rate"));
                             }
                         }
-                        if (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("edema")) > 0)
+                        if (m_UCOM.CSng(m_UCOM.GetInterData("edema")) > 0)
                         {
-                            if (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("edema")) > sngHeightVfaMax)
+                            if (m_UCOM.CSng(m_UCOM.GetInterData("edema")) > sngHeightVfaMax)
                             {
-                                sngHeightVfaMax = ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("edema"));
+                                sngHeightVfaMax = m_UCOM.CSng(m_UCOM.GetInterData("edema"));
                             }
-                            if (((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("edema")) < sngHeightVfaMin)
+                            if (m_UCOM.CSng(m_UCOM.GetInterData("edema")) < sngHeightVfaMin)
                             {
-                                sngHeightVfaMin = ((uCOM)m_UCOM).CSng(m_UCOM.GetInterData("edema"));
+                                sngHeightVfaMin = m_UCOM.CSng(m_UCOM.GetInterData("edema"));
                             }
                         }
 
@@ -1360,87 +1360,87 @@ namespace CPLU_BCA_BC720_EN_1_1_00
                         for (int i = 0; i < m_UCOM.dtPrevData.Rows.Count; i++)
                         {
                             strSqlData = m_UCOM.dtPrevData.Rows[i]["weight"].ToString();
-                            if (((uCOM)m_UCOM).CSng(strSqlData) > 0)
+                            if (m_UCOM.CSng(strSqlData) > 0)
                             {
-                                if (((uCOM)m_UCOM).CSng(strSqlData) > sngHeightWeightMax)
+                                if (m_UCOM.CSng(strSqlData) > sngHeightWeightMax)
                                 {
-                                    sngHeightWeightMax = ((uCOM)m_UCOM).CSng(strSqlData);
+                                    sngHeightWeightMax = m_UCOM.CSng(strSqlData);
                                 }
-                                if (((uCOM)m_UCOM).CSng(strSqlData) < sngHeightWeightMin)
+                                if (m_UCOM.CSng(strSqlData) < sngHeightWeightMin)
                                 {
-                                    sngHeightWeightMin = ((uCOM)m_UCOM).CSng(strSqlData);
+                                    sngHeightWeightMin = m_UCOM.CSng(strSqlData);
                                 }
                             }
                             strSqlData = m_UCOM.dtPrevData.Rows[i]["bone_slim"].ToString();
-                            if (((uCOM)m_UCOM).CSng(strSqlData) > 0)
+                            if (m_UCOM.CSng(strSqlData) > 0)
                             {
-                                if (((uCOM)m_UCOM).CSng(strSqlData) > sngHeightBoneMax)
+                                if (m_UCOM.CSng(strSqlData) > sngHeightBoneMax)
                                 {
-                                    sngHeightBoneMax = ((uCOM)m_UCOM).CSng(strSqlData);
+                                    sngHeightBoneMax = m_UCOM.CSng(strSqlData);
                                 }
-                                if (((uCOM)m_UCOM).CSng(strSqlData) < sngHeightBoneMin)
+                                if (m_UCOM.CSng(strSqlData) < sngHeightBoneMin)
                                 {
-                                    sngHeightBoneMin = ((uCOM)m_UCOM).CSng(strSqlData);
+                                    sngHeightBoneMin = m_UCOM.CSng(strSqlData);
                                 }
                             }
                             strSqlData = m_UCOM.dtPrevData.Rows[i]["mbf_quantity"].ToString();
-                            if (((uCOM)m_UCOM).CSng(strSqlData) > 0)
+                            if (m_UCOM.CSng(strSqlData) > 0)
                             {
-                                if (((uCOM)m_UCOM).CSng(strSqlData) > sngHeightMuscleMax)
+                                if (m_UCOM.CSng(strSqlData) > sngHeightMuscleMax)
                                 {
-                                    sngHeightMuscleMax = ((uCOM)m_UCOM).CSng(strSqlData);
+                                    sngHeightMuscleMax = m_UCOM.CSng(strSqlData);
                                 }
-                                if (((uCOM)m_UCOM).CSng(strSqlData) < sngHeightMuscleMin)
+                                if (m_UCOM.CSng(strSqlData) < sngHeightMuscleMin)
                                 {
-                                    sngHeightMuscleMin = ((uCOM)m_UCOM).CSng(strSqlData);
+                                    sngHeightMuscleMin = m_UCOM.CSng(strSqlData);
                                 }
                             }
                             strSqlData = m_UCOM.dtPrevData.Rows[i]["pbf_rate"].ToString();
-                            if (((uCOM)m_UCOM).CSng(strSqlData) > 0)
+                            if (m_UCOM.CSng(strSqlData) > 0)
                             {
-                                if (((uCOM)m_UCOM).CSng(strSqlData) > sngHeightPbfMax)
+                                if (m_UCOM.CSng(strSqlData) > sngHeightPbfMax)
                                 {
-                                    sngHeightPbfMax = ((uCOM)m_UCOM).CSng(strSqlData);
+                                    sngHeightPbfMax = m_UCOM.CSng(strSqlData);
                                 }
-                                if (((uCOM)m_UCOM).CSng(strSqlData) < sngHeightPbfMin)
+                                if (m_UCOM.CSng(strSqlData) < sngHeightPbfMin)
                                 {
-                                    sngHeightPbfMin = ((uCOM)m_UCOM).CSng(strSqlData);
+                                    sngHeightPbfMin = m_UCOM.CSng(strSqlData);
                                 }
                             }
                             strSqlData = m_UCOM.dtPrevData.Rows[i]["bmi"].ToString();
-                            if (((uCOM)m_UCOM).CSng(strSqlData) > 0)
+                            if (m_UCOM.CSng(strSqlData) > 0)
                             {
-                                if (((uCOM)m_UCOM).CSng(strSqlData) > sngHeightBmiMax)
+                                if (m_UCOM.CSng(strSqlData) > sngHeightBmiMax)
                                 {
-                                    sngHeightBmiMax = ((uCOM)m_UCOM).CSng(strSqlData);
+                                    sngHeightBmiMax = m_UCOM.CSng(strSqlData);
                                 }
-                                if (((uCOM)m_UCOM).CSng(strSqlData) < sngHeightBmiMin)
+                                if (m_UCOM.CSng(strSqlData) < sngHeightBmiMin)
                                 {
-                                    sngHeightBmiMin = ((uCOM)m_UCOM).CSng(strSqlData);
+                                    sngHeightBmiMin = m_UCOM.CSng(strSqlData);
                                 }
                             }
                             strSqlData = m_UCOM.dtPrevData.Rows[i]["whr_rate"].ToString();
-                            if (((uCOM)m_UCOM).CSng(strSqlData) > 0)
+                            if (m_UCOM.CSng(strSqlData) > 0)
                             {
-                                if (((uCOM)m_UCOM).CSng(strSqlData) > sngHeightWhrMax)
+                                if (m_UCOM.CSng(strSqlData) > sngHeightWhrMax)
                                 {
-                                    sngHeightWhrMax = ((uCOM)m_UCOM).CSng(strSqlData);
+                                    sngHeightWhrMax = m_UCOM.CSng(strSqlData);
                                 }
-                                if (((uCOM)m_UCOM).CSng(strSqlData) < sngHeightWhrMin)
+                                if (m_UCOM.CSng(strSqlData) < sngHeightWhrMin)
                                 {
-                                    sngHeightWhrMin = ((uCOM)m_UCOM).CSng(strSqlData);
+                                    sngHeightWhrMin = m_UCOM.CSng(strSqlData);
                                 }
                             }
                             strSqlData = m_UCOM.dtPrevData.Rows[i]["edema"].ToString();
-                            if (((uCOM)m_UCOM).CSng(strSqlData) > 0)
+                            if (m_UCOM.CSng(strSqlData) > 0)
                             {
-                                if (((uCOM)m_UCOM).CSng(strSqlData) > sngHeightVfaMax)
+                                if (m_UCOM.CSng(strSqlData) > sngHeightVfaMax)
                                 {
-                                    sngHeightVfaMax = ((uCOM)m_UCOM).CSng(strSqlData);
+                                    sngHeightVfaMax = m_UCOM.CSng(strSqlData);
                                 }
-                                if (((uCOM)m_UCOM).CSng(strSqlData) < sngHeightVfaMin)
+                                if (m_UCOM.CSng(strSqlData) < sngHeightVfaMin)
                                 {
-                                    sngHeightVfaMin = ((uCOM)m_UCOM).CSng(strSqlData);
+                                    sngHeightVfaMin = m_UCOM.CSng(strSqlData);
                                 }
                             }
                         }
@@ -1525,13 +1525,13 @@ namespace CPLU_BCA_BC720_EN_1_1_00
                             if (i == 0)
                             {
                                 // Dots in the formatted date and time are printed as colons.
-                                strCheckDateTime = string.Format("{0:" + ((uCOM)m_UCOM).gs_DATETIME_SHORT_FORMAT + "}", ((uCOM)m_UCOM).CDate(m_UCOM.GetInterData("received_date"))).Replace(".", ":");
-                                strCheckTime = string.Format("{0:" + ((uCOM)m_UCOM).gs_DATETIME_SHORT_TIME_FORMAT + "}", ((uCOM)m_UCOM).CDate(m_UCOM.GetInterData("received_date"))).Replace(".", ":");
+                                strCheckDateTime = string.Format("{0:" + m_UCOM.gs_DATETIME_SHORT_FORMAT + "}", m_UCOM.CDate(m_UCOM.GetInterData("received_date"))).Replace(".", ":");
+                                strCheckTime = string.Format("{0:" + m_UCOM.gs_DATETIME_SHORT_TIME_FORMAT + "}", m_UCOM.CDate(m_UCOM.GetInterData("received_date"))).Replace(".", ":");
                             }
                             else
                             {
-                                strCheckDateTime = string.Format("{0:" + ((uCOM)m_UCOM).gs_DATETIME_SHORT_FORMAT + "}", ((uCOM)m_UCOM).CDate(m_UCOM.dtPrevData.Rows[i - 1]["received_date"].ToString())).Replace(".", ":");
-                                strCheckTime = string.Format("{0:" + ((uCOM)m_UCOM).gs_DATETIME_SHORT_TIME_FORMAT + "}", ((uCOM)m_UCOM).CDate(m_UCOM.dtPrevData.Rows[i - 1]["received_date"].ToString())).Replace(".", ":");
+                                strCheckDateTime = string.Format("{0:" + m_UCOM.gs_DATETIME_SHORT_FORMAT + "}", m_UCOM.CDate(m_UCOM.dtPrevData.Rows[i - 1]["received_date"].ToString())).Replace(".", ":");
+                                strCheckTime = string.Format("{0:" + m_UCOM.gs_DATETIME_SHORT_TIME_FORMAT + "}", m_UCOM.CDate(m_UCOM.dtPrevData.Rows[i - 1]["received_date"].ToString())).Replace(".", ":");
                             }
                             // The date and time sit under each column at fixed y positions, 276.5
                             // and 279.5 mm.
@@ -1549,12 +1549,12 @@ namespace CPLU_BCA_BC720_EN_1_1_00
                             {
                                 strSqlData = m_UCOM.dtPrevData.Rows[i - 1]["weight"].ToString();
                             }
-                            if (((uCOM)m_UCOM).CSng(strSqlData) > 0)
+                            if (m_UCOM.CSng(strSqlData) > 0)
                             {
                                 sngX = 213.5f;
                                 // Offset from the smallest value. Together with the 2.5 mm scale
                                 // this keeps points between baseline - 2 and baseline - 4.5 mm.
-                                sngY = ((((uCOM)m_UCOM).CSng(strSqlData) - sngHeightWeightMin) * sngHeightWeightZiCen);
+                                sngY = ((m_UCOM.CSng(strSqlData) - sngHeightWeightMin) * sngHeightWeightZiCen);
                                 // Y grows downward, so larger values are subtracted to sit higher.
                                 // Example: baseline 213.5 and offset 1.25 give y = 210.25.
                                 sngY = sngX - 2 - sngY;
@@ -1594,12 +1594,12 @@ namespace CPLU_BCA_BC720_EN_1_1_00
                             {
                                 strSqlData = m_UCOM.dtPrevData.Rows[i - 1]["bone_slim"].ToString();
                             }
-                            if (((uCOM)m_UCOM).CSng(strSqlData) > 0)
+                            if (m_UCOM.CSng(strSqlData) > 0)
                             {
                                 // Each item has its own baseline about 10 mm below the previous
                                 // one: 213.5, 224, 234.1, 244.1, 254.4, 264.2 and 274.3.
                                 sngX = 224f;
-                                sngY = ((((uCOM)m_UCOM).CSng(strSqlData) - sngHeightBoneMin) * sngHeightBoneZiCen);
+                                sngY = ((m_UCOM.CSng(strSqlData) - sngHeightBoneMin) * sngHeightBoneZiCen);
                                 sngY = sngX - 2 - sngY;
                                 if (sngY == sngX)
                                     sngY = sngX;
@@ -1628,10 +1628,10 @@ namespace CPLU_BCA_BC720_EN_1_1_00
                             {
                                 strSqlData = m_UCOM.dtPrevData.Rows[i - 1]["mbf_quantity"].ToString();
                             }
-                            if (((uCOM)m_UCOM).CSng(strSqlData) > 0)
+                            if (m_UCOM.CSng(strSqlData) > 0)
                             {
                                 sngX = 234.1f;
-                                sngY = ((((uCOM)m_UCOM).CSng(strSqlData) - sngHeightMuscleMin) * sngHeightMuscleZiCen);
+                                sngY = ((m_UCOM.CSng(strSqlData) - sngHeightMuscleMin) * sngHeightMuscleZiCen);
                                 sngY = sngX - 2 - sngY;
                                 if (sngY == sngX)
                                     sngY = sngX;
@@ -1659,11 +1659,11 @@ namespace CPLU_BCA_BC720_EN_1_1_00
                             {
                                 strSqlData = m_UCOM.dtPrevData.Rows[i - 1]["pbf_rate"].ToString();
                             }
-                            if (((uCOM)m_UCOM).CSng(strSqlData) > 0)
+                            if (m_UCOM.CSng(strSqlData) > 0)
                             {
                                 sngX = 244.1f;      //체지방률 Y시작점.
 
-                                sngY = ((((uCOM)m_UCOM).CSng(strSqlData) - sngHeightPbfMin) * sngHeightPbfZiCen);
+                                sngY = ((m_UCOM.CSng(strSqlData) - sngHeightPbfMin) * sngHeightPbfZiCen);
                                 sngY = sngX - 2 - sngY;
                                 if (sngY == sngX)
                                     sngY = sngX;
@@ -1691,11 +1691,11 @@ namespace CPLU_BCA_BC720_EN_1_1_00
                             {
                                 strSqlData = m_UCOM.dtPrevData.Rows[i - 1]["bmi"].ToString();
                             }
-                            if (((uCOM)m_UCOM).CSng(strSqlData) > 0)
+                            if (m_UCOM.CSng(strSqlData) > 0)
                             {
                                 sngX = 254.4f;      //bmi값 Y시작점.
 
-                                sngY = ((((uCOM)m_UCOM).CSng(strSqlData) - sngHeightBmiMin) * sngHeightBmiZiCen);
+                                sngY = ((m_UCOM.CSng(strSqlData) - sngHeightBmiMin) * sngHeightBmiZiCen);
                                 sngY = sngX - 2 - sngY;
                                 if (sngY == sngX)
                                     sngY = sngX;
@@ -1724,11 +1724,11 @@ namespace CPLU_BCA_BC720_EN_1_1_00
                             {
                                 strSqlData = m_UCOM.dtPrevData.Rows[i - 1]["whr_rate"].ToString();
                             }
-                            if (((uCOM)m_UCOM).CSng(strSqlData) > 0)
+                            if (m_UCOM.CSng(strSqlData) > 0)
                             {
                                 sngX = 264.2f;      //허리엉덩이비 Y시작점.
 
-                                sngY = ((((uCOM)m_UCOM).CSng(strSqlData) - sngHeightWhrMin) * sngHeightWhrZiCen);
+                                sngY = ((m_UCOM.CSng(strSqlData) - sngHeightWhrMin) * sngHeightWhrZiCen);
                                 sngY = sngX - 2 - sngY;
                                 if (sngY == sngX)
                                     sngY = sngX;
@@ -1756,11 +1756,11 @@ namespace CPLU_BCA_BC720_EN_1_1_00
                             {
                                 strSqlData = m_UCOM.dtPrevData.Rows[i - 1]["edema"].ToString();
                             }
-                            if (((uCOM)m_UCOM).CSng(strSqlData) > 0)
+                            if (m_UCOM.CSng(strSqlData) > 0)
                             {
                                 sngX = 274.3f;      //부종값 Y시작점.
 
-                                sngY = ((((uCOM)m_UCOM).CSng(strSqlData) - sngHeightVfaMin) * sngHeightVfaZiCen);
+                                sngY = ((m_UCOM.CSng(strSqlData) - sngHeightVfaMin) * sngHeightVfaZiCen);
                                 sngY = sngX - 2 - sngY;
                                 if (sngY == sngX)
                                     sngY = sngX;
@@ -1977,7 +1977,7 @@ namespace CPLU_BCA_BC720_EN_1_1_00
                         Bitmap btqrCode = new Bitmap(1, 1);
                         try
                         {
-                            btqrCode.SetResolution(((uCOM)m_UCOM).gn_BitXResol, ((uCOM)m_UCOM).gn_BitYResol);
+                            btqrCode.SetResolution(m_UCOM.gn_BitXResol, m_UCOM.gn_BitYResol);
                             if (System.IO.File.Exists(strTempQRFilePath))
                             {
                                 btqrCode = new Bitmap(strTempQRFilePath);
@@ -2031,17 +2031,17 @@ namespace CPLU_BCA_BC720_EN_1_1_00
                 //--------------------------- 
                 //예외처리(Function error catch)
                 //--------------------------- 
-                ((uCOM)m_UCOM).fuSaveLog("GetPrintInterfaceData", ex);
+                m_UCOM.fuSaveLog("GetPrintInterfaceData", ex);
                 bResult = false;
             }
             finally
             {
                 // Each object is disposed only if fuIsAssigned reports it was created. The
                 // background load can fail before gMain, gImage or wmfData are set.
-                if (((uCOM)m_UCOM).fuIsAssigned(gMain)) { gMain.Dispose(); }
-                if (((uCOM)m_UCOM).fuIsAssigned(gImage)) { gImage.Dispose(); }
-                if (((uCOM)m_UCOM).fuIsAssigned(wmfData)) { wmfData.Dispose(); }
-                if (((uCOM)m_UCOM).fuIsAssigned(imgTemp1)) { imgTemp1.Dispose(); }
+                if (m_UCOM.fuIsAssigned(gMain)) { gMain.Dispose(); }
+                if (m_UCOM.fuIsAssigned(gImage)) { gImage.Dispose(); }
+                if (m_UCOM.fuIsAssigned(wmfData)) { wmfData.Dispose(); }
+                if (m_UCOM.fuIsAssigned(imgTemp1)) { imgTemp1.Dispose(); }
                 // Runs after the Graphics and Metafile above are disposed, so print.wmf is opened
                 // only once drawing on this page has been closed. This also runs when drawing
                 // failed.
