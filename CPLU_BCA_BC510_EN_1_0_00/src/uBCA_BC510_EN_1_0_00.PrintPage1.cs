@@ -211,7 +211,7 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 					{
 						textX = 73f;
 					}
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(textX, 25.8f), font9Bold, textBrush, this.m_UCOM.GetResultSheetMemberGender(this.m_LANG, this.m_UCOM.CInt((object)this.m_UCOM.GetInterData("sex"))), (enm_Align)0, (enm_Align)3);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(textX, 25.8f), font9Bold, textBrush, this.m_UCOM.GetResultSheetMemberGender(this.m_LANG, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex"))), (enm_Align)0, (enm_Align)3);
 					// The program name is printed in the top corner only when it differs from the
 					// exact, case-sensitive string "CONTACT PLUS".
 					if (!this.m_UCOM.GetInterData("used_program").Equals("CONTACT PLUS"))
@@ -230,7 +230,7 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 					}
 					// man_age goes through CInt, so the kid comment helper always gets an integer
 					// age.
-					this.m_UCOM.fuKidPerComment_Draw(this.m_LANG, pageGraphics, textBrush, this.m_UCOM.CInt((object)this.m_UCOM.GetInterData("man_age")));
+					this.m_UCOM.fuKidPerComment_Draw(this.m_LANG, pageGraphics, textBrush, this.m_UCOM.CInt(this.m_UCOM.GetInterData("man_age")));
 					if (this.m_UCOM.gnu_result_paper_a4_letter == 0)
 					{
 						this.m_UCOM.sngCurrentX = 0f;
@@ -243,24 +243,24 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 					}
 					// Each composition value and its "(low ~ top)" range are printed only when the
 					// value is above 0. A zero or negative reading leaves both fields blank.
-					if (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("weight")) > 0f)
+					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("weight")) > 0f)
 					{
 						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(112f, 66f), font9Bold, textBrush, this.m_UCOM.GetInterData("weight"), (enm_Align)2, (enm_Align)3);
 						// Weight's range uses "~" with no spaces, while the other ranges use " ~
 						// ". The spacing is part of what fits into each printed box.
 						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(112f, 69f), font7, textBrush, "(" + this.m_UCOM.GetInterData("weight_low_limit") + "~" + this.m_UCOM.GetInterData("weight_top_limit") + ")", (enm_Align)2, (enm_Align)3);
 					}
-					if (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("lbm_quantity")) > 0f)
+					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("lbm_quantity")) > 0f)
 					{
 						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(93.2f, 59f), font9Bold, textBrush, this.m_UCOM.GetInterData("lbm_quantity"), (enm_Align)2, (enm_Align)3);
 						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(93.2f, 62f), font7, textBrush, "(" + this.m_UCOM.GetInterData("lbm_low_limit") + " ~ " + this.m_UCOM.GetInterData("lbm_top_limit") + ")", (enm_Align)2, (enm_Align)3);
 					}
-					if (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("muscle_quantity")) > 0f)
+					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("muscle_quantity")) > 0f)
 					{
 						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(74.5f, 52f), font9Bold, textBrush, this.m_UCOM.GetInterData("muscle_quantity"), (enm_Align)2, (enm_Align)3);
 						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(74.5f, 55f), font7, textBrush, "(" + this.m_UCOM.GetInterData("muscle_low_limit") + " ~ " + this.m_UCOM.GetInterData("muscle_top_limit") + ")", (enm_Align)2, (enm_Align)3);
 					}
-					if (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("tbw_quantity")) > 0f)
+					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("tbw_quantity")) > 0f)
 					{
 						// TBW is printed twice: once at 56,50 and once in the column at 38,49 next
 						// to its range.
@@ -268,17 +268,17 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(38f, 49f), font9Bold, textBrush, this.m_UCOM.GetInterData("tbw_quantity"), (enm_Align)2, (enm_Align)3);
 						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(38f, 52f), font7, textBrush, "(" + this.m_UCOM.GetInterData("tbw_low_limit") + " ~ " + this.m_UCOM.GetInterData("tbw_top_limit") + ")", (enm_Align)2, (enm_Align)3);
 					}
-					if (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("mbf_quantity")) > 0f)
+					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("mbf_quantity")) > 0f)
 					{
 						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(38f, 70.7f), font9Bold, textBrush, this.m_UCOM.GetInterData("mbf_quantity"), (enm_Align)2, (enm_Align)3);
 						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(38f, 73.7f), font7, textBrush, "(" + this.m_UCOM.GetInterData("mbf_low_limit") + " ~ " + this.m_UCOM.GetInterData("mbf_top_limit") + ")", (enm_Align)2, (enm_Align)3);
 					}
-					if (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("mineral_quantity")) > 0f)
+					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("mineral_quantity")) > 0f)
 					{
 						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(38f, 63.5f), font9Bold, textBrush, this.m_UCOM.GetInterData("mineral_quantity"), (enm_Align)2, (enm_Align)3);
 						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(38f, 66.5f), font7, textBrush, "(" + this.m_UCOM.GetInterData("mineral_low_limit") + " ~ " + this.m_UCOM.GetInterData("mineral_top_limit") + ")", (enm_Align)2, (enm_Align)3);
 					}
-					if (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("protein_quantity")) > 0f)
+					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("protein_quantity")) > 0f)
 					{
 						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(38f, 56.2f), font9Bold, textBrush, this.m_UCOM.GetInterData("protein_quantity"), (enm_Align)2, (enm_Align)3);
 						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(38f, 59.2f), font7, textBrush, "(" + this.m_UCOM.GetInterData("protein_low_limit") + " ~ " + this.m_UCOM.GetInterData("protein_top_limit") + ")", (enm_Align)2, (enm_Align)3);
@@ -300,30 +300,30 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 					}
 					startY = 95.6f;
 					lineWidth = 1.5f;
-					if (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("weight")) > 0f)
+					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("weight")) > 0f)
 					{
 						// fuDrawLineData draws the measured bar using a percent precomputed into
 						// interdata (inter_Graph*Percent). fuDrawDevideLine then overlays the grey
 						// min/low/std/top/max dividers for the same row.
-						this.m_UCOM.fuDrawLineData(pageGraphics, font9Bold, textBrush, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, startY + rowGap * 0f), new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, startY + rowGap * 0f), lineWidth, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("inter_GraphWeightPercent")), this.m_UCOM.GetInterData("weight"));
+						this.m_UCOM.fuDrawLineData(pageGraphics, font9Bold, textBrush, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, startY + rowGap * 0f), new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, startY + rowGap * 0f), lineWidth, this.m_UCOM.CSng(this.m_UCOM.GetInterData("inter_GraphWeightPercent")), this.m_UCOM.GetInterData("weight"));
 						// Weight is the only bar here that passes a stored standard
 						// ("std_weight"). The others use the midpoint of low and top as their
 						// standard.
-						this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 0f, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("weight")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("weight_min_limit")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("weight_low_limit")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("std_weight")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("weight_top_limit")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("weight_max_limit")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, lineWidth, 4);
+						this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 0f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("weight")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("weight_min_limit")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("weight_low_limit")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("std_weight")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("weight_top_limit")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("weight_max_limit")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, lineWidth, 4);
 						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH + 2.5f, startY - 3.5f + rowGap * 0f), font6, textBrush, "(%)", (enm_Align)0, (enm_Align)3);
 					}
-					if (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bone_slim")) > 0f)
+					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("bone_slim")) > 0f)
 					{
-						this.m_UCOM.fuDrawLineData(pageGraphics, font9Bold, textBrush, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, startY + rowGap * 1f), new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, startY + rowGap * 1f), lineWidth, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("inter_GraphSMMPercent")), this.m_UCOM.GetInterData("bone_slim"));
+						this.m_UCOM.fuDrawLineData(pageGraphics, font9Bold, textBrush, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, startY + rowGap * 1f), new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, startY + rowGap * 1f), lineWidth, this.m_UCOM.CSng(this.m_UCOM.GetInterData("inter_GraphSMMPercent")), this.m_UCOM.GetInterData("bone_slim"));
 						// The standard passed for this bar is (low + top) / 2 formatted through
 						// GetDivide. For example, low 20 and top 30 give 25.
-						this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 1f, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bone_slim")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bone_slim_min")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bone_slim_low")), this.m_UCOM.CSng((object)this.m_UCOM.GetDivide((this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bone_slim_low")) + this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bone_slim_top"))) / 2f, 0, 2)), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bone_slim_top")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bone_slim_max")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, lineWidth, 4);
+						this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 1f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("bone_slim")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("bone_slim_min")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("bone_slim_low")), this.m_UCOM.CSng(this.m_UCOM.GetDivide((this.m_UCOM.CSng(this.m_UCOM.GetInterData("bone_slim_low")) + this.m_UCOM.CSng(this.m_UCOM.GetInterData("bone_slim_top"))) / 2f, 0, 2)), this.m_UCOM.CSng(this.m_UCOM.GetInterData("bone_slim_top")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("bone_slim_max")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, lineWidth, 4);
 						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH + 2.5f, startY - 3.5f + rowGap * 1f), font6, textBrush, "(%)", (enm_Align)0, (enm_Align)3);
 					}
-					if (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("mbf_quantity")) > 0f)
+					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("mbf_quantity")) > 0f)
 					{
-						this.m_UCOM.fuDrawLineData(pageGraphics, font9Bold, textBrush, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, startY + rowGap * 2f), new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, startY + rowGap * 2f), lineWidth, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("inter_GraphMBFPercent")), this.m_UCOM.GetInterData("mbf_quantity"));
-						this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 2f, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("mbf_quantity")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("mbf_min_limit")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("mbf_low_limit")), this.m_UCOM.CSng((object)this.m_UCOM.GetDivide((this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("mbf_low_limit")) + this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("mbf_top_limit"))) / 2f, 0, 2)), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("mbf_top_limit")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("mbf_max_limit")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, lineWidth, 4);
+						this.m_UCOM.fuDrawLineData(pageGraphics, font9Bold, textBrush, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, startY + rowGap * 2f), new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, startY + rowGap * 2f), lineWidth, this.m_UCOM.CSng(this.m_UCOM.GetInterData("inter_GraphMBFPercent")), this.m_UCOM.GetInterData("mbf_quantity"));
+						this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 2f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("mbf_quantity")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("mbf_min_limit")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("mbf_low_limit")), this.m_UCOM.CSng(this.m_UCOM.GetDivide((this.m_UCOM.CSng(this.m_UCOM.GetInterData("mbf_low_limit")) + this.m_UCOM.CSng(this.m_UCOM.GetInterData("mbf_top_limit"))) / 2f, 0, 2)), this.m_UCOM.CSng(this.m_UCOM.GetInterData("mbf_top_limit")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("mbf_max_limit")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, lineWidth, 4);
 						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH + 2.5f, startY - 3.5f + rowGap * 2f), font6, textBrush, "(%)", (enm_Align)0, (enm_Align)3);
 					}
 					// The graduation scales sit 4.3 above their bars: 91.3 against 95.6, and 128
@@ -332,19 +332,19 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 					startX = this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT;
 					startY = 91.3f;
 					lineWidth = 1.5f;
-					if (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("weight")) > 0f)
+					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("weight")) > 0f)
 					{
 						// Each scale is drawn only when its bar was drawn, using the same value >
 						// 0 test. Otherwise a scale would sit over an empty row.
-						this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 0f), 65, (enm_Graduation)1, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, this.m_UCOM.CInt((object)this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt((object)this.m_UCOM.GetInterData("age")), true);
+						this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 0f), 65, (enm_Graduation)1, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
 					}
-					if (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bone_slim")) > 0f)
+					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("bone_slim")) > 0f)
 					{
-						this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 1f), 70, (enm_Graduation)10, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, this.m_UCOM.CInt((object)this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt((object)this.m_UCOM.GetInterData("age")), true);
+						this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 1f), 70, (enm_Graduation)10, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
 					}
-					if (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("mbf_quantity")) > 0f)
+					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("mbf_quantity")) > 0f)
 					{
-						this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 2f), 40, (enm_Graduation)4, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, this.m_UCOM.CInt((object)this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt((object)this.m_UCOM.GetInterData("age")), true);
+						this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 2f), 40, (enm_Graduation)4, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
 					}
 					// The BMI/PBF block has its own offset, and a different rowGap on paper 1 (6.7
 					// instead of 6.9).
@@ -362,28 +362,28 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 					}
 					startY = 132.5f;
 					lineWidth = 1.5f;
-					if (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bmi")) > 0f)
+					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("bmi")) > 0f)
 					{
-						this.m_UCOM.fuDrawLineData(pageGraphics, font9Bold, textBrush, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, startY + rowGap * 0f), new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, startY + rowGap * 0f), lineWidth, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("inter_GraphBMIPercent")), this.m_UCOM.GetInterData("bmi"));
-						this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 0f, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bmi")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bmi_min_limit")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bmi_low_limit")), this.m_UCOM.CSng((object)this.m_UCOM.GetDivide((this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bmi_low_limit")) + this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bmi_top_limit"))) / 2f, 0, 2)), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bmi_top_limit")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bmi_max_limit")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, lineWidth, 4);
+						this.m_UCOM.fuDrawLineData(pageGraphics, font9Bold, textBrush, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, startY + rowGap * 0f), new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, startY + rowGap * 0f), lineWidth, this.m_UCOM.CSng(this.m_UCOM.GetInterData("inter_GraphBMIPercent")), this.m_UCOM.GetInterData("bmi"));
+						this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 0f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("bmi")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("bmi_min_limit")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("bmi_low_limit")), this.m_UCOM.CSng(this.m_UCOM.GetDivide((this.m_UCOM.CSng(this.m_UCOM.GetInterData("bmi_low_limit")) + this.m_UCOM.CSng(this.m_UCOM.GetInterData("bmi_top_limit"))) / 2f, 0, 2)), this.m_UCOM.CSng(this.m_UCOM.GetInterData("bmi_top_limit")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("bmi_max_limit")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, lineWidth, 4);
 						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH + 2.5f, startY - 3.5f + rowGap * 0f), font6, textBrush, "(kg/m²)", (enm_Align)0, (enm_Align)3);
 					}
-					if (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("pbf_rate")) > 0f)
+					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("pbf_rate")) > 0f)
 					{
-						this.m_UCOM.fuDrawLineData(pageGraphics, font9Bold, textBrush, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, startY + rowGap * 1f), new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, startY + rowGap * 1f), lineWidth, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("inter_GraphPBFPercent")), this.m_UCOM.GetInterData("pbf_rate"));
-						this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 1f, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("pbf_rate")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("pbf_min_limit")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("pbf_low_limit")), this.m_UCOM.CSng((object)this.m_UCOM.GetDivide((this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("pbf_low_limit")) + this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("pbf_top_limit"))) / 2f, 0, 2)), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("pbf_top_limit")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("pbf_max_limit")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, lineWidth, 4);
+						this.m_UCOM.fuDrawLineData(pageGraphics, font9Bold, textBrush, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, startY + rowGap * 1f), new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, startY + rowGap * 1f), lineWidth, this.m_UCOM.CSng(this.m_UCOM.GetInterData("inter_GraphPBFPercent")), this.m_UCOM.GetInterData("pbf_rate"));
+						this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 1f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("pbf_rate")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("pbf_min_limit")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("pbf_low_limit")), this.m_UCOM.CSng(this.m_UCOM.GetDivide((this.m_UCOM.CSng(this.m_UCOM.GetInterData("pbf_low_limit")) + this.m_UCOM.CSng(this.m_UCOM.GetInterData("pbf_top_limit"))) / 2f, 0, 2)), this.m_UCOM.CSng(this.m_UCOM.GetInterData("pbf_top_limit")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("pbf_max_limit")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, lineWidth, 4);
 						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH + 2.5f, startY - 3.5f + rowGap * 1f), font6, textBrush, "(%)", (enm_Align)0, (enm_Align)3);
 					}
 					startX = this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT;
 					startY = 128f;
 					lineWidth = 1.5f;
-					if (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bmi")) > 0f)
+					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("bmi")) > 0f)
 					{
-						this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 0f), 0, (enm_Graduation)2, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, this.m_UCOM.CInt((object)this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt((object)this.m_UCOM.GetInterData("age")), true);
+						this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 0f), 0, (enm_Graduation)2, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
 					}
-					if (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("pbf_rate")) > 0f)
+					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("pbf_rate")) > 0f)
 					{
-						this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 1f), 10, (enm_Graduation)3, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, this.m_UCOM.CInt((object)this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt((object)this.m_UCOM.GetInterData("age")), true);
+						this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 1f), 10, (enm_Graduation)3, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
 					}
 					if (this.m_UCOM.gnu_result_paper_a4_letter == 0)
 					{
@@ -398,11 +398,11 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 					// The WHR bar computes its percent here instead of reading a stored
 					// inter_Graph value. The midpoint (low + top) / 2 is the standard position.
 					// For example, whr_low 0.80 and whr_top 0.90 give 0.85.
-					if (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("whr_rate")) > 0f)
+					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("whr_rate")) > 0f)
 					{
-						barPercent = this.m_UCOM.CSng((object)this.m_UCOM.GetGraphPercent(this.m_UCOM.GetInterData("whr_rate"), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("whr_min")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("whr_low")), this.m_UCOM.CSng((object)(this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("whr_low")) + this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("whr_top")))) / 2f, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("whr_top")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("whr_max")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH));
+						barPercent = this.m_UCOM.CSng(this.m_UCOM.GetGraphPercent(this.m_UCOM.GetInterData("whr_rate"), this.m_UCOM.CSng(this.m_UCOM.GetInterData("whr_min")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("whr_low")), this.m_UCOM.CSng(this.m_UCOM.CSng(this.m_UCOM.GetInterData("whr_low")) + this.m_UCOM.CSng(this.m_UCOM.GetInterData("whr_top"))) / 2f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("whr_top")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("whr_max")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH));
 						this.m_UCOM.fuDrawLineData(pageGraphics, font9Bold, textBrush, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, 163f), new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, 163f), lineWidth, barPercent, this.m_UCOM.GetInterData("whr_rate"));
-						this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, 163f, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("whr_rate")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("whr_min")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("whr_low")), this.m_UCOM.CSng((object)this.m_UCOM.GetDivide((this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("whr_low")) + this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("whr_top"))) / 2f, 0, 2)), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("whr_top")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("whr_max")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, lineWidth, 4);
+						this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, 163f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("whr_rate")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("whr_min")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("whr_low")), this.m_UCOM.CSng(this.m_UCOM.GetDivide((this.m_UCOM.CSng(this.m_UCOM.GetInterData("whr_low")) + this.m_UCOM.CSng(this.m_UCOM.GetInterData("whr_top"))) / 2f, 0, 2)), this.m_UCOM.CSng(this.m_UCOM.GetInterData("whr_top")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("whr_max")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, lineWidth, 4);
 						// The WHR low and top limits are printed above the bar at the LOW and TOP
 						// divider x positions, so the labels follow the layout widths.
 						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, 159.5f), font6, textBrush, this.m_UCOM.GetInterData("whr_low"), (enm_Align)2, (enm_Align)3);
@@ -411,19 +411,19 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 					// The WHR level bar uses the narrower WHR_VFA widths, and its dividers come
 					// from typeMVFMeasureInfo, not interdata. It is also the only call here that
 					// passes 3 as the last argument.
-					if (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("whr_level")) > 0f)
+					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("whr_level")) > 0f)
 					{
-						this.m_UCOM.fuDrawLineData(pageGraphics, font9Bold, textBrush, new PointF(this.m_UCOM.typeGRAPH_WHR_VFA_WIDTH_Info.sngGRAPH_WHR_VFA_START_POINT, 175.5f), new PointF(this.m_UCOM.typeGRAPH_WHR_VFA_WIDTH_Info.sngGRAPH_WHR_VFA_TOTAL_WIDTH, 175.5f), lineWidth, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("inter_GraphWHRLevelPercent")), this.m_UCOM.GetInterData("whr_level"));
-						this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, 175.5f, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("whr_level")), this.m_UCOM.typeMVFMeasureInfo.sngStructureMVFMin, this.m_UCOM.typeMVFMeasureInfo.sngStructureMVFLow, this.m_UCOM.typeMVFMeasureInfo.sngStructureMVFStd, this.m_UCOM.typeMVFMeasureInfo.sngStructureMVFTop, this.m_UCOM.typeMVFMeasureInfo.sngStructureMVFMax, this.m_UCOM.typeGRAPH_WHR_VFA_WIDTH_Info.sngGRAPH_WHR_VFA_START_POINT, this.m_UCOM.typeGRAPH_WHR_VFA_WIDTH_Info.sngGRAPH_WHR_VFA_MIN_WIDTH, this.m_UCOM.typeGRAPH_WHR_VFA_WIDTH_Info.sngGRAPH_WHR_VFA_LOW_WIDTH, this.m_UCOM.typeGRAPH_WHR_VFA_WIDTH_Info.sngGRAPH_WHR_VFA_STD_WIDTH, this.m_UCOM.typeGRAPH_WHR_VFA_WIDTH_Info.sngGRAPH_WHR_VFA_TOP_WIDTH, this.m_UCOM.typeGRAPH_WHR_VFA_WIDTH_Info.sngGRAPH_WHR_VFA_TOTAL_WIDTH, lineWidth, 3);
+						this.m_UCOM.fuDrawLineData(pageGraphics, font9Bold, textBrush, new PointF(this.m_UCOM.typeGRAPH_WHR_VFA_WIDTH_Info.sngGRAPH_WHR_VFA_START_POINT, 175.5f), new PointF(this.m_UCOM.typeGRAPH_WHR_VFA_WIDTH_Info.sngGRAPH_WHR_VFA_TOTAL_WIDTH, 175.5f), lineWidth, this.m_UCOM.CSng(this.m_UCOM.GetInterData("inter_GraphWHRLevelPercent")), this.m_UCOM.GetInterData("whr_level"));
+						this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, 175.5f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("whr_level")), this.m_UCOM.typeMVFMeasureInfo.sngStructureMVFMin, this.m_UCOM.typeMVFMeasureInfo.sngStructureMVFLow, this.m_UCOM.typeMVFMeasureInfo.sngStructureMVFStd, this.m_UCOM.typeMVFMeasureInfo.sngStructureMVFTop, this.m_UCOM.typeMVFMeasureInfo.sngStructureMVFMax, this.m_UCOM.typeGRAPH_WHR_VFA_WIDTH_Info.sngGRAPH_WHR_VFA_START_POINT, this.m_UCOM.typeGRAPH_WHR_VFA_WIDTH_Info.sngGRAPH_WHR_VFA_MIN_WIDTH, this.m_UCOM.typeGRAPH_WHR_VFA_WIDTH_Info.sngGRAPH_WHR_VFA_LOW_WIDTH, this.m_UCOM.typeGRAPH_WHR_VFA_WIDTH_Info.sngGRAPH_WHR_VFA_STD_WIDTH, this.m_UCOM.typeGRAPH_WHR_VFA_WIDTH_Info.sngGRAPH_WHR_VFA_TOP_WIDTH, this.m_UCOM.typeGRAPH_WHR_VFA_WIDTH_Info.sngGRAPH_WHR_VFA_TOTAL_WIDTH, lineWidth, 3);
 					}
-					if (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("vfa")) > 0f)
+					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("vfa")) > 0f)
 					{
-						this.m_UCOM.fuDrawLineData(pageGraphics, font9Bold, textBrush, new PointF(this.m_UCOM.typeGRAPH_WHR_VFA_WIDTH_Info.sngGRAPH_WHR_VFA_START_POINT, 182.5f), new PointF(this.m_UCOM.typeGRAPH_WHR_VFA_WIDTH_Info.sngGRAPH_WHR_VFA_TOTAL_WIDTH, 182.5f), lineWidth, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("inter_GraphVFAPercent")), this.m_UCOM.GetInterData("vfa"));
-						this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, 182.5f, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("vfa")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("vfa_min")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("vfa_low")), this.m_UCOM.CSng((object)this.m_UCOM.GetDivide((this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("vfa_low")) + this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("vfa_top"))) / 2f, 0, 2)), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("vfa_top")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("vfa_max")), this.m_UCOM.typeGRAPH_WHR_VFA_WIDTH_Info.sngGRAPH_WHR_VFA_START_POINT, this.m_UCOM.typeGRAPH_WHR_VFA_WIDTH_Info.sngGRAPH_WHR_VFA_MIN_WIDTH, this.m_UCOM.typeGRAPH_WHR_VFA_WIDTH_Info.sngGRAPH_WHR_VFA_LOW_WIDTH, this.m_UCOM.typeGRAPH_WHR_VFA_WIDTH_Info.sngGRAPH_WHR_VFA_STD_WIDTH, this.m_UCOM.typeGRAPH_WHR_VFA_WIDTH_Info.sngGRAPH_WHR_VFA_TOP_WIDTH, this.m_UCOM.typeGRAPH_WHR_VFA_WIDTH_Info.sngGRAPH_WHR_VFA_TOTAL_WIDTH, lineWidth, 4);
+						this.m_UCOM.fuDrawLineData(pageGraphics, font9Bold, textBrush, new PointF(this.m_UCOM.typeGRAPH_WHR_VFA_WIDTH_Info.sngGRAPH_WHR_VFA_START_POINT, 182.5f), new PointF(this.m_UCOM.typeGRAPH_WHR_VFA_WIDTH_Info.sngGRAPH_WHR_VFA_TOTAL_WIDTH, 182.5f), lineWidth, this.m_UCOM.CSng(this.m_UCOM.GetInterData("inter_GraphVFAPercent")), this.m_UCOM.GetInterData("vfa"));
+						this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, 182.5f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("vfa")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("vfa_min")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("vfa_low")), this.m_UCOM.CSng(this.m_UCOM.GetDivide((this.m_UCOM.CSng(this.m_UCOM.GetInterData("vfa_low")) + this.m_UCOM.CSng(this.m_UCOM.GetInterData("vfa_top"))) / 2f, 0, 2)), this.m_UCOM.CSng(this.m_UCOM.GetInterData("vfa_top")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("vfa_max")), this.m_UCOM.typeGRAPH_WHR_VFA_WIDTH_Info.sngGRAPH_WHR_VFA_START_POINT, this.m_UCOM.typeGRAPH_WHR_VFA_WIDTH_Info.sngGRAPH_WHR_VFA_MIN_WIDTH, this.m_UCOM.typeGRAPH_WHR_VFA_WIDTH_Info.sngGRAPH_WHR_VFA_LOW_WIDTH, this.m_UCOM.typeGRAPH_WHR_VFA_WIDTH_Info.sngGRAPH_WHR_VFA_STD_WIDTH, this.m_UCOM.typeGRAPH_WHR_VFA_WIDTH_Info.sngGRAPH_WHR_VFA_TOP_WIDTH, this.m_UCOM.typeGRAPH_WHR_VFA_WIDTH_Info.sngGRAPH_WHR_VFA_TOTAL_WIDTH, lineWidth, 4);
 						// The VFA limits pass through CInt before printing, so any fractional part
 						// is not shown.
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WHR_VFA_WIDTH_Info.sngGRAPH_WHR_VFA_LOW_WIDTH, 179f), font6, textBrush, this.m_UCOM.CStr((object)this.m_UCOM.CInt((object)this.m_UCOM.GetInterData("vfa_low"))), (enm_Align)2, (enm_Align)3);
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WHR_VFA_WIDTH_Info.sngGRAPH_WHR_VFA_TOP_WIDTH, 179f), font6, textBrush, this.m_UCOM.CStr((object)this.m_UCOM.CInt((object)this.m_UCOM.GetInterData("vfa_top"))), (enm_Align)2, (enm_Align)3);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WHR_VFA_WIDTH_Info.sngGRAPH_WHR_VFA_LOW_WIDTH, 179f), font6, textBrush, this.m_UCOM.CStr(this.m_UCOM.CInt(this.m_UCOM.GetInterData("vfa_low"))), (enm_Align)2, (enm_Align)3);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WHR_VFA_WIDTH_Info.sngGRAPH_WHR_VFA_TOP_WIDTH, 179f), font6, textBrush, this.m_UCOM.CStr(this.m_UCOM.CInt(this.m_UCOM.GetInterData("vfa_top"))), (enm_Align)2, (enm_Align)3);
 					}
 					if (this.m_UCOM.gnu_result_paper_a4_letter == 0)
 					{
@@ -441,18 +441,18 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 					rowGap = 7.2f;
 					lineWidth = 1f;
 					Font segmentFont = new Font(this.m_UCOM.gs_FontName, 8f, FontStyle.Bold);
-					this.m_UCOM.fuDrawLineData(pageGraphics, segmentFont, textBrush, new PointF(this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, startY + rowGap * 0f), new PointF(this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH, startY + rowGap * 0f), lineWidth, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("inter_right_hand_muscle_fir_percent")), this.m_UCOM.GetInterData("right_hand_muscle"));
+					this.m_UCOM.fuDrawLineData(pageGraphics, segmentFont, textBrush, new PointF(this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, startY + rowGap * 0f), new PointF(this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH, startY + rowGap * 0f), lineWidth, this.m_UCOM.CSng(this.m_UCOM.GetInterData("inter_right_hand_muscle_fir_percent")), this.m_UCOM.GetInterData("right_hand_muscle"));
 					// Every hand row shares the part_hand_* limits, and every foot row shares
 					// part_foot_*. Left and right are judged against the same range.
-					this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 0f, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("right_hand_muscle")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("part_hand_muscle_min")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("part_hand_muscle_low")), (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("part_hand_muscle_low")) + this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("part_hand_muscle_top"))) / 2f, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("part_hand_muscle_top")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("part_hand_muscle_max")), this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH, lineWidth, 2);
-					this.m_UCOM.fuDrawLineData(pageGraphics, segmentFont, textBrush, new PointF(this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, startY + rowGap * 1f), new PointF(this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH, startY + rowGap * 1f), lineWidth, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("inter_left_hand_muscle_fir_percent")), this.m_UCOM.GetInterData("left_hand_muscle"));
-					this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 1f, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("left_hand_muscle")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("part_hand_muscle_min")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("part_hand_muscle_low")), (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("part_hand_muscle_low")) + this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("part_hand_muscle_top"))) / 2f, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("part_hand_muscle_top")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("part_hand_muscle_max")), this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH, lineWidth, 2);
-					this.m_UCOM.fuDrawLineData(pageGraphics, segmentFont, textBrush, new PointF(this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, startY + rowGap * 2f), new PointF(this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH, startY + rowGap * 2f), lineWidth, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("inter_trunk_muscle_fir_percent")), this.m_UCOM.GetInterData("trunk_muscle"));
-					this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 2f, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("trunk_muscle")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("part_trunk_muscle_min")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("part_trunk_muscle_low")), (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("part_trunk_muscle_low")) + this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("part_trunk_muscle_top"))) / 2f, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("part_trunk_muscle_top")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("part_trunk_muscle_max")), this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH, lineWidth, 2);
-					this.m_UCOM.fuDrawLineData(pageGraphics, segmentFont, textBrush, new PointF(this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, startY + rowGap * 3f), new PointF(this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH, startY + rowGap * 3f), lineWidth, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("inter_right_foot_muscle_fir_percent")), this.m_UCOM.GetInterData("right_foot_muscle"));
-					this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 3f, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("right_foot_muscle")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("part_foot_muscle_min")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("part_foot_muscle_low")), (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("part_foot_muscle_low")) + this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("part_foot_muscle_top"))) / 2f, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("part_foot_muscle_top")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("part_foot_muscle_max")), this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH, lineWidth, 2);
-					this.m_UCOM.fuDrawLineData(pageGraphics, segmentFont, textBrush, new PointF(this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, startY + rowGap * 4f), new PointF(this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH, startY + rowGap * 4f), lineWidth, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("inter_left_foot_muscle_fir_percent")), this.m_UCOM.GetInterData("left_foot_muscle"));
-					this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 4f, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("left_foot_muscle")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("part_foot_muscle_min")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("part_foot_muscle_low")), (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("part_foot_muscle_low")) + this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("part_foot_muscle_top"))) / 2f, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("part_foot_muscle_top")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("part_foot_muscle_max")), this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH, lineWidth, 2);
+					this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 0f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("right_hand_muscle")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("part_hand_muscle_min")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("part_hand_muscle_low")), (this.m_UCOM.CSng(this.m_UCOM.GetInterData("part_hand_muscle_low")) + this.m_UCOM.CSng(this.m_UCOM.GetInterData("part_hand_muscle_top"))) / 2f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("part_hand_muscle_top")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("part_hand_muscle_max")), this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH, lineWidth, 2);
+					this.m_UCOM.fuDrawLineData(pageGraphics, segmentFont, textBrush, new PointF(this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, startY + rowGap * 1f), new PointF(this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH, startY + rowGap * 1f), lineWidth, this.m_UCOM.CSng(this.m_UCOM.GetInterData("inter_left_hand_muscle_fir_percent")), this.m_UCOM.GetInterData("left_hand_muscle"));
+					this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 1f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("left_hand_muscle")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("part_hand_muscle_min")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("part_hand_muscle_low")), (this.m_UCOM.CSng(this.m_UCOM.GetInterData("part_hand_muscle_low")) + this.m_UCOM.CSng(this.m_UCOM.GetInterData("part_hand_muscle_top"))) / 2f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("part_hand_muscle_top")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("part_hand_muscle_max")), this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH, lineWidth, 2);
+					this.m_UCOM.fuDrawLineData(pageGraphics, segmentFont, textBrush, new PointF(this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, startY + rowGap * 2f), new PointF(this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH, startY + rowGap * 2f), lineWidth, this.m_UCOM.CSng(this.m_UCOM.GetInterData("inter_trunk_muscle_fir_percent")), this.m_UCOM.GetInterData("trunk_muscle"));
+					this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 2f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("trunk_muscle")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("part_trunk_muscle_min")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("part_trunk_muscle_low")), (this.m_UCOM.CSng(this.m_UCOM.GetInterData("part_trunk_muscle_low")) + this.m_UCOM.CSng(this.m_UCOM.GetInterData("part_trunk_muscle_top"))) / 2f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("part_trunk_muscle_top")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("part_trunk_muscle_max")), this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH, lineWidth, 2);
+					this.m_UCOM.fuDrawLineData(pageGraphics, segmentFont, textBrush, new PointF(this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, startY + rowGap * 3f), new PointF(this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH, startY + rowGap * 3f), lineWidth, this.m_UCOM.CSng(this.m_UCOM.GetInterData("inter_right_foot_muscle_fir_percent")), this.m_UCOM.GetInterData("right_foot_muscle"));
+					this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 3f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("right_foot_muscle")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("part_foot_muscle_min")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("part_foot_muscle_low")), (this.m_UCOM.CSng(this.m_UCOM.GetInterData("part_foot_muscle_low")) + this.m_UCOM.CSng(this.m_UCOM.GetInterData("part_foot_muscle_top"))) / 2f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("part_foot_muscle_top")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("part_foot_muscle_max")), this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH, lineWidth, 2);
+					this.m_UCOM.fuDrawLineData(pageGraphics, segmentFont, textBrush, new PointF(this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, startY + rowGap * 4f), new PointF(this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH, startY + rowGap * 4f), lineWidth, this.m_UCOM.CSng(this.m_UCOM.GetInterData("inter_left_foot_muscle_fir_percent")), this.m_UCOM.GetInterData("left_foot_muscle"));
+					this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 4f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("left_foot_muscle")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("part_foot_muscle_min")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("part_foot_muscle_low")), (this.m_UCOM.CSng(this.m_UCOM.GetInterData("part_foot_muscle_low")) + this.m_UCOM.CSng(this.m_UCOM.GetInterData("part_foot_muscle_top"))) / 2f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("part_foot_muscle_top")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("part_foot_muscle_max")), this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH, lineWidth, 2);
 					// The second set of segment bars is 2 below the first (214.5 against 212.5)
 					// and is drawn in dark grey, so it reads as a secondary bar under each muscle
 					// bar.
@@ -465,21 +465,21 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 					// to place the bar. The dividers drawn just after use literal bounds 60, 90,
 					// 100, 110 and 180. The two sets must stay consistent or the bar end and the
 					// dividers will disagree.
-					barPercent = this.m_UCOM.CSng((object)this.m_UCOM.GetGraphPercent(this.m_UCOM.GetInterData("part_right_hand_slm_percent"), this.m_UCOM.CSng((object)csngGRAPH_SEGMENTAL_ANALYSIS_MIN_PERCENT), this.m_UCOM.CSng((object)csngGRAPH_SEGMENTAL_ANALYSIS_LOW_PERCENT), this.m_UCOM.CSng((object)csngGRAPH_SEGMENTAL_ANALYSIS_STD_PERCENT), this.m_UCOM.CSng((object)csngGRAPH_SEGMENTAL_ANALYSIS_TOP_PERCENT), this.m_UCOM.CSng((object)csngGRAPH_SEGMENTAL_ANALYSIS_MAX_PERCENT), this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH));
+					barPercent = this.m_UCOM.CSng(this.m_UCOM.GetGraphPercent(this.m_UCOM.GetInterData("part_right_hand_slm_percent"), this.m_UCOM.CSng(csngGRAPH_SEGMENTAL_ANALYSIS_MIN_PERCENT), this.m_UCOM.CSng(csngGRAPH_SEGMENTAL_ANALYSIS_LOW_PERCENT), this.m_UCOM.CSng(csngGRAPH_SEGMENTAL_ANALYSIS_STD_PERCENT), this.m_UCOM.CSng(csngGRAPH_SEGMENTAL_ANALYSIS_TOP_PERCENT), this.m_UCOM.CSng(csngGRAPH_SEGMENTAL_ANALYSIS_MAX_PERCENT), this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH));
 					this.m_UCOM.fuDrawLineData(pageGraphics, font7, textBrush, new PointF(this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, startY + rowGap * 0f), new PointF(this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH, startY + rowGap * 0f), lineWidth, barPercent, this.m_UCOM.GetInterData("part_right_hand_slm_percent") + "%");
-					this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 0f, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("part_right_hand_slm_percent")), 60f, 90f, 100f, 110f, 180f, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH, lineWidth, 2);
-					barPercent = this.m_UCOM.CSng((object)this.m_UCOM.GetGraphPercent(this.m_UCOM.GetInterData("part_left_hand_slm_percent"), this.m_UCOM.CSng((object)csngGRAPH_SEGMENTAL_ANALYSIS_MIN_PERCENT), this.m_UCOM.CSng((object)csngGRAPH_SEGMENTAL_ANALYSIS_LOW_PERCENT), this.m_UCOM.CSng((object)csngGRAPH_SEGMENTAL_ANALYSIS_STD_PERCENT), this.m_UCOM.CSng((object)csngGRAPH_SEGMENTAL_ANALYSIS_TOP_PERCENT), this.m_UCOM.CSng((object)csngGRAPH_SEGMENTAL_ANALYSIS_MAX_PERCENT), this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH));
+					this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 0f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("part_right_hand_slm_percent")), 60f, 90f, 100f, 110f, 180f, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH, lineWidth, 2);
+					barPercent = this.m_UCOM.CSng(this.m_UCOM.GetGraphPercent(this.m_UCOM.GetInterData("part_left_hand_slm_percent"), this.m_UCOM.CSng(csngGRAPH_SEGMENTAL_ANALYSIS_MIN_PERCENT), this.m_UCOM.CSng(csngGRAPH_SEGMENTAL_ANALYSIS_LOW_PERCENT), this.m_UCOM.CSng(csngGRAPH_SEGMENTAL_ANALYSIS_STD_PERCENT), this.m_UCOM.CSng(csngGRAPH_SEGMENTAL_ANALYSIS_TOP_PERCENT), this.m_UCOM.CSng(csngGRAPH_SEGMENTAL_ANALYSIS_MAX_PERCENT), this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH));
 					this.m_UCOM.fuDrawLineData(pageGraphics, font7, textBrush, new PointF(this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, startY + rowGap * 1f), new PointF(this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH, startY + rowGap * 1f), lineWidth, barPercent, this.m_UCOM.GetInterData("part_left_hand_slm_percent") + "%");
-					this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 1f, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("part_left_hand_slm_percent")), 60f, 90f, 100f, 110f, 180f, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH, lineWidth, 2);
-					barPercent = this.m_UCOM.CSng((object)this.m_UCOM.GetGraphPercent(this.m_UCOM.GetInterData("part_trunk_slm_percent"), this.m_UCOM.CSng((object)csngGRAPH_SEGMENTAL_ANALYSIS_MIN_PERCENT), this.m_UCOM.CSng((object)csngGRAPH_SEGMENTAL_ANALYSIS_LOW_PERCENT), this.m_UCOM.CSng((object)csngGRAPH_SEGMENTAL_ANALYSIS_STD_PERCENT), this.m_UCOM.CSng((object)csngGRAPH_SEGMENTAL_ANALYSIS_TOP_PERCENT), this.m_UCOM.CSng((object)csngGRAPH_SEGMENTAL_ANALYSIS_MAX_PERCENT), this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH));
+					this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 1f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("part_left_hand_slm_percent")), 60f, 90f, 100f, 110f, 180f, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH, lineWidth, 2);
+					barPercent = this.m_UCOM.CSng(this.m_UCOM.GetGraphPercent(this.m_UCOM.GetInterData("part_trunk_slm_percent"), this.m_UCOM.CSng(csngGRAPH_SEGMENTAL_ANALYSIS_MIN_PERCENT), this.m_UCOM.CSng(csngGRAPH_SEGMENTAL_ANALYSIS_LOW_PERCENT), this.m_UCOM.CSng(csngGRAPH_SEGMENTAL_ANALYSIS_STD_PERCENT), this.m_UCOM.CSng(csngGRAPH_SEGMENTAL_ANALYSIS_TOP_PERCENT), this.m_UCOM.CSng(csngGRAPH_SEGMENTAL_ANALYSIS_MAX_PERCENT), this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH));
 					this.m_UCOM.fuDrawLineData(pageGraphics, font7, textBrush, new PointF(this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, startY + rowGap * 2f), new PointF(this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH, startY + rowGap * 2f), lineWidth, barPercent, this.m_UCOM.GetInterData("part_trunk_slm_percent") + "%");
-					this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 2f, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("part_trunk_slm_percent")), 60f, 90f, 100f, 110f, 180f, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH, lineWidth, 2);
-					barPercent = this.m_UCOM.CSng((object)this.m_UCOM.GetGraphPercent(this.m_UCOM.GetInterData("part_right_foot_slm_percent"), this.m_UCOM.CSng((object)csngGRAPH_SEGMENTAL_ANALYSIS_MIN_PERCENT), this.m_UCOM.CSng((object)csngGRAPH_SEGMENTAL_ANALYSIS_LOW_PERCENT), this.m_UCOM.CSng((object)csngGRAPH_SEGMENTAL_ANALYSIS_STD_PERCENT), this.m_UCOM.CSng((object)csngGRAPH_SEGMENTAL_ANALYSIS_TOP_PERCENT), this.m_UCOM.CSng((object)csngGRAPH_SEGMENTAL_ANALYSIS_MAX_PERCENT), this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH));
+					this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 2f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("part_trunk_slm_percent")), 60f, 90f, 100f, 110f, 180f, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH, lineWidth, 2);
+					barPercent = this.m_UCOM.CSng(this.m_UCOM.GetGraphPercent(this.m_UCOM.GetInterData("part_right_foot_slm_percent"), this.m_UCOM.CSng(csngGRAPH_SEGMENTAL_ANALYSIS_MIN_PERCENT), this.m_UCOM.CSng(csngGRAPH_SEGMENTAL_ANALYSIS_LOW_PERCENT), this.m_UCOM.CSng(csngGRAPH_SEGMENTAL_ANALYSIS_STD_PERCENT), this.m_UCOM.CSng(csngGRAPH_SEGMENTAL_ANALYSIS_TOP_PERCENT), this.m_UCOM.CSng(csngGRAPH_SEGMENTAL_ANALYSIS_MAX_PERCENT), this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH));
 					this.m_UCOM.fuDrawLineData(pageGraphics, font7, textBrush, new PointF(this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, startY + rowGap * 3f), new PointF(this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH, startY + rowGap * 3f), lineWidth, barPercent, this.m_UCOM.GetInterData("part_right_foot_slm_percent") + "%");
-					this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 3f, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("part_right_foot_slm_percent")), 60f, 90f, 100f, 110f, 180f, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH, lineWidth, 2);
-					barPercent = this.m_UCOM.CSng((object)this.m_UCOM.GetGraphPercent(this.m_UCOM.GetInterData("part_left_foot_slm_percent"), this.m_UCOM.CSng((object)csngGRAPH_SEGMENTAL_ANALYSIS_MIN_PERCENT), this.m_UCOM.CSng((object)csngGRAPH_SEGMENTAL_ANALYSIS_LOW_PERCENT), this.m_UCOM.CSng((object)csngGRAPH_SEGMENTAL_ANALYSIS_STD_PERCENT), this.m_UCOM.CSng((object)csngGRAPH_SEGMENTAL_ANALYSIS_TOP_PERCENT), this.m_UCOM.CSng((object)csngGRAPH_SEGMENTAL_ANALYSIS_MAX_PERCENT), this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH));
+					this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 3f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("part_right_foot_slm_percent")), 60f, 90f, 100f, 110f, 180f, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH, lineWidth, 2);
+					barPercent = this.m_UCOM.CSng(this.m_UCOM.GetGraphPercent(this.m_UCOM.GetInterData("part_left_foot_slm_percent"), this.m_UCOM.CSng(csngGRAPH_SEGMENTAL_ANALYSIS_MIN_PERCENT), this.m_UCOM.CSng(csngGRAPH_SEGMENTAL_ANALYSIS_LOW_PERCENT), this.m_UCOM.CSng(csngGRAPH_SEGMENTAL_ANALYSIS_STD_PERCENT), this.m_UCOM.CSng(csngGRAPH_SEGMENTAL_ANALYSIS_TOP_PERCENT), this.m_UCOM.CSng(csngGRAPH_SEGMENTAL_ANALYSIS_MAX_PERCENT), this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH));
 					this.m_UCOM.fuDrawLineData(pageGraphics, font7, textBrush, new PointF(this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, startY + rowGap * 4f), new PointF(this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH, startY + rowGap * 4f), lineWidth, barPercent, this.m_UCOM.GetInterData("part_left_foot_slm_percent") + "%");
-					this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 4f, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("part_left_foot_slm_percent")), 60f, 90f, 100f, 110f, 180f, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH, lineWidth, 2);
+					this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 4f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("part_left_foot_slm_percent")), 60f, 90f, 100f, 110f, 180f, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH, lineWidth, 2);
 					startX = this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT;
 					// The five segment scales are placed by absolute y values (208.5, 215.8, 223,
 					// 230.5, 237.6), not by rowGap. These steps follow the 7.2 row spacing only
@@ -488,27 +488,27 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 					// Black is restored before the scales, and each following scale creates it
 					// again. Only the brush from this point on is used afterwards.
 					textBrush = new SolidBrush(Color.Black);
-					this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 0f), 70, (enm_Graduation)8, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH, this.m_UCOM.CInt((object)this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt((object)this.m_UCOM.GetInterData("age")), true);
+					this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 0f), 70, (enm_Graduation)8, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
 					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH + 2.5f, startY + 0.6f), font6, textBrush, "(%)", (enm_Align)0, (enm_Align)3);
 					startX = this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT;
 					startY = 215.8f;
 					textBrush = new SolidBrush(Color.Black);
-					this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 0f), 70, (enm_Graduation)8, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH, this.m_UCOM.CInt((object)this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt((object)this.m_UCOM.GetInterData("age")), true);
+					this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 0f), 70, (enm_Graduation)8, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
 					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH + 2.5f, startY + 0.6f), font6, textBrush, "(%)", (enm_Align)0, (enm_Align)3);
 					startX = this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT;
 					startY = 223f;
 					textBrush = new SolidBrush(Color.Black);
-					this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 0f), 70, (enm_Graduation)8, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH, this.m_UCOM.CInt((object)this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt((object)this.m_UCOM.GetInterData("age")), true);
+					this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 0f), 70, (enm_Graduation)8, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
 					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH + 2.5f, startY + 0.6f), font6, textBrush, "(%)", (enm_Align)0, (enm_Align)3);
 					startX = this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT;
 					startY = 230.5f;
 					textBrush = new SolidBrush(Color.Black);
-					this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 0f), 70, (enm_Graduation)8, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH, this.m_UCOM.CInt((object)this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt((object)this.m_UCOM.GetInterData("age")), true);
+					this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 0f), 70, (enm_Graduation)8, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
 					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH + 2.5f, startY + 0.6f), font6, textBrush, "(%)", (enm_Align)0, (enm_Align)3);
 					startX = this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT;
 					startY = 237.6f;
 					textBrush = new SolidBrush(Color.Black);
-					this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 0f), 70, (enm_Graduation)8, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH, this.m_UCOM.CInt((object)this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt((object)this.m_UCOM.GetInterData("age")), true);
+					this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 0f), 70, (enm_Graduation)8, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
 					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH + 2.5f, startY + 0.6f), font6, textBrush, "(%)", (enm_Align)0, (enm_Align)3);
 					if (this.m_UCOM.gnu_result_paper_a4_letter == 0)
 					{
@@ -525,43 +525,43 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 					// The ICW and ECW bars compute their percent with the midpoint (low + top) / 2
 					// as the standard. In the divider call, that midpoint also passes through
 					// GetDivide.
-					if (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bcm_in_water")) > 0f)
+					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("bcm_in_water")) > 0f)
 					{
-						barPercent = this.m_UCOM.CSng((object)this.m_UCOM.GetGraphPercent(this.m_UCOM.GetInterData("bcm_in_water"), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("icw_min")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("icw_low")), (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("icw_low")) + this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("icw_top"))) / 2f, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("icw_top")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("icw_max")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH));
+						barPercent = this.m_UCOM.CSng(this.m_UCOM.GetGraphPercent(this.m_UCOM.GetInterData("bcm_in_water"), this.m_UCOM.CSng(this.m_UCOM.GetInterData("icw_min")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("icw_low")), (this.m_UCOM.CSng(this.m_UCOM.GetInterData("icw_low")) + this.m_UCOM.CSng(this.m_UCOM.GetInterData("icw_top"))) / 2f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("icw_top")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("icw_max")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH));
 						this.m_UCOM.fuDrawLineData(pageGraphics, font9Bold, textBrush, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, startY + rowGap * 0f), new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, startY + rowGap * 0f), lineWidth, barPercent, this.m_UCOM.GetInterData("bcm_in_water"));
-						this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 0f, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bcm_in_water")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("icw_min")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("icw_low")), this.m_UCOM.CSng((object)this.m_UCOM.GetDivide((this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("icw_low")) + this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("icw_top"))) / 2f, 0, 2)), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("icw_top")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("icw_max")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, lineWidth, 4);
+						this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 0f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("bcm_in_water")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("icw_min")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("icw_low")), this.m_UCOM.CSng(this.m_UCOM.GetDivide((this.m_UCOM.CSng(this.m_UCOM.GetInterData("icw_low")) + this.m_UCOM.CSng(this.m_UCOM.GetInterData("icw_top"))) / 2f, 0, 2)), this.m_UCOM.CSng(this.m_UCOM.GetInterData("icw_top")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("icw_max")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, lineWidth, 4);
 						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH + 2.5f, startY - 3.5f + rowGap * 0f), font6, textBrush, "(%)", (enm_Align)0, (enm_Align)3);
 					}
-					if (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bcm_out_water")) > 0f)
+					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("bcm_out_water")) > 0f)
 					{
-						barPercent = this.m_UCOM.CSng((object)this.m_UCOM.GetGraphPercent(this.m_UCOM.GetInterData("bcm_out_water"), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("ecw_min")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("ecw_low")), (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("ecw_low")) + this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("ecw_top"))) / 2f, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("ecw_top")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("ecw_max")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH));
+						barPercent = this.m_UCOM.CSng(this.m_UCOM.GetGraphPercent(this.m_UCOM.GetInterData("bcm_out_water"), this.m_UCOM.CSng(this.m_UCOM.GetInterData("ecw_min")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("ecw_low")), (this.m_UCOM.CSng(this.m_UCOM.GetInterData("ecw_low")) + this.m_UCOM.CSng(this.m_UCOM.GetInterData("ecw_top"))) / 2f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("ecw_top")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("ecw_max")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH));
 						this.m_UCOM.fuDrawLineData(pageGraphics, font9Bold, textBrush, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, startY + rowGap * 1f), new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, startY + rowGap * 1f), lineWidth, barPercent, this.m_UCOM.GetInterData("bcm_out_water"));
-						this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 1f, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bcm_out_water")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("ecw_min")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("ecw_low")), this.m_UCOM.CSng((object)this.m_UCOM.GetDivide((this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("ecw_low")) + this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("ecw_top"))) / 2f, 0, 2)), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("ecw_top")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("ecw_max")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, lineWidth, 4);
+						this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 1f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("bcm_out_water")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("ecw_min")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("ecw_low")), this.m_UCOM.CSng(this.m_UCOM.GetDivide((this.m_UCOM.CSng(this.m_UCOM.GetInterData("ecw_low")) + this.m_UCOM.CSng(this.m_UCOM.GetInterData("ecw_top"))) / 2f, 0, 2)), this.m_UCOM.CSng(this.m_UCOM.GetInterData("ecw_top")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("ecw_max")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, lineWidth, 4);
 						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH + 2.5f, startY - 3.5f + rowGap * 1f), font6, textBrush, "(%)", (enm_Align)0, (enm_Align)3);
 					}
-					if (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("edema")) > 0f)
+					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("edema")) > 0f)
 					{
-						barPercent = this.m_UCOM.CSng((object)this.m_UCOM.GetGraphPercent(this.m_UCOM.GetInterData("edema"), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bujong_judge_min")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bujong_judge_low")), (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bujong_judge_low")) + this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bujong_judge_top"))) / 2f, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bujong_judge_top")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bujong_judge_max")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH));
+						barPercent = this.m_UCOM.CSng(this.m_UCOM.GetGraphPercent(this.m_UCOM.GetInterData("edema"), this.m_UCOM.CSng(this.m_UCOM.GetInterData("bujong_judge_min")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("bujong_judge_low")), (this.m_UCOM.CSng(this.m_UCOM.GetInterData("bujong_judge_low")) + this.m_UCOM.CSng(this.m_UCOM.GetInterData("bujong_judge_top"))) / 2f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("bujong_judge_top")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("bujong_judge_max")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH));
 						// The edema bar is fixed at y 283, not startY + rowGap*2. Its value is
 						// printed with three decimals, so for example 0.38 prints as "0.380".
-						this.m_UCOM.fuDrawLineData(pageGraphics, font9Bold, textBrush, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, 283f), new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, 283f), lineWidth, barPercent, string.Format("{0:0.000}", this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("edema"))));
-						this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, 283f, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("edema")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bujong_judge_min")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bujong_judge_low")), (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bujong_judge_low")) + this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bujong_judge_top"))) / 2f, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bujong_judge_top")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bujong_judge_max")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, lineWidth, 4);
+						this.m_UCOM.fuDrawLineData(pageGraphics, font9Bold, textBrush, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, 283f), new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, 283f), lineWidth, barPercent, string.Format("{0:0.000}", this.m_UCOM.CSng(this.m_UCOM.GetInterData("edema"))));
+						this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, 283f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("edema")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("bujong_judge_min")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("bujong_judge_low")), (this.m_UCOM.CSng(this.m_UCOM.GetInterData("bujong_judge_low")) + this.m_UCOM.CSng(this.m_UCOM.GetInterData("bujong_judge_top"))) / 2f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("bujong_judge_top")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("bujong_judge_max")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, lineWidth, 4);
 					}
 					startX = this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT;
 					startY = 259.3f;
 					lineWidth = 1.5f;
-					if (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bcm_in_water")) > 0f)
+					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("bcm_in_water")) > 0f)
 					{
-						this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 0f), 70, (enm_Graduation)5, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, this.m_UCOM.CInt((object)this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt((object)this.m_UCOM.GetInterData("age")), true);
+						this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 0f), 70, (enm_Graduation)5, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
 					}
-					if (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bcm_out_water")) > 0f)
+					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("bcm_out_water")) > 0f)
 					{
-						this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 1f), 70, (enm_Graduation)10, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, this.m_UCOM.CInt((object)this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt((object)this.m_UCOM.GetInterData("age")), true);
+						this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 1f), 70, (enm_Graduation)10, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
 					}
-					if (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("edema")) > 0f)
+					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("edema")) > 0f)
 					{
 						// The edema scale is likewise fixed, at 278.5, which is 4.5 above its bar.
-						this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, 278.5f), 70, (enm_Graduation)15, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, this.m_UCOM.CInt((object)this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt((object)this.m_UCOM.GetInterData("age")), true);
+						this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, 278.5f), 70, (enm_Graduation)15, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
 					}
 					// The body type comment is printed only on paper 0. On paper 1 this field
 					// stays empty. For language 4 the offset is shifted right by 5.
@@ -608,7 +608,7 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 					startY = 49.5f;
 					// Body age is printed only when CInt gives more than 0. It sits 0.5 higher
 					// than the rows below it.
-					if (this.m_UCOM.CInt((object)this.m_UCOM.GetInterData("body_age")) > 0)
+					if (this.m_UCOM.CInt(this.m_UCOM.GetInterData("body_age")) > 0)
 					{
 						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(startX, startY + rowGap * 0f - 0.5f), font9Bold, textBrush, this.m_UCOM.GetInterData("body_age"), (enm_Align)1, (enm_Align)3);
 					}
@@ -625,12 +625,12 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 						this.m_UCOM.sngCurrentX = 3.9f;
 						this.m_UCOM.sngCurrentY = 1f;
 					}
-					float upperLow = this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("upperbody_balance_low"));
-					float upperStd = this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("upperbody_balance_std"));
-					float upperTop = this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("upperbody_balance_top"));
-					float lowerLow = this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("lowerbody_balance_low"));
-					float lowerStd = this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("lowerbody_balance_std"));
-					float lowerTop = this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("lowerbody_balance_top"));
+					float upperLow = this.m_UCOM.CSng(this.m_UCOM.GetInterData("upperbody_balance_low"));
+					float upperStd = this.m_UCOM.CSng(this.m_UCOM.GetInterData("upperbody_balance_std"));
+					float upperTop = this.m_UCOM.CSng(this.m_UCOM.GetInterData("upperbody_balance_top"));
+					float lowerLow = this.m_UCOM.CSng(this.m_UCOM.GetInterData("lowerbody_balance_low"));
+					float lowerStd = this.m_UCOM.CSng(this.m_UCOM.GetInterData("lowerbody_balance_std"));
+					float lowerTop = this.m_UCOM.CSng(this.m_UCOM.GetInterData("lowerbody_balance_top"));
 					// Upper-body balance is marked in one of three columns. Inside low..top gives
 					// the first column. Within one extra band outside gives the second column. The
 					// band edges are low-(2-low) and top+(top-2). For example, low 1.8 and top 2.2
@@ -697,15 +697,15 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 					// BMI is marked in four columns: below low, low..top inclusive, up to
 					// bmi_topmax_limit inclusive, then above. Each test is checked only after the
 					// earlier ones fail.
-					if (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bmi")) < this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bmi_low_limit")))
+					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("bmi")) < this.m_UCOM.CSng(this.m_UCOM.GetInterData("bmi_low_limit")))
 					{
 						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(148f, 126.4f), font9Bold, textBrush, "V", (enm_Align)2, (enm_Align)5);
 					}
-					else if (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bmi")) <= this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bmi_top_limit")))
+					else if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("bmi")) <= this.m_UCOM.CSng(this.m_UCOM.GetInterData("bmi_top_limit")))
 					{
 						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(162f, 126.4f), font9Bold, textBrush, "V", (enm_Align)2, (enm_Align)5);
 					}
-					else if (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bmi")) <= this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bmi_topmax_limit")))
+					else if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("bmi")) <= this.m_UCOM.CSng(this.m_UCOM.GetInterData("bmi_topmax_limit")))
 					{
 						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(174.2f, 126.4f), font9Bold, textBrush, "V", (enm_Align)2, (enm_Align)5);
 					}
@@ -713,15 +713,15 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 					{
 						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(188.9f, 126.4f), font9Bold, textBrush, "V", (enm_Align)2, (enm_Align)5);
 					}
-					if (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("pbf_rate")) < this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("pbf_low_limit")))
+					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("pbf_rate")) < this.m_UCOM.CSng(this.m_UCOM.GetInterData("pbf_low_limit")))
 					{
 						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(148f, 131.6f), font9Bold, textBrush, "V", (enm_Align)2, (enm_Align)5);
 					}
-					else if (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("pbf_rate")) <= this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("pbf_top_limit")))
+					else if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("pbf_rate")) <= this.m_UCOM.CSng(this.m_UCOM.GetInterData("pbf_top_limit")))
 					{
 						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(162f, 131.6f), font9Bold, textBrush, "V", (enm_Align)2, (enm_Align)5);
 					}
-					else if (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("pbf_rate")) <= this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("pbf_topmax_limit")))
+					else if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("pbf_rate")) <= this.m_UCOM.CSng(this.m_UCOM.GetInterData("pbf_topmax_limit")))
 					{
 						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(174.2f, 131.6f), font9Bold, textBrush, "V", (enm_Align)2, (enm_Align)5);
 					}
@@ -735,7 +735,7 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(189f, 135f), font9Bold, textBrush, "( " + this.m_UCOM.GetDivide(this.m_UCOM.GetInterData("fat_low"), 0, 1, true) + " ~ " + this.m_UCOM.GetDivide(this.m_UCOM.GetInterData("fat_top"), 0, 1, true) + " )", (enm_Align)1, (enm_Align)3);
 					// The waist comment is printed only for a positive waist measurement. It is
 					// judged by sex.
-					if (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("waist_measurement")) > 0f)
+					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("waist_measurement")) > 0f)
 					{
 						comment = this.m_UCOM.GetInterWaistMeasurement(this.m_LANG, this.m_UCOM.GetInterData("waist_measurement"), this.m_UCOM.GetInterData("sex"));
 						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(189f, 140.5f), font9Bold, textBrush, comment, (enm_Align)1, (enm_Align)3);
@@ -1005,7 +1005,7 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 					{
 						textX = 73f;
 					}
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(textX, 25.8f), font9Bold, textBrush, this.m_UCOM.GetResultSheetMemberGender(this.m_LANG, this.m_UCOM.CInt((object)this.m_UCOM.GetInterData("sex"))), (enm_Align)0, (enm_Align)3);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(textX, 25.8f), font9Bold, textBrush, this.m_UCOM.GetResultSheetMemberGender(this.m_LANG, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex"))), (enm_Align)0, (enm_Align)3);
 					if (!this.m_UCOM.GetInterData("used_program").Equals("CONTACT PLUS"))
 					{
 						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(11f, 3f), font9Bold, textBrush, this.m_UCOM.GetInterData("used_program"), (enm_Align)0, (enm_Align)3);
@@ -1021,58 +1021,58 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 						this.m_UCOM.sngCurrentY = -7.2f;
 					}
 					int judge;
-					if (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("weight")) > 0f)
+					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("weight")) > 0f)
 					{
 						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(112f, 66f), font9Bold, textBrush, this.m_UCOM.GetInterData("weight"), (enm_Align)2, (enm_Align)3);
 						// Instead of a numeric range, the kids sheet prints a judgement word. The
 						// value is compared with its low and top limits, and the result is looked
 						// up under the INI_KIKO_CURVE_RESULT section.
-						judge = this.m_UCOM.Get_Compare_Measure_Data_Judge(this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("weight_low_limit")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("weight_top_limit")), this.m_UCOM.GetInterData("weight"));
+						judge = this.m_UCOM.Get_Compare_Measure_Data_Judge(this.m_UCOM.CSng(this.m_UCOM.GetInterData("weight_low_limit")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("weight_top_limit")), this.m_UCOM.GetInterData("weight"));
 						comment = this.m_UCOM.Get_Compare_Measure_Data_Judge_Sub(this.m_LANG, "INI_KIKO_CURVE_RESULT", judge);
 						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(112f, 69f), font7, textBrush, "(" + comment + ")", (enm_Align)2, (enm_Align)3);
 					}
-					if (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("lbm_quantity")) > 0f)
+					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("lbm_quantity")) > 0f)
 					{
 						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(93.2f, 59f), font9Bold, textBrush, this.m_UCOM.GetInterData("lbm_quantity"), (enm_Align)2, (enm_Align)3);
-						judge = this.m_UCOM.Get_Compare_Measure_Data_Judge(this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("lbm_low_limit")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("lbm_top_limit")), this.m_UCOM.GetInterData("lbm_quantity"));
+						judge = this.m_UCOM.Get_Compare_Measure_Data_Judge(this.m_UCOM.CSng(this.m_UCOM.GetInterData("lbm_low_limit")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("lbm_top_limit")), this.m_UCOM.GetInterData("lbm_quantity"));
 						comment = this.m_UCOM.Get_Compare_Measure_Data_Judge_Sub(this.m_LANG, "INI_KIKO_CURVE_RESULT", judge);
 						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(93.2f, 62f), font7, textBrush, "(" + comment + ")", (enm_Align)2, (enm_Align)3);
 					}
-					if (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("muscle_quantity")) > 0f)
+					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("muscle_quantity")) > 0f)
 					{
 						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(74.5f, 52f), font9Bold, textBrush, this.m_UCOM.GetInterData("muscle_quantity"), (enm_Align)2, (enm_Align)3);
-						judge = this.m_UCOM.Get_Compare_Measure_Data_Judge(this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("muscle_low_limit")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("muscle_top_limit")), this.m_UCOM.GetInterData("muscle_quantity"));
+						judge = this.m_UCOM.Get_Compare_Measure_Data_Judge(this.m_UCOM.CSng(this.m_UCOM.GetInterData("muscle_low_limit")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("muscle_top_limit")), this.m_UCOM.GetInterData("muscle_quantity"));
 						// Muscle is the only row that looks its word up in
 						// INI_KIKO_PART_BODY_JUDGE instead.
 						comment = this.m_UCOM.Get_Compare_Measure_Data_Judge_Sub(this.m_LANG, "INI_KIKO_PART_BODY_JUDGE", judge);
 						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(74.5f, 55f), font7, textBrush, "(" + comment + ")", (enm_Align)2, (enm_Align)3);
 					}
-					if (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("tbw_quantity")) > 0f)
+					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("tbw_quantity")) > 0f)
 					{
 						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(56f, 50f), font9Bold, textBrush, this.m_UCOM.GetInterData("tbw_quantity"), (enm_Align)2, (enm_Align)3);
 						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(38f, 49f), font9Bold, textBrush, this.m_UCOM.GetInterData("tbw_quantity"), (enm_Align)2, (enm_Align)3);
-						judge = this.m_UCOM.Get_Compare_Measure_Data_Judge(this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("tbw_low_limit")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("tbw_top_limit")), this.m_UCOM.GetInterData("tbw_quantity"));
+						judge = this.m_UCOM.Get_Compare_Measure_Data_Judge(this.m_UCOM.CSng(this.m_UCOM.GetInterData("tbw_low_limit")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("tbw_top_limit")), this.m_UCOM.GetInterData("tbw_quantity"));
 						comment = this.m_UCOM.Get_Compare_Measure_Data_Judge_Sub(this.m_LANG, "INI_KIKO_CURVE_RESULT", judge);
 						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(38f, 52f), font7, textBrush, "(" + comment + ")", (enm_Align)2, (enm_Align)3);
 					}
-					if (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("mbf_quantity")) > 0f)
+					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("mbf_quantity")) > 0f)
 					{
 						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(38f, 70.7f), font9Bold, textBrush, this.m_UCOM.GetInterData("mbf_quantity"), (enm_Align)2, (enm_Align)3);
-						judge = this.m_UCOM.Get_Compare_Measure_Data_Judge(this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("mbf_low_limit")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("mbf_top_limit")), this.m_UCOM.GetInterData("mbf_quantity"));
+						judge = this.m_UCOM.Get_Compare_Measure_Data_Judge(this.m_UCOM.CSng(this.m_UCOM.GetInterData("mbf_low_limit")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("mbf_top_limit")), this.m_UCOM.GetInterData("mbf_quantity"));
 						comment = this.m_UCOM.Get_Compare_Measure_Data_Judge_Sub(this.m_LANG, "INI_KIKO_CURVE_RESULT", judge);
 						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(38f, 73.7f), font7, textBrush, "(" + comment + ")", (enm_Align)2, (enm_Align)3);
 					}
-					if (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("mineral_quantity")) > 0f)
+					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("mineral_quantity")) > 0f)
 					{
 						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(38f, 63.5f), font9Bold, textBrush, this.m_UCOM.GetInterData("mineral_quantity"), (enm_Align)2, (enm_Align)3);
-						judge = this.m_UCOM.Get_Compare_Measure_Data_Judge(this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("mineral_low_limit")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("mineral_top_limit")), this.m_UCOM.GetInterData("mineral_quantity"));
+						judge = this.m_UCOM.Get_Compare_Measure_Data_Judge(this.m_UCOM.CSng(this.m_UCOM.GetInterData("mineral_low_limit")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("mineral_top_limit")), this.m_UCOM.GetInterData("mineral_quantity"));
 						comment = this.m_UCOM.Get_Compare_Measure_Data_Judge_Sub(this.m_LANG, "INI_KIKO_CURVE_RESULT", judge);
 						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(38f, 66.5f), font7, textBrush, "(" + comment + ")", (enm_Align)2, (enm_Align)3);
 					}
-					if (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("protein_quantity")) > 0f)
+					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("protein_quantity")) > 0f)
 					{
 						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(38f, 56.2f), font9Bold, textBrush, this.m_UCOM.GetInterData("protein_quantity"), (enm_Align)2, (enm_Align)3);
-						judge = this.m_UCOM.Get_Compare_Measure_Data_Judge(this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("protein_low_limit")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("protein_top_limit")), this.m_UCOM.GetInterData("protein_quantity"));
+						judge = this.m_UCOM.Get_Compare_Measure_Data_Judge(this.m_UCOM.CSng(this.m_UCOM.GetInterData("protein_low_limit")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("protein_top_limit")), this.m_UCOM.GetInterData("protein_quantity"));
 						comment = this.m_UCOM.Get_Compare_Measure_Data_Judge_Sub(this.m_LANG, "INI_KIKO_CURVE_RESULT", judge);
 						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(38f, 59.2f), font7, textBrush, "(" + comment + ")", (enm_Align)2, (enm_Align)3);
 					}
@@ -1090,38 +1090,38 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 					}
 					startY = 95.6f;
 					lineWidth = 1.5f;
-					if (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("weight")) > 0f)
+					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("weight")) > 0f)
 					{
-						this.m_UCOM.fuDrawLineData(pageGraphics, font9Bold, textBrush, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, startY + rowGap * 0f), new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, startY + rowGap * 0f), lineWidth, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("inter_GraphWeightPercent")), this.m_UCOM.GetInterData("weight"));
-						this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 0f, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("weight")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("weight_min_limit")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("weight_low_limit")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("std_weight")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("weight_top_limit")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("weight_max_limit")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, lineWidth, 4);
+						this.m_UCOM.fuDrawLineData(pageGraphics, font9Bold, textBrush, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, startY + rowGap * 0f), new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, startY + rowGap * 0f), lineWidth, this.m_UCOM.CSng(this.m_UCOM.GetInterData("inter_GraphWeightPercent")), this.m_UCOM.GetInterData("weight"));
+						this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 0f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("weight")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("weight_min_limit")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("weight_low_limit")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("std_weight")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("weight_top_limit")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("weight_max_limit")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, lineWidth, 4);
 						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH + 2.5f, startY - 3.5f + rowGap * 0f), font6, textBrush, "(%)", (enm_Align)0, (enm_Align)3);
 					}
-					if (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bone_slim")) > 0f)
+					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("bone_slim")) > 0f)
 					{
-						this.m_UCOM.fuDrawLineData(pageGraphics, font9Bold, textBrush, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, startY + rowGap * 1f), new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, startY + rowGap * 1f), lineWidth, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("inter_GraphSMMPercent")), this.m_UCOM.GetInterData("bone_slim"));
-						this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 1f, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bone_slim")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bone_slim_min")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bone_slim_low")), this.m_UCOM.CSng((object)this.m_UCOM.GetDivide((this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bone_slim_low")) + this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bone_slim_top"))) / 2f, 0, 2)), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bone_slim_top")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bone_slim_max")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, lineWidth, 4);
+						this.m_UCOM.fuDrawLineData(pageGraphics, font9Bold, textBrush, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, startY + rowGap * 1f), new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, startY + rowGap * 1f), lineWidth, this.m_UCOM.CSng(this.m_UCOM.GetInterData("inter_GraphSMMPercent")), this.m_UCOM.GetInterData("bone_slim"));
+						this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 1f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("bone_slim")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("bone_slim_min")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("bone_slim_low")), this.m_UCOM.CSng(this.m_UCOM.GetDivide((this.m_UCOM.CSng(this.m_UCOM.GetInterData("bone_slim_low")) + this.m_UCOM.CSng(this.m_UCOM.GetInterData("bone_slim_top"))) / 2f, 0, 2)), this.m_UCOM.CSng(this.m_UCOM.GetInterData("bone_slim_top")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("bone_slim_max")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, lineWidth, 4);
 						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH + 2.5f, startY - 3.5f + rowGap * 1f), font6, textBrush, "(%)", (enm_Align)0, (enm_Align)3);
 					}
-					if (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("mbf_quantity")) > 0f)
+					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("mbf_quantity")) > 0f)
 					{
-						this.m_UCOM.fuDrawLineData(pageGraphics, font9Bold, textBrush, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, startY + rowGap * 2f), new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, startY + rowGap * 2f), lineWidth, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("inter_GraphMBFPercent")), this.m_UCOM.GetInterData("mbf_quantity"));
-						this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 2f, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("mbf_quantity")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("mbf_min_limit")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("mbf_low_limit")), this.m_UCOM.CSng((object)this.m_UCOM.GetDivide((this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("mbf_low_limit")) + this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("mbf_top_limit"))) / 2f, 0, 2)), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("mbf_top_limit")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("mbf_max_limit")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, lineWidth, 4);
+						this.m_UCOM.fuDrawLineData(pageGraphics, font9Bold, textBrush, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, startY + rowGap * 2f), new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, startY + rowGap * 2f), lineWidth, this.m_UCOM.CSng(this.m_UCOM.GetInterData("inter_GraphMBFPercent")), this.m_UCOM.GetInterData("mbf_quantity"));
+						this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 2f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("mbf_quantity")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("mbf_min_limit")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("mbf_low_limit")), this.m_UCOM.CSng(this.m_UCOM.GetDivide((this.m_UCOM.CSng(this.m_UCOM.GetInterData("mbf_low_limit")) + this.m_UCOM.CSng(this.m_UCOM.GetInterData("mbf_top_limit"))) / 2f, 0, 2)), this.m_UCOM.CSng(this.m_UCOM.GetInterData("mbf_top_limit")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("mbf_max_limit")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, lineWidth, 4);
 						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH + 2.5f, startY - 3.5f + rowGap * 2f), font6, textBrush, "(%)", (enm_Align)0, (enm_Align)3);
 					}
 					startX = this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT;
 					startY = 91.3f;
 					lineWidth = 1.5f;
-					if (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("weight")) > 0f)
+					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("weight")) > 0f)
 					{
-						this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 0f), 65, (enm_Graduation)1, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, this.m_UCOM.CInt((object)this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt((object)this.m_UCOM.GetInterData("age")), true);
+						this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 0f), 65, (enm_Graduation)1, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
 					}
-					if (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bone_slim")) > 0f)
+					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("bone_slim")) > 0f)
 					{
-						this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 1f), 70, (enm_Graduation)10, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, this.m_UCOM.CInt((object)this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt((object)this.m_UCOM.GetInterData("age")), true);
+						this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 1f), 70, (enm_Graduation)10, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
 					}
-					if (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("mbf_quantity")) > 0f)
+					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("mbf_quantity")) > 0f)
 					{
-						this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 2f), 40, (enm_Graduation)4, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, this.m_UCOM.CInt((object)this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt((object)this.m_UCOM.GetInterData("age")), true);
+						this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 2f), 40, (enm_Graduation)4, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
 					}
 					if (this.m_UCOM.gnu_result_paper_a4_letter == 0)
 					{
@@ -1140,43 +1140,43 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 					// For language 3 and man_age 12 or less, a Rohrer index bar (kg/m³) with its
 					// own labels replaces the BMI bar. If rohrer_quantity is not above 0, that row
 					// is left empty rather than falling back to BMI.
-					if (this.m_UCOM.gnu_SYS_Language == (enm_LANGuage)3 && this.m_UCOM.CInt((object)this.m_UCOM.GetInterData("man_age")) <= 12)
+					if (this.m_UCOM.gnu_SYS_Language == (enm_LANGuage)3 && this.m_UCOM.CInt(this.m_UCOM.GetInterData("man_age")) <= 12)
 					{
-						if (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("rohrer_quantity")) > 0f)
+						if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("rohrer_quantity")) > 0f)
 						{
 							// Rohrer uses a stored rohrer_std as its standard, not a midpoint. The
 							// percent comes back as a string and is converted with CSng on the
 							// next line.
-							string rohrerPercent = this.m_UCOM.GetGraphPercent(this.m_UCOM.GetInterData("rohrer_quantity"), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("rohrer_min")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("rohrer_low")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("rohrer_std")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("rohrer_top")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("rohrer_max")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH);
-							this.m_UCOM.fuDrawLineData(pageGraphics, font9Bold, textBrush, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, startY + rowGap * 0f), new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, startY + rowGap * 0f), lineWidth, this.m_UCOM.CSng((object)rohrerPercent), this.m_UCOM.GetInterData("rohrer_quantity"));
-							this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 0f, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("rohrer_quantity")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("rohrer_min")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("rohrer_low")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("rohrer_std")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("rohrer_top")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("rohrer_max")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, lineWidth, 4);
+							string rohrerPercent = this.m_UCOM.GetGraphPercent(this.m_UCOM.GetInterData("rohrer_quantity"), this.m_UCOM.CSng(this.m_UCOM.GetInterData("rohrer_min")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("rohrer_low")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("rohrer_std")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("rohrer_top")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("rohrer_max")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH);
+							this.m_UCOM.fuDrawLineData(pageGraphics, font9Bold, textBrush, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, startY + rowGap * 0f), new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, startY + rowGap * 0f), lineWidth, this.m_UCOM.CSng(rohrerPercent), this.m_UCOM.GetInterData("rohrer_quantity"));
+							this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 0f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("rohrer_quantity")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("rohrer_min")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("rohrer_low")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("rohrer_std")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("rohrer_top")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("rohrer_max")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, lineWidth, 4);
 							this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH + 2.5f, startY - 3.5f + rowGap * 0f), font6, textBrush, "(kg/m³)", (enm_Align)0, (enm_Align)3);
 							this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(20f, 134.2f), font6, textBrush, "kg/m³", (enm_Align)0, (enm_Align)5);
 							this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(10.4f, 131f), font9Bold, textBrush, "Rohrer", (enm_Align)0, (enm_Align)5);
 							this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(10.4f, 134f), font9Bold, textBrush, "Index", (enm_Align)0, (enm_Align)5);
 						}
 					}
-					else if (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bmi")) > 0f)
+					else if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("bmi")) > 0f)
 					{
-						this.m_UCOM.fuDrawLineData(pageGraphics, font9Bold, textBrush, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, startY + rowGap * 0f), new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, startY + rowGap * 0f), lineWidth, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("inter_GraphBMIPercent")), this.m_UCOM.GetInterData("bmi"));
-						this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 0f, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bmi")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bmi_min_limit")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bmi_low_limit")), this.m_UCOM.CSng((object)this.m_UCOM.GetDivide((this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bmi_low_limit")) + this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bmi_top_limit"))) / 2f, 0, 2)), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bmi_top_limit")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bmi_max_limit")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, lineWidth, 4);
+						this.m_UCOM.fuDrawLineData(pageGraphics, font9Bold, textBrush, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, startY + rowGap * 0f), new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, startY + rowGap * 0f), lineWidth, this.m_UCOM.CSng(this.m_UCOM.GetInterData("inter_GraphBMIPercent")), this.m_UCOM.GetInterData("bmi"));
+						this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 0f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("bmi")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("bmi_min_limit")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("bmi_low_limit")), this.m_UCOM.CSng(this.m_UCOM.GetDivide((this.m_UCOM.CSng(this.m_UCOM.GetInterData("bmi_low_limit")) + this.m_UCOM.CSng(this.m_UCOM.GetInterData("bmi_top_limit"))) / 2f, 0, 2)), this.m_UCOM.CSng(this.m_UCOM.GetInterData("bmi_top_limit")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("bmi_max_limit")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, lineWidth, 4);
 						// The BMI unit label here is 3.5 right of the bar end, one unit further
 						// than in the adult layout.
 						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH + 3.5f, startY - 3.5f + rowGap * 0f), font6, textBrush, "(kg/m²)", (enm_Align)0, (enm_Align)3);
 					}
-					if (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("pbf_rate")) > 0f)
+					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("pbf_rate")) > 0f)
 					{
-						this.m_UCOM.fuDrawLineData(pageGraphics, font9Bold, textBrush, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, startY + rowGap * 1f), new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, startY + rowGap * 1f), lineWidth, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("inter_GraphPBFPercent")), this.m_UCOM.GetInterData("pbf_rate"));
-						this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 1f, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("pbf_rate")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("pbf_min_limit")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("pbf_low_limit")), this.m_UCOM.CSng((object)this.m_UCOM.GetDivide((this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("pbf_low_limit")) + this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("pbf_top_limit"))) / 2f, 0, 2)), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("pbf_top_limit")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("pbf_max_limit")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, lineWidth, 4);
+						this.m_UCOM.fuDrawLineData(pageGraphics, font9Bold, textBrush, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, startY + rowGap * 1f), new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, startY + rowGap * 1f), lineWidth, this.m_UCOM.CSng(this.m_UCOM.GetInterData("inter_GraphPBFPercent")), this.m_UCOM.GetInterData("pbf_rate"));
+						this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 1f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("pbf_rate")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("pbf_min_limit")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("pbf_low_limit")), this.m_UCOM.CSng(this.m_UCOM.GetDivide((this.m_UCOM.CSng(this.m_UCOM.GetInterData("pbf_low_limit")) + this.m_UCOM.CSng(this.m_UCOM.GetInterData("pbf_top_limit"))) / 2f, 0, 2)), this.m_UCOM.CSng(this.m_UCOM.GetInterData("pbf_top_limit")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("pbf_max_limit")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, lineWidth, 4);
 						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH + 2.5f, startY - 3.5f + rowGap * 1f), font6, textBrush, "(%)", (enm_Align)0, (enm_Align)3);
 					}
 					// On the kids sheet WHR is the third row of the BMI/PBF block (rowGap*2) and
 					// not a separate fixed line. Its limit labels sit 3.5 above it.
-					if (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("whr_rate")) > 0f)
+					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("whr_rate")) > 0f)
 					{
-						barPercent = this.m_UCOM.CSng((object)this.m_UCOM.GetGraphPercent(this.m_UCOM.GetInterData("whr_rate"), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("whr_min")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("whr_low")), this.m_UCOM.CSng((object)(this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("whr_low")) + this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("whr_top")))) / 2f, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("whr_top")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("whr_max")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH));
+						barPercent = this.m_UCOM.CSng(this.m_UCOM.GetGraphPercent(this.m_UCOM.GetInterData("whr_rate"), this.m_UCOM.CSng(this.m_UCOM.GetInterData("whr_min")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("whr_low")), this.m_UCOM.CSng(this.m_UCOM.CSng(this.m_UCOM.GetInterData("whr_low")) + this.m_UCOM.CSng(this.m_UCOM.GetInterData("whr_top"))) / 2f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("whr_top")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("whr_max")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH));
 						this.m_UCOM.fuDrawLineData(pageGraphics, font9Bold, textBrush, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, startY + rowGap * 2f), new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, startY + rowGap * 2f), lineWidth, barPercent, this.m_UCOM.GetInterData("whr_rate"));
-						this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 2f, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("whr_rate")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("whr_min")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("whr_low")), this.m_UCOM.CSng((object)(this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("whr_low")) + this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("whr_top")))) / 2f, this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("whr_top")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("whr_max")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, lineWidth, 4);
+						this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 2f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("whr_rate")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("whr_min")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("whr_low")), this.m_UCOM.CSng(this.m_UCOM.CSng(this.m_UCOM.GetInterData("whr_low")) + this.m_UCOM.CSng(this.m_UCOM.GetInterData("whr_top"))) / 2f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("whr_top")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("whr_max")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, lineWidth, 4);
 						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, startY + rowGap * 2f - 3.5f), font6, textBrush, this.m_UCOM.GetInterData("whr_low"), (enm_Align)2, (enm_Align)3);
 						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, startY + rowGap * 2f - 3.5f), font6, textBrush, this.m_UCOM.GetInterData("whr_top"), (enm_Align)2, (enm_Align)3);
 					}
@@ -1185,20 +1185,20 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 					lineWidth = 1.5f;
 					// The scale choice must match the bar choice at line 995, so both use the same
 					// language and age test.
-					if (this.m_UCOM.gnu_SYS_Language == (enm_LANGuage)3 && this.m_UCOM.CInt((object)this.m_UCOM.GetInterData("man_age")) <= 12)
+					if (this.m_UCOM.gnu_SYS_Language == (enm_LANGuage)3 && this.m_UCOM.CInt(this.m_UCOM.GetInterData("man_age")) <= 12)
 					{
-						if (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("rohrer_quantity")) > 0f)
+						if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("rohrer_quantity")) > 0f)
 						{
-							this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 0f), 0, (enm_Graduation)16, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, this.m_UCOM.CInt((object)this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt((object)this.m_UCOM.GetInterData("age")), true);
+							this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 0f), 0, (enm_Graduation)16, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
 						}
 					}
-					else if (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("bmi")) > 0f)
+					else if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("bmi")) > 0f)
 					{
-						this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 0f), 0, (enm_Graduation)2, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, this.m_UCOM.CInt((object)this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt((object)this.m_UCOM.GetInterData("age")), true);
+						this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 0f), 0, (enm_Graduation)2, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
 					}
-					if (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("pbf_rate")) > 0f)
+					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("pbf_rate")) > 0f)
 					{
-						this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 1f), 10, (enm_Graduation)3, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, this.m_UCOM.CInt((object)this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt((object)this.m_UCOM.GetInterData("age")), true);
+						this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 1f), 10, (enm_Graduation)3, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
 					}
 					if (this.m_UCOM.gnu_result_paper_a4_letter == 0)
 					{
@@ -1214,7 +1214,7 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 					// Grade 1 or lower marks one column and higher grades mark the other.
 					if (this.m_UCOM.gnu_SYS_Language == (enm_LANGuage)0)
 					{
-						if (this.m_UCOM.CInt((object)this.m_UCOM.GetInterData("protein_grade")) <= 1)
+						if (this.m_UCOM.CInt(this.m_UCOM.GetInterData("protein_grade")) <= 1)
 						{
 							this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(110f, 252f), font9Bold, textBrush, "V", (enm_Align)2, (enm_Align)5);
 						}
@@ -1222,7 +1222,7 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 						{
 							this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(97.3f, 252f), font9Bold, textBrush, "V", (enm_Align)2, (enm_Align)5);
 						}
-						if (this.m_UCOM.CInt((object)this.m_UCOM.GetInterData("mineral_grade")) <= 1)
+						if (this.m_UCOM.CInt(this.m_UCOM.GetInterData("mineral_grade")) <= 1)
 						{
 							this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(27f, 266.9f), font9Bold, textBrush, "V", (enm_Align)2, (enm_Align)5);
 						}
@@ -1233,11 +1233,11 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 						// Fat mass uses three columns: below low, low..top inclusive, and above
 						// top. The "above" column is placed between the other two, at 114.3
 						// against 105.2 and 95.5.
-						if (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("mbf_quantity")) < this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("mbf_low_limit")))
+						if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("mbf_quantity")) < this.m_UCOM.CSng(this.m_UCOM.GetInterData("mbf_low_limit")))
 						{
 							this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(105.2f, 282.4f), font9Bold, textBrush, "V", (enm_Align)2, (enm_Align)5);
 						}
-						else if (this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("mbf_quantity")) >= this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("mbf_low_limit")) && this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("mbf_quantity")) <= this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("mbf_top_limit")))
+						else if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("mbf_quantity")) >= this.m_UCOM.CSng(this.m_UCOM.GetInterData("mbf_low_limit")) && this.m_UCOM.CSng(this.m_UCOM.GetInterData("mbf_quantity")) <= this.m_UCOM.CSng(this.m_UCOM.GetInterData("mbf_top_limit")))
 						{
 							this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(95.5f, 282.4f), font9Bold, textBrush, "V", (enm_Align)2, (enm_Align)5);
 						}
@@ -1318,12 +1318,12 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 						this.m_UCOM.sngCurrentX = 2.2f;
 						this.m_UCOM.sngCurrentY = -9f;
 					}
-					float upperLow = this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("upperbody_balance_low"));
-					float upperStd = this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("upperbody_balance_std"));
-					float upperTop = this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("upperbody_balance_top"));
-					float lowerLow = this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("lowerbody_balance_low"));
-					float lowerStd = this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("lowerbody_balance_std"));
-					float lowerTop = this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("lowerbody_balance_top"));
+					float upperLow = this.m_UCOM.CSng(this.m_UCOM.GetInterData("upperbody_balance_low"));
+					float upperStd = this.m_UCOM.CSng(this.m_UCOM.GetInterData("upperbody_balance_std"));
+					float upperTop = this.m_UCOM.CSng(this.m_UCOM.GetInterData("upperbody_balance_top"));
+					float lowerLow = this.m_UCOM.CSng(this.m_UCOM.GetInterData("lowerbody_balance_low"));
+					float lowerStd = this.m_UCOM.CSng(this.m_UCOM.GetInterData("lowerbody_balance_std"));
+					float lowerTop = this.m_UCOM.CSng(this.m_UCOM.GetInterData("lowerbody_balance_top"));
 					if (upperLow <= upperStd && upperStd <= upperTop)
 					{
 						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(148.3f, 79.7f), font9Bold, textBrush, "V", (enm_Align)2, (enm_Align)5);
@@ -1392,26 +1392,26 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 					// judgement number.
 					string grades = this.m_UCOM.GetInterData("mbf_grade_i") + this.m_UCOM.GetInterData("mbf_grade_ii");
 					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(189f, 135f), font9Bold, textBrush, this.m_UCOM.GetInterData("right_hand_mbf") + " " + unitType, (enm_Align)2, (enm_Align)3);
-					judge = this.m_UCOM.CInt((object)grades.Substring(1, 1));
+					judge = this.m_UCOM.CInt(grades.Substring(1, 1));
 					comment = this.m_UCOM.Get_Compare_Measure_Data_Judge_Sub(this.m_LANG, "INI_KIKO_CURVE_RESULT", judge);
 					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(189f, 132f), font7, textBrush, comment, (enm_Align)2, (enm_Align)3);
 					// This reads the key "left_hand_bmf", not "left_hand_mbf" like its neighbours.
 					// The key is kept as it stands.
 					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(139f, 135f), font9Bold, textBrush, this.m_UCOM.GetInterData("left_hand_bmf") + " " + unitType, (enm_Align)2, (enm_Align)3);
-					judge = this.m_UCOM.CInt((object)grades.Substring(0, 1));
+					judge = this.m_UCOM.CInt(grades.Substring(0, 1));
 					comment = this.m_UCOM.Get_Compare_Measure_Data_Judge_Sub(this.m_LANG, "INI_KIKO_CURVE_RESULT", judge);
 					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(139f, 132f), font7, textBrush, comment, (enm_Align)2, (enm_Align)3);
 					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(189f, 150f), font9Bold, textBrush, this.m_UCOM.GetInterData("right_foot_mbf") + " " + unitType, (enm_Align)2, (enm_Align)3);
-					judge = this.m_UCOM.CInt((object)grades.Substring(3, 1));
+					judge = this.m_UCOM.CInt(grades.Substring(3, 1));
 					comment = this.m_UCOM.Get_Compare_Measure_Data_Judge_Sub(this.m_LANG, "INI_KIKO_CURVE_RESULT", judge);
 					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(189f, 147f), font7, textBrush, comment, (enm_Align)2, (enm_Align)3);
 					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(139f, 150f), font9Bold, textBrush, this.m_UCOM.GetInterData("left_foot_mbf") + " " + unitType, (enm_Align)2, (enm_Align)3);
-					judge = this.m_UCOM.CInt((object)grades.Substring(2, 1));
+					judge = this.m_UCOM.CInt(grades.Substring(2, 1));
 					comment = this.m_UCOM.Get_Compare_Measure_Data_Judge_Sub(this.m_LANG, "INI_KIKO_CURVE_RESULT", judge);
 					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(139f, 147f), font7, textBrush, comment, (enm_Align)2, (enm_Align)3);
 					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(164f, 138f), font9Bold, textBrush, this.m_UCOM.GetInterData("trunk_mbf"), (enm_Align)2, (enm_Align)3);
 					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(164f, 141f), font9Bold, textBrush, unitType, (enm_Align)2, (enm_Align)3);
-					judge = this.m_UCOM.CInt((object)grades.Substring(4, 1));
+					judge = this.m_UCOM.CInt(grades.Substring(4, 1));
 					comment = this.m_UCOM.Get_Compare_Measure_Data_Judge_Sub(this.m_LANG, "INI_KIKO_CURVE_RESULT", judge);
 					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(164f, 135f), font7, textBrush, comment, (enm_Align)2, (enm_Align)3);
 					if (this.m_UCOM.gnu_result_paper_a4_letter == 0)
@@ -1428,24 +1428,24 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 					// words come from INI_DEVELOP_OPTIMAL_SHORTAGE_JUDGE.
 					grades = this.m_UCOM.GetInterData("muscle_grade_i") + this.m_UCOM.GetInterData("muscle_grade_ii");
 					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(189f, 176f), font9Bold, textBrush, this.m_UCOM.GetInterData("right_hand_muscle") + " " + unitType, (enm_Align)2, (enm_Align)3);
-					judge = this.m_UCOM.CInt((object)grades.Substring(1, 1));
+					judge = this.m_UCOM.CInt(grades.Substring(1, 1));
 					comment = this.m_UCOM.Get_Compare_Measure_Data_Judge_Sub(this.m_LANG, "INI_DEVELOP_OPTIMAL_SHORTAGE_JUDGE", judge);
 					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(189f, 173f), font7, textBrush, comment, (enm_Align)2, (enm_Align)3);
 					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(139f, 176f), font9Bold, textBrush, this.m_UCOM.GetInterData("left_hand_muscle") + " " + unitType, (enm_Align)2, (enm_Align)3);
-					judge = this.m_UCOM.CInt((object)grades.Substring(0, 1));
+					judge = this.m_UCOM.CInt(grades.Substring(0, 1));
 					comment = this.m_UCOM.Get_Compare_Measure_Data_Judge_Sub(this.m_LANG, "INI_DEVELOP_OPTIMAL_SHORTAGE_JUDGE", judge);
 					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(139f, 173f), font7, textBrush, comment, (enm_Align)2, (enm_Align)3);
 					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(189f, 191f), font9Bold, textBrush, this.m_UCOM.GetInterData("right_foot_muscle") + " " + unitType, (enm_Align)2, (enm_Align)3);
-					judge = this.m_UCOM.CInt((object)grades.Substring(3, 1));
+					judge = this.m_UCOM.CInt(grades.Substring(3, 1));
 					comment = this.m_UCOM.Get_Compare_Measure_Data_Judge_Sub(this.m_LANG, "INI_DEVELOP_OPTIMAL_SHORTAGE_JUDGE", judge);
 					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(189f, 188f), font7, textBrush, comment, (enm_Align)2, (enm_Align)3);
 					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(139f, 191f), font9Bold, textBrush, this.m_UCOM.GetInterData("left_foot_muscle") + " " + unitType, (enm_Align)2, (enm_Align)3);
-					judge = this.m_UCOM.CInt((object)grades.Substring(2, 1));
+					judge = this.m_UCOM.CInt(grades.Substring(2, 1));
 					comment = this.m_UCOM.Get_Compare_Measure_Data_Judge_Sub(this.m_LANG, "INI_DEVELOP_OPTIMAL_SHORTAGE_JUDGE", judge);
 					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(139f, 188f), font7, textBrush, comment, (enm_Align)2, (enm_Align)3);
 					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(164f, 179f), font9Bold, textBrush, this.m_UCOM.GetInterData("trunk_muscle"), (enm_Align)2, (enm_Align)3);
 					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(164f, 182f), font9Bold, textBrush, unitType, (enm_Align)2, (enm_Align)3);
-					judge = this.m_UCOM.CInt((object)grades.Substring(4, 1));
+					judge = this.m_UCOM.CInt(grades.Substring(4, 1));
 					comment = this.m_UCOM.Get_Compare_Measure_Data_Judge_Sub(this.m_LANG, "INI_DEVELOP_OPTIMAL_SHORTAGE_JUDGE", judge);
 					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(164f, 176f), font7, textBrush, comment, (enm_Align)2, (enm_Align)3);
 					if (this.m_UCOM.gnu_result_paper_a4_letter == 0)
@@ -1576,7 +1576,7 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 					// rows. The weight table's length is not checked.
 					int[,,] heightTable = this.m_LANG.fuGetKikoHeightTable();
 					int[,,] weightTable = this.m_LANG.fuGetKikoWeightTable();
-					int manAge = this.m_UCOM.CInt((object)this.m_UCOM.GetInterData("man_age"));
+					int manAge = this.m_UCOM.CInt(this.m_UCOM.GetInterData("man_age"));
 					if (manAge < 18 && heightTable.GetLength(0) > 0)
 					{
 						int heightStart = 70;
@@ -1602,15 +1602,15 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 						}
 						// IsKgLb 0 selects the metric curve drawer. Any other value selects the
 						// _USA variant with the same arguments.
-						if (this.m_UCOM.CInt((object)this.m_UCOM.GetInterData("IsKgLb")) == 0)
+						if (this.m_UCOM.CInt(this.m_UCOM.GetInterData("IsKgLb")) == 0)
 						{
-							this.m_UCOM.fuDrawKikoBackgroundCurve(this.m_LANG, pageGraphics, textBrush, 6f, new PointF(15.5f, 214f), new SizeF(43.5f, 46.5f), heightCount, 18, heightStart, 5, heightTable, 1, manAge, this.m_UCOM.CInt((object)this.m_UCOM.GetInterData("sex")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("height")));
-							this.m_UCOM.fuDrawKikoBackgroundCurve(this.m_LANG, pageGraphics, textBrush, 6f, new PointF(73f, 214f), new SizeF(43.5f, 46.5f), weightCount, 18, weightStart, 5, weightTable, 2, manAge, this.m_UCOM.CInt((object)this.m_UCOM.GetInterData("sex")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("weight")));
+							this.m_UCOM.fuDrawKikoBackgroundCurve(this.m_LANG, pageGraphics, textBrush, 6f, new PointF(15.5f, 214f), new SizeF(43.5f, 46.5f), heightCount, 18, heightStart, 5, heightTable, 1, manAge, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("height")));
+							this.m_UCOM.fuDrawKikoBackgroundCurve(this.m_LANG, pageGraphics, textBrush, 6f, new PointF(73f, 214f), new SizeF(43.5f, 46.5f), weightCount, 18, weightStart, 5, weightTable, 2, manAge, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("weight")));
 						}
 						else
 						{
-							this.m_UCOM.fuDrawKikoBackgroundCurve_USA(this.m_LANG, pageGraphics, textBrush, 6f, new PointF(15.5f, 214f), new SizeF(43.5f, 46.5f), heightCount, 18, heightStart, 5, heightTable, 1, manAge, this.m_UCOM.CInt((object)this.m_UCOM.GetInterData("sex")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("height")));
-							this.m_UCOM.fuDrawKikoBackgroundCurve_USA(this.m_LANG, pageGraphics, textBrush, 6f, new PointF(73f, 214f), new SizeF(43.5f, 46.5f), weightCount, 18, weightStart, 5, weightTable, 2, manAge, this.m_UCOM.CInt((object)this.m_UCOM.GetInterData("sex")), this.m_UCOM.CSng((object)this.m_UCOM.GetInterData("weight")));
+							this.m_UCOM.fuDrawKikoBackgroundCurve_USA(this.m_LANG, pageGraphics, textBrush, 6f, new PointF(15.5f, 214f), new SizeF(43.5f, 46.5f), heightCount, 18, heightStart, 5, heightTable, 1, manAge, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("height")));
+							this.m_UCOM.fuDrawKikoBackgroundCurve_USA(this.m_LANG, pageGraphics, textBrush, 6f, new PointF(73f, 214f), new SizeF(43.5f, 46.5f), weightCount, 18, weightStart, 5, weightTable, 2, manAge, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("weight")));
 						}
 					}
 					if (this.m_UCOM.gnu_result_paper_a4_letter == 0)
@@ -1636,26 +1636,26 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 			}
 			catch (Exception ex)
 			{
-				this.m_UCOM.fuSaveLog("GetPrintInterfaceData", (object)ex);
+				this.m_UCOM.fuSaveLog("GetPrintInterfaceData", ex);
 				result = false;
 			}
 			finally
 			{
 				// Disposal runs on both success and failure, guarded by fuIsAssigned so that
 				// objects never created by the background call are skipped.
-				if (this.m_UCOM.fuIsAssigned((object)bufferGraphics))
+				if (this.m_UCOM.fuIsAssigned(bufferGraphics))
 				{
 					bufferGraphics.Dispose();
 				}
-				if (this.m_UCOM.fuIsAssigned((object)pageGraphics))
+				if (this.m_UCOM.fuIsAssigned(pageGraphics))
 				{
 					pageGraphics.Dispose();
 				}
-				if (this.m_UCOM.fuIsAssigned((object)metafile))
+				if (this.m_UCOM.fuIsAssigned(metafile))
 				{
 					metafile.Dispose();
 				}
-				if (this.m_UCOM.fuIsAssigned((object)pictureBox))
+				if (this.m_UCOM.fuIsAssigned(pictureBox))
 				{
 					pictureBox.Dispose();
 				}
