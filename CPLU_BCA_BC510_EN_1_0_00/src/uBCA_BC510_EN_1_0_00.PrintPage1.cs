@@ -135,11 +135,11 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 					// The x position of the date depends on the language enum, because the printed
 					// label before it has a different width in each language. Values 4 and 1 have
 					// their own positions; all others use 97.5.
-					if (this.m_UCOM.gnu_SYS_Language == (enm_LANGuage)4)
+					if (this.m_UCOM.gnu_SYS_Language == enm_LANGuage.GER)
 					{
 						textX = 100f;
 					}
-					else if (this.m_UCOM.gnu_SYS_Language == (enm_LANGuage)1)
+					else if (this.m_UCOM.gnu_SYS_Language == enm_LANGuage.ENG)
 					{
 						textX = 106f;
 					}
@@ -155,15 +155,15 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 					}
 					// Each single space in the date becomes two, to widen the gap between the date
 					// and time parts on the sheet.
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(textX, 25.8f), font9Bold, textBrush, this.m_UCOM.GetInterData("received_date").Replace(" ", "  "), (enm_Align)0, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(30f, 19.3f), font9Bold, textBrush, this.m_UCOM.GetInterData("id_number"), (enm_Align)0, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(88f, 19.3f), font9Bold, textBrush, "/", (enm_Align)0, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(90f, 19.3f), font9Bold, textBrush, this.m_UCOM.GetInterData("mname"), (enm_Align)0, (enm_Align)3);
-					if (this.m_UCOM.gnu_SYS_Language == (enm_LANGuage)4)
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(textX, 25.8f), font9Bold, textBrush, this.m_UCOM.GetInterData("received_date").Replace(" ", "  "), enm_Align.Left, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(30f, 19.3f), font9Bold, textBrush, this.m_UCOM.GetInterData("id_number"), enm_Align.Left, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(88f, 19.3f), font9Bold, textBrush, "/", enm_Align.Left, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(90f, 19.3f), font9Bold, textBrush, this.m_UCOM.GetInterData("mname"), enm_Align.Left, enm_Align.Top);
+					if (this.m_UCOM.gnu_SYS_Language == enm_LANGuage.GER)
 					{
 						textX = 22f;
 					}
-					else if (this.m_UCOM.gnu_SYS_Language == (enm_LANGuage)1)
+					else if (this.m_UCOM.gnu_SYS_Language == enm_LANGuage.ENG)
 					{
 						textX = 23.5f;
 					}
@@ -179,18 +179,18 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 						string feet = string.Empty;
 						string inches = string.Empty;
 						this.m_UCOM.fuGetUnitForInchToFtIn(this.m_UCOM.GetInterData("height"), ref feet, ref inches);
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(textX - 3f, 25.8f), font9Bold, textBrush, feet, (enm_Align)1, (enm_Align)3);
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(textX + 11f, 25.8f), font9Bold, textBrush, inches, (enm_Align)1, (enm_Align)3);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(textX - 3f, 25.8f), font9Bold, textBrush, feet, enm_Align.Right, enm_Align.Top);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(textX + 11f, 25.8f), font9Bold, textBrush, inches, enm_Align.Right, enm_Align.Top);
 					}
 					else
 					{
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(textX + 2f, 25.8f), font9Bold, textBrush, this.m_UCOM.GetInterData("height"), (enm_Align)2, (enm_Align)3);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(textX + 2f, 25.8f), font9Bold, textBrush, this.m_UCOM.GetInterData("height"), enm_Align.Center, enm_Align.Top);
 					}
-					if (this.m_UCOM.gnu_SYS_Language == (enm_LANGuage)4)
+					if (this.m_UCOM.gnu_SYS_Language == enm_LANGuage.GER)
 					{
 						textX = 45f;
 					}
-					else if (this.m_UCOM.gnu_SYS_Language == (enm_LANGuage)1)
+					else if (this.m_UCOM.gnu_SYS_Language == enm_LANGuage.ENG)
 					{
 						textX = 50f;
 					}
@@ -198,12 +198,12 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 					{
 						textX = 51f;
 					}
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(textX, 25.8f), font9Bold, textBrush, this.m_UCOM.GetInterData("age"), (enm_Align)2, (enm_Align)3);
-					if (this.m_UCOM.gnu_SYS_Language == (enm_LANGuage)4)
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(textX, 25.8f), font9Bold, textBrush, this.m_UCOM.GetInterData("age"), enm_Align.Center, enm_Align.Top);
+					if (this.m_UCOM.gnu_SYS_Language == enm_LANGuage.GER)
 					{
 						textX = 65f;
 					}
-					else if (this.m_UCOM.gnu_SYS_Language == (enm_LANGuage)1)
+					else if (this.m_UCOM.gnu_SYS_Language == enm_LANGuage.ENG)
 					{
 						textX = 71f;
 					}
@@ -211,12 +211,12 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 					{
 						textX = 73f;
 					}
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(textX, 25.8f), font9Bold, textBrush, this.m_UCOM.GetResultSheetMemberGender(this.m_LANG, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex"))), (enm_Align)0, (enm_Align)3);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(textX, 25.8f), font9Bold, textBrush, this.m_UCOM.GetResultSheetMemberGender(this.m_LANG, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex"))), enm_Align.Left, enm_Align.Top);
 					// The program name is printed in the top corner only when it differs from the
 					// exact, case-sensitive string "CONTACT PLUS".
 					if (!this.m_UCOM.GetInterData("used_program").Equals("CONTACT PLUS"))
 					{
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(11f, 3f), font9Bold, textBrush, this.m_UCOM.GetInterData("used_program"), (enm_Align)0, (enm_Align)3);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(11f, 3f), font9Bold, textBrush, this.m_UCOM.GetInterData("used_program"), enm_Align.Left, enm_Align.Top);
 					}
 					if (this.m_UCOM.gnu_result_paper_a4_letter == 0)
 					{
@@ -245,43 +245,43 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 					// value is above 0. A zero or negative reading leaves both fields blank.
 					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("weight")) > 0f)
 					{
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(112f, 66f), font9Bold, textBrush, this.m_UCOM.GetInterData("weight"), (enm_Align)2, (enm_Align)3);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(112f, 66f), font9Bold, textBrush, this.m_UCOM.GetInterData("weight"), enm_Align.Center, enm_Align.Top);
 						// Weight's range uses "~" with no spaces, while the other ranges use " ~
 						// ". The spacing is part of what fits into each printed box.
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(112f, 69f), font7, textBrush, "(" + this.m_UCOM.GetInterData("weight_low_limit") + "~" + this.m_UCOM.GetInterData("weight_top_limit") + ")", (enm_Align)2, (enm_Align)3);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(112f, 69f), font7, textBrush, "(" + this.m_UCOM.GetInterData("weight_low_limit") + "~" + this.m_UCOM.GetInterData("weight_top_limit") + ")", enm_Align.Center, enm_Align.Top);
 					}
 					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("lbm_quantity")) > 0f)
 					{
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(93.2f, 59f), font9Bold, textBrush, this.m_UCOM.GetInterData("lbm_quantity"), (enm_Align)2, (enm_Align)3);
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(93.2f, 62f), font7, textBrush, "(" + this.m_UCOM.GetInterData("lbm_low_limit") + " ~ " + this.m_UCOM.GetInterData("lbm_top_limit") + ")", (enm_Align)2, (enm_Align)3);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(93.2f, 59f), font9Bold, textBrush, this.m_UCOM.GetInterData("lbm_quantity"), enm_Align.Center, enm_Align.Top);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(93.2f, 62f), font7, textBrush, "(" + this.m_UCOM.GetInterData("lbm_low_limit") + " ~ " + this.m_UCOM.GetInterData("lbm_top_limit") + ")", enm_Align.Center, enm_Align.Top);
 					}
 					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("muscle_quantity")) > 0f)
 					{
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(74.5f, 52f), font9Bold, textBrush, this.m_UCOM.GetInterData("muscle_quantity"), (enm_Align)2, (enm_Align)3);
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(74.5f, 55f), font7, textBrush, "(" + this.m_UCOM.GetInterData("muscle_low_limit") + " ~ " + this.m_UCOM.GetInterData("muscle_top_limit") + ")", (enm_Align)2, (enm_Align)3);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(74.5f, 52f), font9Bold, textBrush, this.m_UCOM.GetInterData("muscle_quantity"), enm_Align.Center, enm_Align.Top);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(74.5f, 55f), font7, textBrush, "(" + this.m_UCOM.GetInterData("muscle_low_limit") + " ~ " + this.m_UCOM.GetInterData("muscle_top_limit") + ")", enm_Align.Center, enm_Align.Top);
 					}
 					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("tbw_quantity")) > 0f)
 					{
 						// TBW is printed twice: once at 56,50 and once in the column at 38,49 next
 						// to its range.
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(56f, 50f), font9Bold, textBrush, this.m_UCOM.GetInterData("tbw_quantity"), (enm_Align)2, (enm_Align)3);
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(38f, 49f), font9Bold, textBrush, this.m_UCOM.GetInterData("tbw_quantity"), (enm_Align)2, (enm_Align)3);
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(38f, 52f), font7, textBrush, "(" + this.m_UCOM.GetInterData("tbw_low_limit") + " ~ " + this.m_UCOM.GetInterData("tbw_top_limit") + ")", (enm_Align)2, (enm_Align)3);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(56f, 50f), font9Bold, textBrush, this.m_UCOM.GetInterData("tbw_quantity"), enm_Align.Center, enm_Align.Top);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(38f, 49f), font9Bold, textBrush, this.m_UCOM.GetInterData("tbw_quantity"), enm_Align.Center, enm_Align.Top);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(38f, 52f), font7, textBrush, "(" + this.m_UCOM.GetInterData("tbw_low_limit") + " ~ " + this.m_UCOM.GetInterData("tbw_top_limit") + ")", enm_Align.Center, enm_Align.Top);
 					}
 					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("mbf_quantity")) > 0f)
 					{
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(38f, 70.7f), font9Bold, textBrush, this.m_UCOM.GetInterData("mbf_quantity"), (enm_Align)2, (enm_Align)3);
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(38f, 73.7f), font7, textBrush, "(" + this.m_UCOM.GetInterData("mbf_low_limit") + " ~ " + this.m_UCOM.GetInterData("mbf_top_limit") + ")", (enm_Align)2, (enm_Align)3);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(38f, 70.7f), font9Bold, textBrush, this.m_UCOM.GetInterData("mbf_quantity"), enm_Align.Center, enm_Align.Top);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(38f, 73.7f), font7, textBrush, "(" + this.m_UCOM.GetInterData("mbf_low_limit") + " ~ " + this.m_UCOM.GetInterData("mbf_top_limit") + ")", enm_Align.Center, enm_Align.Top);
 					}
 					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("mineral_quantity")) > 0f)
 					{
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(38f, 63.5f), font9Bold, textBrush, this.m_UCOM.GetInterData("mineral_quantity"), (enm_Align)2, (enm_Align)3);
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(38f, 66.5f), font7, textBrush, "(" + this.m_UCOM.GetInterData("mineral_low_limit") + " ~ " + this.m_UCOM.GetInterData("mineral_top_limit") + ")", (enm_Align)2, (enm_Align)3);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(38f, 63.5f), font9Bold, textBrush, this.m_UCOM.GetInterData("mineral_quantity"), enm_Align.Center, enm_Align.Top);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(38f, 66.5f), font7, textBrush, "(" + this.m_UCOM.GetInterData("mineral_low_limit") + " ~ " + this.m_UCOM.GetInterData("mineral_top_limit") + ")", enm_Align.Center, enm_Align.Top);
 					}
 					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("protein_quantity")) > 0f)
 					{
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(38f, 56.2f), font9Bold, textBrush, this.m_UCOM.GetInterData("protein_quantity"), (enm_Align)2, (enm_Align)3);
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(38f, 59.2f), font7, textBrush, "(" + this.m_UCOM.GetInterData("protein_low_limit") + " ~ " + this.m_UCOM.GetInterData("protein_top_limit") + ")", (enm_Align)2, (enm_Align)3);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(38f, 56.2f), font9Bold, textBrush, this.m_UCOM.GetInterData("protein_quantity"), enm_Align.Center, enm_Align.Top);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(38f, 59.2f), font7, textBrush, "(" + this.m_UCOM.GetInterData("protein_low_limit") + " ~ " + this.m_UCOM.GetInterData("protein_top_limit") + ")", enm_Align.Center, enm_Align.Top);
 					}
 					// The offset and row gap set here apply to the three bars below. Bar n sits at
 					// startY + rowGap*n. For example, on paper 0 the third bar is at 95.6 + 7.5*2
@@ -310,7 +310,7 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 						// ("std_weight"). The others use the midpoint of low and top as their
 						// standard.
 						this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 0f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("weight")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("weight_min_limit")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("weight_low_limit")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("std_weight")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("weight_top_limit")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("weight_max_limit")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, lineWidth, 4);
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH + 2.5f, startY - 3.5f + rowGap * 0f), font6, textBrush, "(%)", (enm_Align)0, (enm_Align)3);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH + 2.5f, startY - 3.5f + rowGap * 0f), font6, textBrush, "(%)", enm_Align.Left, enm_Align.Top);
 					}
 					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("bone_slim")) > 0f)
 					{
@@ -318,13 +318,13 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 						// The standard passed for this bar is (low + top) / 2 formatted through
 						// GetDivide. For example, low 20 and top 30 give 25.
 						this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 1f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("bone_slim")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("bone_slim_min")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("bone_slim_low")), this.m_UCOM.CSng(this.m_UCOM.GetDivide((this.m_UCOM.CSng(this.m_UCOM.GetInterData("bone_slim_low")) + this.m_UCOM.CSng(this.m_UCOM.GetInterData("bone_slim_top"))) / 2f, 0, 2)), this.m_UCOM.CSng(this.m_UCOM.GetInterData("bone_slim_top")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("bone_slim_max")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, lineWidth, 4);
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH + 2.5f, startY - 3.5f + rowGap * 1f), font6, textBrush, "(%)", (enm_Align)0, (enm_Align)3);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH + 2.5f, startY - 3.5f + rowGap * 1f), font6, textBrush, "(%)", enm_Align.Left, enm_Align.Top);
 					}
 					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("mbf_quantity")) > 0f)
 					{
 						this.m_UCOM.fuDrawLineData(pageGraphics, font9Bold, textBrush, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, startY + rowGap * 2f), new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, startY + rowGap * 2f), lineWidth, this.m_UCOM.CSng(this.m_UCOM.GetInterData("inter_GraphMBFPercent")), this.m_UCOM.GetInterData("mbf_quantity"));
 						this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 2f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("mbf_quantity")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("mbf_min_limit")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("mbf_low_limit")), this.m_UCOM.CSng(this.m_UCOM.GetDivide((this.m_UCOM.CSng(this.m_UCOM.GetInterData("mbf_low_limit")) + this.m_UCOM.CSng(this.m_UCOM.GetInterData("mbf_top_limit"))) / 2f, 0, 2)), this.m_UCOM.CSng(this.m_UCOM.GetInterData("mbf_top_limit")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("mbf_max_limit")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, lineWidth, 4);
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH + 2.5f, startY - 3.5f + rowGap * 2f), font6, textBrush, "(%)", (enm_Align)0, (enm_Align)3);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH + 2.5f, startY - 3.5f + rowGap * 2f), font6, textBrush, "(%)", enm_Align.Left, enm_Align.Top);
 					}
 					// The graduation scales sit 4.3 above their bars: 91.3 against 95.6, and 128
 					// against 132.5. They need the same rowGap as the bar block so each scale
@@ -336,15 +336,15 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 					{
 						// Each scale is drawn only when its bar was drawn, using the same value >
 						// 0 test. Otherwise a scale would sit over an empty row.
-						this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 0f), 65, (enm_Graduation)1, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
+						this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 0f), 65, enm_Graduation.WEIGHT_GRADUATION_MARK, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
 					}
 					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("bone_slim")) > 0f)
 					{
-						this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 1f), 70, (enm_Graduation)10, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
+						this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 1f), 70, enm_Graduation.SMM_GRADUATION_MARK, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
 					}
 					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("mbf_quantity")) > 0f)
 					{
-						this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 2f), 40, (enm_Graduation)4, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
+						this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 2f), 40, enm_Graduation.MBF_GRADUATION_MARK, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
 					}
 					// The BMI/PBF block has its own offset, and a different rowGap on paper 1 (6.7
 					// instead of 6.9).
@@ -366,24 +366,24 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 					{
 						this.m_UCOM.fuDrawLineData(pageGraphics, font9Bold, textBrush, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, startY + rowGap * 0f), new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, startY + rowGap * 0f), lineWidth, this.m_UCOM.CSng(this.m_UCOM.GetInterData("inter_GraphBMIPercent")), this.m_UCOM.GetInterData("bmi"));
 						this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 0f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("bmi")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("bmi_min_limit")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("bmi_low_limit")), this.m_UCOM.CSng(this.m_UCOM.GetDivide((this.m_UCOM.CSng(this.m_UCOM.GetInterData("bmi_low_limit")) + this.m_UCOM.CSng(this.m_UCOM.GetInterData("bmi_top_limit"))) / 2f, 0, 2)), this.m_UCOM.CSng(this.m_UCOM.GetInterData("bmi_top_limit")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("bmi_max_limit")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, lineWidth, 4);
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH + 2.5f, startY - 3.5f + rowGap * 0f), font6, textBrush, "(kg/m²)", (enm_Align)0, (enm_Align)3);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH + 2.5f, startY - 3.5f + rowGap * 0f), font6, textBrush, "(kg/m²)", enm_Align.Left, enm_Align.Top);
 					}
 					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("pbf_rate")) > 0f)
 					{
 						this.m_UCOM.fuDrawLineData(pageGraphics, font9Bold, textBrush, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, startY + rowGap * 1f), new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, startY + rowGap * 1f), lineWidth, this.m_UCOM.CSng(this.m_UCOM.GetInterData("inter_GraphPBFPercent")), this.m_UCOM.GetInterData("pbf_rate"));
 						this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 1f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("pbf_rate")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("pbf_min_limit")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("pbf_low_limit")), this.m_UCOM.CSng(this.m_UCOM.GetDivide((this.m_UCOM.CSng(this.m_UCOM.GetInterData("pbf_low_limit")) + this.m_UCOM.CSng(this.m_UCOM.GetInterData("pbf_top_limit"))) / 2f, 0, 2)), this.m_UCOM.CSng(this.m_UCOM.GetInterData("pbf_top_limit")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("pbf_max_limit")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, lineWidth, 4);
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH + 2.5f, startY - 3.5f + rowGap * 1f), font6, textBrush, "(%)", (enm_Align)0, (enm_Align)3);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH + 2.5f, startY - 3.5f + rowGap * 1f), font6, textBrush, "(%)", enm_Align.Left, enm_Align.Top);
 					}
 					startX = this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT;
 					startY = 128f;
 					lineWidth = 1.5f;
 					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("bmi")) > 0f)
 					{
-						this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 0f), 0, (enm_Graduation)2, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
+						this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 0f), 0, enm_Graduation.BMI_GRADUATION_MARK, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
 					}
 					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("pbf_rate")) > 0f)
 					{
-						this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 1f), 10, (enm_Graduation)3, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
+						this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 1f), 10, enm_Graduation.PBF_GRADUATION_MARK, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
 					}
 					if (this.m_UCOM.gnu_result_paper_a4_letter == 0)
 					{
@@ -405,8 +405,8 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 						this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, 163f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("whr_rate")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("whr_min")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("whr_low")), this.m_UCOM.CSng(this.m_UCOM.GetDivide((this.m_UCOM.CSng(this.m_UCOM.GetInterData("whr_low")) + this.m_UCOM.CSng(this.m_UCOM.GetInterData("whr_top"))) / 2f, 0, 2)), this.m_UCOM.CSng(this.m_UCOM.GetInterData("whr_top")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("whr_max")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, lineWidth, 4);
 						// The WHR low and top limits are printed above the bar at the LOW and TOP
 						// divider x positions, so the labels follow the layout widths.
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, 159.5f), font6, textBrush, this.m_UCOM.GetInterData("whr_low"), (enm_Align)2, (enm_Align)3);
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, 159.5f), font6, textBrush, this.m_UCOM.GetInterData("whr_top"), (enm_Align)2, (enm_Align)3);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, 159.5f), font6, textBrush, this.m_UCOM.GetInterData("whr_low"), enm_Align.Center, enm_Align.Top);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, 159.5f), font6, textBrush, this.m_UCOM.GetInterData("whr_top"), enm_Align.Center, enm_Align.Top);
 					}
 					// The WHR level bar uses the narrower WHR_VFA widths, and its dividers come
 					// from typeMVFMeasureInfo, not interdata. It is also the only call here that
@@ -422,8 +422,8 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 						this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, 182.5f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("vfa")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("vfa_min")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("vfa_low")), this.m_UCOM.CSng(this.m_UCOM.GetDivide((this.m_UCOM.CSng(this.m_UCOM.GetInterData("vfa_low")) + this.m_UCOM.CSng(this.m_UCOM.GetInterData("vfa_top"))) / 2f, 0, 2)), this.m_UCOM.CSng(this.m_UCOM.GetInterData("vfa_top")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("vfa_max")), this.m_UCOM.typeGRAPH_WHR_VFA_WIDTH_Info.sngGRAPH_WHR_VFA_START_POINT, this.m_UCOM.typeGRAPH_WHR_VFA_WIDTH_Info.sngGRAPH_WHR_VFA_MIN_WIDTH, this.m_UCOM.typeGRAPH_WHR_VFA_WIDTH_Info.sngGRAPH_WHR_VFA_LOW_WIDTH, this.m_UCOM.typeGRAPH_WHR_VFA_WIDTH_Info.sngGRAPH_WHR_VFA_STD_WIDTH, this.m_UCOM.typeGRAPH_WHR_VFA_WIDTH_Info.sngGRAPH_WHR_VFA_TOP_WIDTH, this.m_UCOM.typeGRAPH_WHR_VFA_WIDTH_Info.sngGRAPH_WHR_VFA_TOTAL_WIDTH, lineWidth, 4);
 						// The VFA limits pass through CInt before printing, so any fractional part
 						// is not shown.
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WHR_VFA_WIDTH_Info.sngGRAPH_WHR_VFA_LOW_WIDTH, 179f), font6, textBrush, this.m_UCOM.CStr(this.m_UCOM.CInt(this.m_UCOM.GetInterData("vfa_low"))), (enm_Align)2, (enm_Align)3);
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WHR_VFA_WIDTH_Info.sngGRAPH_WHR_VFA_TOP_WIDTH, 179f), font6, textBrush, this.m_UCOM.CStr(this.m_UCOM.CInt(this.m_UCOM.GetInterData("vfa_top"))), (enm_Align)2, (enm_Align)3);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WHR_VFA_WIDTH_Info.sngGRAPH_WHR_VFA_LOW_WIDTH, 179f), font6, textBrush, this.m_UCOM.CStr(this.m_UCOM.CInt(this.m_UCOM.GetInterData("vfa_low"))), enm_Align.Center, enm_Align.Top);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WHR_VFA_WIDTH_Info.sngGRAPH_WHR_VFA_TOP_WIDTH, 179f), font6, textBrush, this.m_UCOM.CStr(this.m_UCOM.CInt(this.m_UCOM.GetInterData("vfa_top"))), enm_Align.Center, enm_Align.Top);
 					}
 					if (this.m_UCOM.gnu_result_paper_a4_letter == 0)
 					{
@@ -488,28 +488,28 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 					// Black is restored before the scales, and each following scale creates it
 					// again. Only the brush from this point on is used afterwards.
 					textBrush = new SolidBrush(Color.Black);
-					this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 0f), 70, (enm_Graduation)8, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH + 2.5f, startY + 0.6f), font6, textBrush, "(%)", (enm_Align)0, (enm_Align)3);
+					this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 0f), 70, enm_Graduation.SLM_PART_GRADUATION_MARK, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH + 2.5f, startY + 0.6f), font6, textBrush, "(%)", enm_Align.Left, enm_Align.Top);
 					startX = this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT;
 					startY = 215.8f;
 					textBrush = new SolidBrush(Color.Black);
-					this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 0f), 70, (enm_Graduation)8, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH + 2.5f, startY + 0.6f), font6, textBrush, "(%)", (enm_Align)0, (enm_Align)3);
+					this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 0f), 70, enm_Graduation.SLM_PART_GRADUATION_MARK, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH + 2.5f, startY + 0.6f), font6, textBrush, "(%)", enm_Align.Left, enm_Align.Top);
 					startX = this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT;
 					startY = 223f;
 					textBrush = new SolidBrush(Color.Black);
-					this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 0f), 70, (enm_Graduation)8, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH + 2.5f, startY + 0.6f), font6, textBrush, "(%)", (enm_Align)0, (enm_Align)3);
+					this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 0f), 70, enm_Graduation.SLM_PART_GRADUATION_MARK, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH + 2.5f, startY + 0.6f), font6, textBrush, "(%)", enm_Align.Left, enm_Align.Top);
 					startX = this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT;
 					startY = 230.5f;
 					textBrush = new SolidBrush(Color.Black);
-					this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 0f), 70, (enm_Graduation)8, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH + 2.5f, startY + 0.6f), font6, textBrush, "(%)", (enm_Align)0, (enm_Align)3);
+					this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 0f), 70, enm_Graduation.SLM_PART_GRADUATION_MARK, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH + 2.5f, startY + 0.6f), font6, textBrush, "(%)", enm_Align.Left, enm_Align.Top);
 					startX = this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT;
 					startY = 237.6f;
 					textBrush = new SolidBrush(Color.Black);
-					this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 0f), 70, (enm_Graduation)8, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH + 2.5f, startY + 0.6f), font6, textBrush, "(%)", (enm_Align)0, (enm_Align)3);
+					this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 0f), 70, enm_Graduation.SLM_PART_GRADUATION_MARK, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_START_POINT, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_SEGMENTAL_ANALYSIS_Info.sngSEGMENTAL_ANALYSIS_GRAPH_TOTAL_WIDTH + 2.5f, startY + 0.6f), font6, textBrush, "(%)", enm_Align.Left, enm_Align.Top);
 					if (this.m_UCOM.gnu_result_paper_a4_letter == 0)
 					{
 						this.m_UCOM.sngCurrentX = 0f;
@@ -530,14 +530,14 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 						barPercent = this.m_UCOM.CSng(this.m_UCOM.GetGraphPercent(this.m_UCOM.GetInterData("bcm_in_water"), this.m_UCOM.CSng(this.m_UCOM.GetInterData("icw_min")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("icw_low")), (this.m_UCOM.CSng(this.m_UCOM.GetInterData("icw_low")) + this.m_UCOM.CSng(this.m_UCOM.GetInterData("icw_top"))) / 2f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("icw_top")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("icw_max")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH));
 						this.m_UCOM.fuDrawLineData(pageGraphics, font9Bold, textBrush, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, startY + rowGap * 0f), new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, startY + rowGap * 0f), lineWidth, barPercent, this.m_UCOM.GetInterData("bcm_in_water"));
 						this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 0f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("bcm_in_water")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("icw_min")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("icw_low")), this.m_UCOM.CSng(this.m_UCOM.GetDivide((this.m_UCOM.CSng(this.m_UCOM.GetInterData("icw_low")) + this.m_UCOM.CSng(this.m_UCOM.GetInterData("icw_top"))) / 2f, 0, 2)), this.m_UCOM.CSng(this.m_UCOM.GetInterData("icw_top")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("icw_max")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, lineWidth, 4);
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH + 2.5f, startY - 3.5f + rowGap * 0f), font6, textBrush, "(%)", (enm_Align)0, (enm_Align)3);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH + 2.5f, startY - 3.5f + rowGap * 0f), font6, textBrush, "(%)", enm_Align.Left, enm_Align.Top);
 					}
 					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("bcm_out_water")) > 0f)
 					{
 						barPercent = this.m_UCOM.CSng(this.m_UCOM.GetGraphPercent(this.m_UCOM.GetInterData("bcm_out_water"), this.m_UCOM.CSng(this.m_UCOM.GetInterData("ecw_min")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("ecw_low")), (this.m_UCOM.CSng(this.m_UCOM.GetInterData("ecw_low")) + this.m_UCOM.CSng(this.m_UCOM.GetInterData("ecw_top"))) / 2f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("ecw_top")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("ecw_max")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH));
 						this.m_UCOM.fuDrawLineData(pageGraphics, font9Bold, textBrush, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, startY + rowGap * 1f), new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, startY + rowGap * 1f), lineWidth, barPercent, this.m_UCOM.GetInterData("bcm_out_water"));
 						this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 1f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("bcm_out_water")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("ecw_min")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("ecw_low")), this.m_UCOM.CSng(this.m_UCOM.GetDivide((this.m_UCOM.CSng(this.m_UCOM.GetInterData("ecw_low")) + this.m_UCOM.CSng(this.m_UCOM.GetInterData("ecw_top"))) / 2f, 0, 2)), this.m_UCOM.CSng(this.m_UCOM.GetInterData("ecw_top")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("ecw_max")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, lineWidth, 4);
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH + 2.5f, startY - 3.5f + rowGap * 1f), font6, textBrush, "(%)", (enm_Align)0, (enm_Align)3);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH + 2.5f, startY - 3.5f + rowGap * 1f), font6, textBrush, "(%)", enm_Align.Left, enm_Align.Top);
 					}
 					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("edema")) > 0f)
 					{
@@ -552,22 +552,22 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 					lineWidth = 1.5f;
 					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("bcm_in_water")) > 0f)
 					{
-						this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 0f), 70, (enm_Graduation)5, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
+						this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 0f), 70, enm_Graduation.SLM_GRADUATION_MARK, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
 					}
 					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("bcm_out_water")) > 0f)
 					{
-						this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 1f), 70, (enm_Graduation)10, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
+						this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 1f), 70, enm_Graduation.SMM_GRADUATION_MARK, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
 					}
 					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("edema")) > 0f)
 					{
 						// The edema scale is likewise fixed, at 278.5, which is 4.5 above its bar.
-						this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, 278.5f), 70, (enm_Graduation)15, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
+						this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, 278.5f), 70, enm_Graduation.EDEMA_GRADUATION_MARK, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
 					}
 					// The body type comment is printed only on paper 0. On paper 1 this field
 					// stays empty. For language 4 the offset is shifted right by 5.
 					if (this.m_UCOM.gnu_result_paper_a4_letter == 0)
 					{
-						if (this.m_UCOM.gnu_SYS_Language == (enm_LANGuage)4)
+						if (this.m_UCOM.gnu_SYS_Language == enm_LANGuage.GER)
 						{
 							this.m_UCOM.sngCurrentX = 5f;
 							this.m_UCOM.sngCurrentY = 0f;
@@ -579,13 +579,13 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 						}
 						string bodyTypeDetail = string.Empty;
 						comment = this.m_UCOM.fuGetBodyTypeComment_BRALEDOR(this.m_LANG, this.m_UCOM.GetInterData("fat_type"), this.m_UCOM.GetInterData("bujong_judge"), true, ref bodyTypeDetail);
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(168.5f, 52.4f), font9, textBrush, comment, (enm_Align)2, (enm_Align)3);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(168.5f, 52.4f), font9, textBrush, comment, enm_Align.Center, enm_Align.Top);
 					}
 					// On paper 0, language 0 keeps x offset 0 and every other language shifts by
 					// 15, because the label column in front is wider.
 					if (this.m_UCOM.gnu_result_paper_a4_letter == 0)
 					{
-						if (this.m_UCOM.gnu_SYS_Language == (enm_LANGuage)0)
+						if (this.m_UCOM.gnu_SYS_Language == enm_LANGuage.KOR)
 						{
 							this.m_UCOM.sngCurrentX = 0f;
 							this.m_UCOM.sngCurrentY = 8.2f;
@@ -610,11 +610,11 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 					// than the rows below it.
 					if (this.m_UCOM.CInt(this.m_UCOM.GetInterData("body_age")) > 0)
 					{
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(startX, startY + rowGap * 0f - 0.5f), font9Bold, textBrush, this.m_UCOM.GetInterData("body_age"), (enm_Align)1, (enm_Align)3);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(startX, startY + rowGap * 0f - 0.5f), font9Bold, textBrush, this.m_UCOM.GetInterData("body_age"), enm_Align.Right, enm_Align.Top);
 					}
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(startX, startY + rowGap * 1f), font9Bold, textBrush, this.m_UCOM.GetInterData("bmr"), (enm_Align)1, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(startX, startY + rowGap * 2f), font9Bold, textBrush, this.m_UCOM.GetInterData("calory"), (enm_Align)1, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(startX, startY + rowGap * 3f), font9Bold, textBrush, this.m_UCOM.GetInterData("bcm"), (enm_Align)1, (enm_Align)3);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(startX, startY + rowGap * 1f), font9Bold, textBrush, this.m_UCOM.GetInterData("bmr"), enm_Align.Right, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(startX, startY + rowGap * 2f), font9Bold, textBrush, this.m_UCOM.GetInterData("calory"), enm_Align.Right, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(startX, startY + rowGap * 3f), font9Bold, textBrush, this.m_UCOM.GetInterData("bcm"), enm_Align.Right, enm_Align.Top);
 					if (this.m_UCOM.gnu_result_paper_a4_letter == 0)
 					{
 						this.m_UCOM.sngCurrentX = 0f;
@@ -637,36 +637,36 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 					// give edges 1.6 and 2.4. Anything further out gives the third column.
 					if (upperLow <= upperStd && upperStd <= upperTop)
 					{
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(148.3f, 79.7f), font9Bold, textBrush, "V", (enm_Align)2, (enm_Align)5);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(148.3f, 79.7f), font9Bold, textBrush, "V", enm_Align.Center, enm_Align.Middle);
 					}
 					else if (upperLow - (2f - upperLow) <= upperStd && upperStd < upperLow || (upperTop < upperStd && upperStd <= upperTop + (upperTop - 2f)))
 					{
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(161.2f, 79.7f), font9Bold, textBrush, "V", (enm_Align)2, (enm_Align)5);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(161.2f, 79.7f), font9Bold, textBrush, "V", enm_Align.Center, enm_Align.Middle);
 					}
 					else if (upperStd < upperLow - (2f - upperLow) || upperTop + (upperTop - 2f) < upperStd)
 					{
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(180.8f, 79.7f), font9Bold, textBrush, "V", (enm_Align)2, (enm_Align)5);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(180.8f, 79.7f), font9Bold, textBrush, "V", enm_Align.Center, enm_Align.Middle);
 					}
 					else
 					{
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(180.8f, 79.7f), font9Bold, textBrush, "V", (enm_Align)2, (enm_Align)5);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(180.8f, 79.7f), font9Bold, textBrush, "V", enm_Align.Center, enm_Align.Middle);
 					}
 					// Lower-body balance uses the same three bands, one row lower at y 84.9.
 					if (lowerLow <= lowerStd && lowerStd <= lowerTop)
 					{
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(148.3f, 84.9f), font9Bold, textBrush, "V", (enm_Align)2, (enm_Align)5);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(148.3f, 84.9f), font9Bold, textBrush, "V", enm_Align.Center, enm_Align.Middle);
 					}
 					else if (lowerLow - (2f - lowerLow) <= lowerStd && lowerStd < lowerLow || (lowerTop < lowerStd && lowerStd <= lowerTop + (lowerTop - 2f)))
 					{
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(161.2f, 84.9f), font9Bold, textBrush, "V", (enm_Align)2, (enm_Align)5);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(161.2f, 84.9f), font9Bold, textBrush, "V", enm_Align.Center, enm_Align.Middle);
 					}
 					else if (lowerStd < lowerLow - (2f - lowerLow) || lowerTop + (lowerTop - 2f) < lowerStd)
 					{
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(180.8f, 84.9f), font9Bold, textBrush, "V", (enm_Align)2, (enm_Align)5);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(180.8f, 84.9f), font9Bold, textBrush, "V", enm_Align.Center, enm_Align.Middle);
 					}
 					else
 					{
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(180.8f, 84.9f), font9Bold, textBrush, "V", (enm_Align)2, (enm_Align)5);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(180.8f, 84.9f), font9Bold, textBrush, "V", enm_Align.Center, enm_Align.Middle);
 					}
 					if (this.m_UCOM.gnu_result_paper_a4_letter == 0)
 					{
@@ -680,10 +680,10 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 					}
 					startX = 172f;
 					startY = 96.2f;
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(startX, startY + rowGap * 0f), font9Bold, textBrush, this.m_UCOM.GetInterData("weight_recommend"), (enm_Align)2, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(startX, startY + rowGap * 1f), font9Bold, textBrush, this.m_UCOM.GetInterData("inter_weight_control_value_1"), (enm_Align)2, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(startX, startY + rowGap * 2f), font9Bold, textBrush, this.m_UCOM.GetInterData("inter_muscle_control_value_1"), (enm_Align)2, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(startX, startY + rowGap * 3f), font9Bold, textBrush, this.m_UCOM.GetInterData("inter_mbf_control_value_1"), (enm_Align)2, (enm_Align)3);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(startX, startY + rowGap * 0f), font9Bold, textBrush, this.m_UCOM.GetInterData("weight_recommend"), enm_Align.Center, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(startX, startY + rowGap * 1f), font9Bold, textBrush, this.m_UCOM.GetInterData("inter_weight_control_value_1"), enm_Align.Center, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(startX, startY + rowGap * 2f), font9Bold, textBrush, this.m_UCOM.GetInterData("inter_muscle_control_value_1"), enm_Align.Center, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(startX, startY + rowGap * 3f), font9Bold, textBrush, this.m_UCOM.GetInterData("inter_mbf_control_value_1"), enm_Align.Center, enm_Align.Top);
 					if (this.m_UCOM.gnu_result_paper_a4_letter == 0)
 					{
 						this.m_UCOM.sngCurrentX = 0f;
@@ -699,46 +699,46 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 					// earlier ones fail.
 					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("bmi")) < this.m_UCOM.CSng(this.m_UCOM.GetInterData("bmi_low_limit")))
 					{
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(148f, 126.4f), font9Bold, textBrush, "V", (enm_Align)2, (enm_Align)5);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(148f, 126.4f), font9Bold, textBrush, "V", enm_Align.Center, enm_Align.Middle);
 					}
 					else if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("bmi")) <= this.m_UCOM.CSng(this.m_UCOM.GetInterData("bmi_top_limit")))
 					{
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(162f, 126.4f), font9Bold, textBrush, "V", (enm_Align)2, (enm_Align)5);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(162f, 126.4f), font9Bold, textBrush, "V", enm_Align.Center, enm_Align.Middle);
 					}
 					else if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("bmi")) <= this.m_UCOM.CSng(this.m_UCOM.GetInterData("bmi_topmax_limit")))
 					{
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(174.2f, 126.4f), font9Bold, textBrush, "V", (enm_Align)2, (enm_Align)5);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(174.2f, 126.4f), font9Bold, textBrush, "V", enm_Align.Center, enm_Align.Middle);
 					}
 					else
 					{
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(188.9f, 126.4f), font9Bold, textBrush, "V", (enm_Align)2, (enm_Align)5);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(188.9f, 126.4f), font9Bold, textBrush, "V", enm_Align.Center, enm_Align.Middle);
 					}
 					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("pbf_rate")) < this.m_UCOM.CSng(this.m_UCOM.GetInterData("pbf_low_limit")))
 					{
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(148f, 131.6f), font9Bold, textBrush, "V", (enm_Align)2, (enm_Align)5);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(148f, 131.6f), font9Bold, textBrush, "V", enm_Align.Center, enm_Align.Middle);
 					}
 					else if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("pbf_rate")) <= this.m_UCOM.CSng(this.m_UCOM.GetInterData("pbf_top_limit")))
 					{
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(162f, 131.6f), font9Bold, textBrush, "V", (enm_Align)2, (enm_Align)5);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(162f, 131.6f), font9Bold, textBrush, "V", enm_Align.Center, enm_Align.Middle);
 					}
 					else if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("pbf_rate")) <= this.m_UCOM.CSng(this.m_UCOM.GetInterData("pbf_topmax_limit")))
 					{
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(174.2f, 131.6f), font9Bold, textBrush, "V", (enm_Align)2, (enm_Align)5);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(174.2f, 131.6f), font9Bold, textBrush, "V", enm_Align.Center, enm_Align.Middle);
 					}
 					else
 					{
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(188.9f, 131.6f), font9Bold, textBrush, "V", (enm_Align)2, (enm_Align)5);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(188.9f, 131.6f), font9Bold, textBrush, "V", enm_Align.Center, enm_Align.Middle);
 					}
 					// Fat and its range are passed through GetDivide with arguments 0, 1, true
 					// before printing.
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(164f, 135f), font9Bold, textBrush, this.m_UCOM.GetDivide(this.m_UCOM.GetInterData("fat"), 0, 1, true), (enm_Align)1, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(189f, 135f), font9Bold, textBrush, "( " + this.m_UCOM.GetDivide(this.m_UCOM.GetInterData("fat_low"), 0, 1, true) + " ~ " + this.m_UCOM.GetDivide(this.m_UCOM.GetInterData("fat_top"), 0, 1, true) + " )", (enm_Align)1, (enm_Align)3);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(164f, 135f), font9Bold, textBrush, this.m_UCOM.GetDivide(this.m_UCOM.GetInterData("fat"), 0, 1, true), enm_Align.Right, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(189f, 135f), font9Bold, textBrush, "( " + this.m_UCOM.GetDivide(this.m_UCOM.GetInterData("fat_low"), 0, 1, true) + " ~ " + this.m_UCOM.GetDivide(this.m_UCOM.GetInterData("fat_top"), 0, 1, true) + " )", enm_Align.Right, enm_Align.Top);
 					// The waist comment is printed only for a positive waist measurement. It is
 					// judged by sex.
 					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("waist_measurement")) > 0f)
 					{
 						comment = this.m_UCOM.GetInterWaistMeasurement(this.m_LANG, this.m_UCOM.GetInterData("waist_measurement"), this.m_UCOM.GetInterData("sex"));
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(189f, 140.5f), font9Bold, textBrush, comment, (enm_Align)1, (enm_Align)3);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(189f, 140.5f), font9Bold, textBrush, comment, enm_Align.Right, enm_Align.Top);
 					}
 					if (this.m_UCOM.gnu_result_paper_a4_letter == 0)
 					{
@@ -761,55 +761,55 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 					// impedanceSuffix is empty, so the title prints as "( value ) " with a
 					// trailing space.
 					string impedanceSuffix = string.Empty;
-					if (this.m_UCOM.gnu_SYS_Language == (enm_LANGuage)3)
+					if (this.m_UCOM.gnu_SYS_Language == enm_LANGuage.JPN)
 					{
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + 30f, tableY - 5.7f), font9, textBrush, "( " + this.m_UCOM.GetInterData("impedance") + " ) " + impedanceSuffix, (enm_Align)0, (enm_Align)3);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + 30f, tableY - 5.7f), font9, textBrush, "( " + this.m_UCOM.GetInterData("impedance") + " ) " + impedanceSuffix, enm_Align.Left, enm_Align.Top);
 					}
 					else
 					{
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + 22f, tableY - 5.7f), font9, textBrush, "( " + this.m_UCOM.GetInterData("impedance") + " ) " + impedanceSuffix, (enm_Align)0, (enm_Align)3);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + 22f, tableY - 5.7f), font9, textBrush, "( " + this.m_UCOM.GetInterData("impedance") + " ) " + impedanceSuffix, enm_Align.Left, enm_Align.Top);
 					}
 					this.m_UCOM.fuDrawLine(pageGraphics, linePen, new PointF(tableX, tableY + 3.5f), new PointF(tableX + colWidth * 7f, tableY + 3.5f));
 					this.m_UCOM.fuDrawLine(pageGraphics, linePen, new PointF(tableX + 11f, tableY), new PointF(tableX + 11f, tableY + rowHeight * 6f + 1f));
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX, tableY), font8, textBrush, "Freq.", (enm_Align)0, (enm_Align)3);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX, tableY), font8, textBrush, "Freq.", enm_Align.Left, enm_Align.Top);
 					// tableY is moved down 5 for the labels and moved back at line 656. The
 					// frequency headers therefore share the title row, and the values at line 661
 					// line up with the labels.
 					tableY += 5f;
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 0f, tableY + rowHeight * 0f), font8, textBrush, this.m_LANG.GetMsgValue("INI_STUDY_PART", "ra") + ".Imp", (enm_Align)0, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 0f, tableY + rowHeight * 1f), font8, textBrush, this.m_LANG.GetMsgValue("INI_STUDY_PART", "la") + ".Imp", (enm_Align)0, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 0f, tableY + rowHeight * 2f), font8, textBrush, this.m_LANG.GetMsgValue("INI_STUDY_PART", "trunk"), (enm_Align)0, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 0f, tableY + rowHeight * 3f), font8, textBrush, this.m_LANG.GetMsgValue("INI_STUDY_PART", "rl") + ".Imp", (enm_Align)0, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 0f, tableY + rowHeight * 4f), font8, textBrush, this.m_LANG.GetMsgValue("INI_STUDY_PART", "ll") + ".Imp", (enm_Align)0, (enm_Align)3);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 0f, tableY + rowHeight * 0f), font8, textBrush, this.m_LANG.GetMsgValue("INI_STUDY_PART", "ra") + ".Imp", enm_Align.Left, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 0f, tableY + rowHeight * 1f), font8, textBrush, this.m_LANG.GetMsgValue("INI_STUDY_PART", "la") + ".Imp", enm_Align.Left, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 0f, tableY + rowHeight * 2f), font8, textBrush, this.m_LANG.GetMsgValue("INI_STUDY_PART", "trunk"), enm_Align.Left, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 0f, tableY + rowHeight * 3f), font8, textBrush, this.m_LANG.GetMsgValue("INI_STUDY_PART", "rl") + ".Imp", enm_Align.Left, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 0f, tableY + rowHeight * 4f), font8, textBrush, this.m_LANG.GetMsgValue("INI_STUDY_PART", "ll") + ".Imp", enm_Align.Left, enm_Align.Top);
 					tableX += 19f;
 					tableY -= 5f;
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 0f, tableY + rowHeight * 0f), font8, textBrush, "5K", (enm_Align)1, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 1f, tableY + rowHeight * 0f), font8, textBrush, "50K", (enm_Align)1, (enm_Align)3);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 0f, tableY + rowHeight * 0f), font8, textBrush, "5K", enm_Align.Right, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 1f, tableY + rowHeight * 0f), font8, textBrush, "50K", enm_Align.Right, enm_Align.Top);
 					// The 250K and 550K headers are placed 1 unit right of their column x, while
 					// the values below them are not.
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 2f + 1f, tableY + rowHeight * 0f), font8, textBrush, "250K", (enm_Align)1, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 3f + 1f, tableY + rowHeight * 0f), font8, textBrush, "550K", (enm_Align)1, (enm_Align)3);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 2f + 1f, tableY + rowHeight * 0f), font8, textBrush, "250K", enm_Align.Right, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 3f + 1f, tableY + rowHeight * 0f), font8, textBrush, "550K", enm_Align.Right, enm_Align.Top);
 					tableY += 5f;
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 0f, tableY + rowHeight * 0f), font8, textBrush, this.m_UCOM.GetInterData("right_hand_impedance_5k"), (enm_Align)1, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 1f, tableY + rowHeight * 0f), font8, textBrush, this.m_UCOM.GetInterData("right_hand_impedance_50k"), (enm_Align)1, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 2f, tableY + rowHeight * 0f), font8, textBrush, this.m_UCOM.GetInterData("right_hand_impedance_250k"), (enm_Align)1, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 3f, tableY + rowHeight * 0f), font8, textBrush, this.m_UCOM.GetInterData("right_hand_impedance_550k"), (enm_Align)1, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 0f, tableY + rowHeight * 1f), font8, textBrush, this.m_UCOM.GetInterData("left_hand_impedance_5k"), (enm_Align)1, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 1f, tableY + rowHeight * 1f), font8, textBrush, this.m_UCOM.GetInterData("left_hand_impedance_50k"), (enm_Align)1, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 2f, tableY + rowHeight * 1f), font8, textBrush, this.m_UCOM.GetInterData("left_hand_impedance_250k"), (enm_Align)1, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 3f, tableY + rowHeight * 1f), font8, textBrush, this.m_UCOM.GetInterData("left_hand_impedance_550k"), (enm_Align)1, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 0f, tableY + rowHeight * 2f), font8, textBrush, this.m_UCOM.GetInterData("trunk_impedance_5k"), (enm_Align)1, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 1f, tableY + rowHeight * 2f), font8, textBrush, this.m_UCOM.GetInterData("trunk_impedance_50k"), (enm_Align)1, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 2f, tableY + rowHeight * 2f), font8, textBrush, this.m_UCOM.GetInterData("trunk_impedance_250k"), (enm_Align)1, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 3f, tableY + rowHeight * 2f), font8, textBrush, this.m_UCOM.GetInterData("trunk_impedance_550k"), (enm_Align)1, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 0f, tableY + rowHeight * 3f), font8, textBrush, this.m_UCOM.GetInterData("right_foot_impedance_5k"), (enm_Align)1, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 1f, tableY + rowHeight * 3f), font8, textBrush, this.m_UCOM.GetInterData("right_foot_impedance_50k"), (enm_Align)1, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 2f, tableY + rowHeight * 3f), font8, textBrush, this.m_UCOM.GetInterData("right_foot_impedance_250k"), (enm_Align)1, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 3f, tableY + rowHeight * 3f), font8, textBrush, this.m_UCOM.GetInterData("right_foot_impedance_550k"), (enm_Align)1, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 0f, tableY + rowHeight * 4f), font8, textBrush, this.m_UCOM.GetInterData("left_foot_impedance_5k"), (enm_Align)1, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 1f, tableY + rowHeight * 4f), font8, textBrush, this.m_UCOM.GetInterData("left_foot_impedance_50k"), (enm_Align)1, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 2f, tableY + rowHeight * 4f), font8, textBrush, this.m_UCOM.GetInterData("left_foot_impedance_250k"), (enm_Align)1, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 3f, tableY + rowHeight * 4f), font8, textBrush, this.m_UCOM.GetInterData("left_foot_impedance_550k"), (enm_Align)1, (enm_Align)3);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 0f, tableY + rowHeight * 0f), font8, textBrush, this.m_UCOM.GetInterData("right_hand_impedance_5k"), enm_Align.Right, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 1f, tableY + rowHeight * 0f), font8, textBrush, this.m_UCOM.GetInterData("right_hand_impedance_50k"), enm_Align.Right, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 2f, tableY + rowHeight * 0f), font8, textBrush, this.m_UCOM.GetInterData("right_hand_impedance_250k"), enm_Align.Right, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 3f, tableY + rowHeight * 0f), font8, textBrush, this.m_UCOM.GetInterData("right_hand_impedance_550k"), enm_Align.Right, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 0f, tableY + rowHeight * 1f), font8, textBrush, this.m_UCOM.GetInterData("left_hand_impedance_5k"), enm_Align.Right, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 1f, tableY + rowHeight * 1f), font8, textBrush, this.m_UCOM.GetInterData("left_hand_impedance_50k"), enm_Align.Right, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 2f, tableY + rowHeight * 1f), font8, textBrush, this.m_UCOM.GetInterData("left_hand_impedance_250k"), enm_Align.Right, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 3f, tableY + rowHeight * 1f), font8, textBrush, this.m_UCOM.GetInterData("left_hand_impedance_550k"), enm_Align.Right, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 0f, tableY + rowHeight * 2f), font8, textBrush, this.m_UCOM.GetInterData("trunk_impedance_5k"), enm_Align.Right, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 1f, tableY + rowHeight * 2f), font8, textBrush, this.m_UCOM.GetInterData("trunk_impedance_50k"), enm_Align.Right, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 2f, tableY + rowHeight * 2f), font8, textBrush, this.m_UCOM.GetInterData("trunk_impedance_250k"), enm_Align.Right, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 3f, tableY + rowHeight * 2f), font8, textBrush, this.m_UCOM.GetInterData("trunk_impedance_550k"), enm_Align.Right, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 0f, tableY + rowHeight * 3f), font8, textBrush, this.m_UCOM.GetInterData("right_foot_impedance_5k"), enm_Align.Right, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 1f, tableY + rowHeight * 3f), font8, textBrush, this.m_UCOM.GetInterData("right_foot_impedance_50k"), enm_Align.Right, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 2f, tableY + rowHeight * 3f), font8, textBrush, this.m_UCOM.GetInterData("right_foot_impedance_250k"), enm_Align.Right, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 3f, tableY + rowHeight * 3f), font8, textBrush, this.m_UCOM.GetInterData("right_foot_impedance_550k"), enm_Align.Right, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 0f, tableY + rowHeight * 4f), font8, textBrush, this.m_UCOM.GetInterData("left_foot_impedance_5k"), enm_Align.Right, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 1f, tableY + rowHeight * 4f), font8, textBrush, this.m_UCOM.GetInterData("left_foot_impedance_50k"), enm_Align.Right, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 2f, tableY + rowHeight * 4f), font8, textBrush, this.m_UCOM.GetInterData("left_foot_impedance_250k"), enm_Align.Right, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 3f, tableY + rowHeight * 4f), font8, textBrush, this.m_UCOM.GetInterData("left_foot_impedance_550k"), enm_Align.Right, enm_Align.Top);
 					if (this.m_UCOM.gnu_result_paper_a4_letter == 0)
 					{
 						this.m_UCOM.sngCurrentX = -6f;
@@ -936,11 +936,11 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 						this.m_UCOM.sngCurrentX = 8f;
 						this.m_UCOM.sngCurrentY = -5.5f;
 					}
-					if (this.m_UCOM.gnu_SYS_Language == (enm_LANGuage)4)
+					if (this.m_UCOM.gnu_SYS_Language == enm_LANGuage.GER)
 					{
 						textX = 100f;
 					}
-					else if (this.m_UCOM.gnu_SYS_Language == (enm_LANGuage)1)
+					else if (this.m_UCOM.gnu_SYS_Language == enm_LANGuage.ENG)
 					{
 						textX = 106f;
 					}
@@ -952,15 +952,15 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 					{
 						textX++;
 					}
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(textX, 25.8f), font9Bold, textBrush, this.m_UCOM.GetInterData("received_date").Replace(" ", "  "), (enm_Align)0, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(30f, 19.3f), font9Bold, textBrush, this.m_UCOM.GetInterData("id_number"), (enm_Align)0, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(88f, 19.3f), font9Bold, textBrush, "/", (enm_Align)0, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(90f, 19.3f), font9Bold, textBrush, this.m_UCOM.GetInterData("mname"), (enm_Align)0, (enm_Align)3);
-					if (this.m_UCOM.gnu_SYS_Language == (enm_LANGuage)4)
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(textX, 25.8f), font9Bold, textBrush, this.m_UCOM.GetInterData("received_date").Replace(" ", "  "), enm_Align.Left, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(30f, 19.3f), font9Bold, textBrush, this.m_UCOM.GetInterData("id_number"), enm_Align.Left, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(88f, 19.3f), font9Bold, textBrush, "/", enm_Align.Left, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(90f, 19.3f), font9Bold, textBrush, this.m_UCOM.GetInterData("mname"), enm_Align.Left, enm_Align.Top);
+					if (this.m_UCOM.gnu_SYS_Language == enm_LANGuage.GER)
 					{
 						textX = 22f;
 					}
-					else if (this.m_UCOM.gnu_SYS_Language == (enm_LANGuage)1)
+					else if (this.m_UCOM.gnu_SYS_Language == enm_LANGuage.ENG)
 					{
 						textX = 23.5f;
 					}
@@ -973,18 +973,18 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 						string feet = string.Empty;
 						string inches = string.Empty;
 						this.m_UCOM.fuGetUnitForInchToFtIn(this.m_UCOM.GetInterData("height"), ref feet, ref inches);
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(textX - 3f, 25.8f), font9Bold, textBrush, feet, (enm_Align)1, (enm_Align)3);
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(textX + 11f, 25.8f), font9Bold, textBrush, inches, (enm_Align)1, (enm_Align)3);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(textX - 3f, 25.8f), font9Bold, textBrush, feet, enm_Align.Right, enm_Align.Top);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(textX + 11f, 25.8f), font9Bold, textBrush, inches, enm_Align.Right, enm_Align.Top);
 					}
 					else
 					{
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(textX + 2f, 25.8f), font9Bold, textBrush, this.m_UCOM.GetInterData("height"), (enm_Align)2, (enm_Align)3);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(textX + 2f, 25.8f), font9Bold, textBrush, this.m_UCOM.GetInterData("height"), enm_Align.Center, enm_Align.Top);
 					}
-					if (this.m_UCOM.gnu_SYS_Language == (enm_LANGuage)4)
+					if (this.m_UCOM.gnu_SYS_Language == enm_LANGuage.GER)
 					{
 						textX = 45f;
 					}
-					else if (this.m_UCOM.gnu_SYS_Language == (enm_LANGuage)1)
+					else if (this.m_UCOM.gnu_SYS_Language == enm_LANGuage.ENG)
 					{
 						textX = 50f;
 					}
@@ -992,12 +992,12 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 					{
 						textX = 51f;
 					}
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(textX, 25.8f), font9Bold, textBrush, this.m_UCOM.GetInterData("age"), (enm_Align)2, (enm_Align)3);
-					if (this.m_UCOM.gnu_SYS_Language == (enm_LANGuage)4)
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(textX, 25.8f), font9Bold, textBrush, this.m_UCOM.GetInterData("age"), enm_Align.Center, enm_Align.Top);
+					if (this.m_UCOM.gnu_SYS_Language == enm_LANGuage.GER)
 					{
 						textX = 65f;
 					}
-					else if (this.m_UCOM.gnu_SYS_Language == (enm_LANGuage)1)
+					else if (this.m_UCOM.gnu_SYS_Language == enm_LANGuage.ENG)
 					{
 						textX = 71f;
 					}
@@ -1005,10 +1005,10 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 					{
 						textX = 73f;
 					}
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(textX, 25.8f), font9Bold, textBrush, this.m_UCOM.GetResultSheetMemberGender(this.m_LANG, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex"))), (enm_Align)0, (enm_Align)3);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(textX, 25.8f), font9Bold, textBrush, this.m_UCOM.GetResultSheetMemberGender(this.m_LANG, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex"))), enm_Align.Left, enm_Align.Top);
 					if (!this.m_UCOM.GetInterData("used_program").Equals("CONTACT PLUS"))
 					{
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(11f, 3f), font9Bold, textBrush, this.m_UCOM.GetInterData("used_program"), (enm_Align)0, (enm_Align)3);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(11f, 3f), font9Bold, textBrush, this.m_UCOM.GetInterData("used_program"), enm_Align.Left, enm_Align.Top);
 					}
 					if (this.m_UCOM.gnu_result_paper_a4_letter == 0)
 					{
@@ -1023,58 +1023,58 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 					int judge;
 					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("weight")) > 0f)
 					{
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(112f, 66f), font9Bold, textBrush, this.m_UCOM.GetInterData("weight"), (enm_Align)2, (enm_Align)3);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(112f, 66f), font9Bold, textBrush, this.m_UCOM.GetInterData("weight"), enm_Align.Center, enm_Align.Top);
 						// Instead of a numeric range, the kids sheet prints a judgement word. The
 						// value is compared with its low and top limits, and the result is looked
 						// up under the INI_KIKO_CURVE_RESULT section.
 						judge = this.m_UCOM.Get_Compare_Measure_Data_Judge(this.m_UCOM.CSng(this.m_UCOM.GetInterData("weight_low_limit")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("weight_top_limit")), this.m_UCOM.GetInterData("weight"));
 						comment = this.m_UCOM.Get_Compare_Measure_Data_Judge_Sub(this.m_LANG, "INI_KIKO_CURVE_RESULT", judge);
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(112f, 69f), font7, textBrush, "(" + comment + ")", (enm_Align)2, (enm_Align)3);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(112f, 69f), font7, textBrush, "(" + comment + ")", enm_Align.Center, enm_Align.Top);
 					}
 					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("lbm_quantity")) > 0f)
 					{
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(93.2f, 59f), font9Bold, textBrush, this.m_UCOM.GetInterData("lbm_quantity"), (enm_Align)2, (enm_Align)3);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(93.2f, 59f), font9Bold, textBrush, this.m_UCOM.GetInterData("lbm_quantity"), enm_Align.Center, enm_Align.Top);
 						judge = this.m_UCOM.Get_Compare_Measure_Data_Judge(this.m_UCOM.CSng(this.m_UCOM.GetInterData("lbm_low_limit")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("lbm_top_limit")), this.m_UCOM.GetInterData("lbm_quantity"));
 						comment = this.m_UCOM.Get_Compare_Measure_Data_Judge_Sub(this.m_LANG, "INI_KIKO_CURVE_RESULT", judge);
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(93.2f, 62f), font7, textBrush, "(" + comment + ")", (enm_Align)2, (enm_Align)3);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(93.2f, 62f), font7, textBrush, "(" + comment + ")", enm_Align.Center, enm_Align.Top);
 					}
 					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("muscle_quantity")) > 0f)
 					{
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(74.5f, 52f), font9Bold, textBrush, this.m_UCOM.GetInterData("muscle_quantity"), (enm_Align)2, (enm_Align)3);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(74.5f, 52f), font9Bold, textBrush, this.m_UCOM.GetInterData("muscle_quantity"), enm_Align.Center, enm_Align.Top);
 						judge = this.m_UCOM.Get_Compare_Measure_Data_Judge(this.m_UCOM.CSng(this.m_UCOM.GetInterData("muscle_low_limit")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("muscle_top_limit")), this.m_UCOM.GetInterData("muscle_quantity"));
 						// Muscle is the only row that looks its word up in
 						// INI_KIKO_PART_BODY_JUDGE instead.
 						comment = this.m_UCOM.Get_Compare_Measure_Data_Judge_Sub(this.m_LANG, "INI_KIKO_PART_BODY_JUDGE", judge);
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(74.5f, 55f), font7, textBrush, "(" + comment + ")", (enm_Align)2, (enm_Align)3);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(74.5f, 55f), font7, textBrush, "(" + comment + ")", enm_Align.Center, enm_Align.Top);
 					}
 					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("tbw_quantity")) > 0f)
 					{
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(56f, 50f), font9Bold, textBrush, this.m_UCOM.GetInterData("tbw_quantity"), (enm_Align)2, (enm_Align)3);
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(38f, 49f), font9Bold, textBrush, this.m_UCOM.GetInterData("tbw_quantity"), (enm_Align)2, (enm_Align)3);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(56f, 50f), font9Bold, textBrush, this.m_UCOM.GetInterData("tbw_quantity"), enm_Align.Center, enm_Align.Top);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(38f, 49f), font9Bold, textBrush, this.m_UCOM.GetInterData("tbw_quantity"), enm_Align.Center, enm_Align.Top);
 						judge = this.m_UCOM.Get_Compare_Measure_Data_Judge(this.m_UCOM.CSng(this.m_UCOM.GetInterData("tbw_low_limit")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("tbw_top_limit")), this.m_UCOM.GetInterData("tbw_quantity"));
 						comment = this.m_UCOM.Get_Compare_Measure_Data_Judge_Sub(this.m_LANG, "INI_KIKO_CURVE_RESULT", judge);
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(38f, 52f), font7, textBrush, "(" + comment + ")", (enm_Align)2, (enm_Align)3);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(38f, 52f), font7, textBrush, "(" + comment + ")", enm_Align.Center, enm_Align.Top);
 					}
 					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("mbf_quantity")) > 0f)
 					{
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(38f, 70.7f), font9Bold, textBrush, this.m_UCOM.GetInterData("mbf_quantity"), (enm_Align)2, (enm_Align)3);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(38f, 70.7f), font9Bold, textBrush, this.m_UCOM.GetInterData("mbf_quantity"), enm_Align.Center, enm_Align.Top);
 						judge = this.m_UCOM.Get_Compare_Measure_Data_Judge(this.m_UCOM.CSng(this.m_UCOM.GetInterData("mbf_low_limit")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("mbf_top_limit")), this.m_UCOM.GetInterData("mbf_quantity"));
 						comment = this.m_UCOM.Get_Compare_Measure_Data_Judge_Sub(this.m_LANG, "INI_KIKO_CURVE_RESULT", judge);
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(38f, 73.7f), font7, textBrush, "(" + comment + ")", (enm_Align)2, (enm_Align)3);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(38f, 73.7f), font7, textBrush, "(" + comment + ")", enm_Align.Center, enm_Align.Top);
 					}
 					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("mineral_quantity")) > 0f)
 					{
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(38f, 63.5f), font9Bold, textBrush, this.m_UCOM.GetInterData("mineral_quantity"), (enm_Align)2, (enm_Align)3);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(38f, 63.5f), font9Bold, textBrush, this.m_UCOM.GetInterData("mineral_quantity"), enm_Align.Center, enm_Align.Top);
 						judge = this.m_UCOM.Get_Compare_Measure_Data_Judge(this.m_UCOM.CSng(this.m_UCOM.GetInterData("mineral_low_limit")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("mineral_top_limit")), this.m_UCOM.GetInterData("mineral_quantity"));
 						comment = this.m_UCOM.Get_Compare_Measure_Data_Judge_Sub(this.m_LANG, "INI_KIKO_CURVE_RESULT", judge);
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(38f, 66.5f), font7, textBrush, "(" + comment + ")", (enm_Align)2, (enm_Align)3);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(38f, 66.5f), font7, textBrush, "(" + comment + ")", enm_Align.Center, enm_Align.Top);
 					}
 					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("protein_quantity")) > 0f)
 					{
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(38f, 56.2f), font9Bold, textBrush, this.m_UCOM.GetInterData("protein_quantity"), (enm_Align)2, (enm_Align)3);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(38f, 56.2f), font9Bold, textBrush, this.m_UCOM.GetInterData("protein_quantity"), enm_Align.Center, enm_Align.Top);
 						judge = this.m_UCOM.Get_Compare_Measure_Data_Judge(this.m_UCOM.CSng(this.m_UCOM.GetInterData("protein_low_limit")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("protein_top_limit")), this.m_UCOM.GetInterData("protein_quantity"));
 						comment = this.m_UCOM.Get_Compare_Measure_Data_Judge_Sub(this.m_LANG, "INI_KIKO_CURVE_RESULT", judge);
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(38f, 59.2f), font7, textBrush, "(" + comment + ")", (enm_Align)2, (enm_Align)3);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(38f, 59.2f), font7, textBrush, "(" + comment + ")", enm_Align.Center, enm_Align.Top);
 					}
 					if (this.m_UCOM.gnu_result_paper_a4_letter == 0)
 					{
@@ -1094,34 +1094,34 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 					{
 						this.m_UCOM.fuDrawLineData(pageGraphics, font9Bold, textBrush, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, startY + rowGap * 0f), new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, startY + rowGap * 0f), lineWidth, this.m_UCOM.CSng(this.m_UCOM.GetInterData("inter_GraphWeightPercent")), this.m_UCOM.GetInterData("weight"));
 						this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 0f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("weight")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("weight_min_limit")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("weight_low_limit")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("std_weight")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("weight_top_limit")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("weight_max_limit")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, lineWidth, 4);
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH + 2.5f, startY - 3.5f + rowGap * 0f), font6, textBrush, "(%)", (enm_Align)0, (enm_Align)3);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH + 2.5f, startY - 3.5f + rowGap * 0f), font6, textBrush, "(%)", enm_Align.Left, enm_Align.Top);
 					}
 					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("bone_slim")) > 0f)
 					{
 						this.m_UCOM.fuDrawLineData(pageGraphics, font9Bold, textBrush, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, startY + rowGap * 1f), new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, startY + rowGap * 1f), lineWidth, this.m_UCOM.CSng(this.m_UCOM.GetInterData("inter_GraphSMMPercent")), this.m_UCOM.GetInterData("bone_slim"));
 						this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 1f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("bone_slim")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("bone_slim_min")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("bone_slim_low")), this.m_UCOM.CSng(this.m_UCOM.GetDivide((this.m_UCOM.CSng(this.m_UCOM.GetInterData("bone_slim_low")) + this.m_UCOM.CSng(this.m_UCOM.GetInterData("bone_slim_top"))) / 2f, 0, 2)), this.m_UCOM.CSng(this.m_UCOM.GetInterData("bone_slim_top")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("bone_slim_max")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, lineWidth, 4);
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH + 2.5f, startY - 3.5f + rowGap * 1f), font6, textBrush, "(%)", (enm_Align)0, (enm_Align)3);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH + 2.5f, startY - 3.5f + rowGap * 1f), font6, textBrush, "(%)", enm_Align.Left, enm_Align.Top);
 					}
 					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("mbf_quantity")) > 0f)
 					{
 						this.m_UCOM.fuDrawLineData(pageGraphics, font9Bold, textBrush, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, startY + rowGap * 2f), new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, startY + rowGap * 2f), lineWidth, this.m_UCOM.CSng(this.m_UCOM.GetInterData("inter_GraphMBFPercent")), this.m_UCOM.GetInterData("mbf_quantity"));
 						this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 2f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("mbf_quantity")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("mbf_min_limit")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("mbf_low_limit")), this.m_UCOM.CSng(this.m_UCOM.GetDivide((this.m_UCOM.CSng(this.m_UCOM.GetInterData("mbf_low_limit")) + this.m_UCOM.CSng(this.m_UCOM.GetInterData("mbf_top_limit"))) / 2f, 0, 2)), this.m_UCOM.CSng(this.m_UCOM.GetInterData("mbf_top_limit")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("mbf_max_limit")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, lineWidth, 4);
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH + 2.5f, startY - 3.5f + rowGap * 2f), font6, textBrush, "(%)", (enm_Align)0, (enm_Align)3);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH + 2.5f, startY - 3.5f + rowGap * 2f), font6, textBrush, "(%)", enm_Align.Left, enm_Align.Top);
 					}
 					startX = this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT;
 					startY = 91.3f;
 					lineWidth = 1.5f;
 					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("weight")) > 0f)
 					{
-						this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 0f), 65, (enm_Graduation)1, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
+						this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 0f), 65, enm_Graduation.WEIGHT_GRADUATION_MARK, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
 					}
 					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("bone_slim")) > 0f)
 					{
-						this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 1f), 70, (enm_Graduation)10, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
+						this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 1f), 70, enm_Graduation.SMM_GRADUATION_MARK, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
 					}
 					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("mbf_quantity")) > 0f)
 					{
-						this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 2f), 40, (enm_Graduation)4, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
+						this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 2f), 40, enm_Graduation.MBF_GRADUATION_MARK, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
 					}
 					if (this.m_UCOM.gnu_result_paper_a4_letter == 0)
 					{
@@ -1140,7 +1140,7 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 					// For language 3 and man_age 12 or less, a Rohrer index bar (kg/m³) with its
 					// own labels replaces the BMI bar. If rohrer_quantity is not above 0, that row
 					// is left empty rather than falling back to BMI.
-					if (this.m_UCOM.gnu_SYS_Language == (enm_LANGuage)3 && this.m_UCOM.CInt(this.m_UCOM.GetInterData("man_age")) <= 12)
+					if (this.m_UCOM.gnu_SYS_Language == enm_LANGuage.JPN && this.m_UCOM.CInt(this.m_UCOM.GetInterData("man_age")) <= 12)
 					{
 						if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("rohrer_quantity")) > 0f)
 						{
@@ -1150,10 +1150,10 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 							string rohrerPercent = this.m_UCOM.GetGraphPercent(this.m_UCOM.GetInterData("rohrer_quantity"), this.m_UCOM.CSng(this.m_UCOM.GetInterData("rohrer_min")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("rohrer_low")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("rohrer_std")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("rohrer_top")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("rohrer_max")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH);
 							this.m_UCOM.fuDrawLineData(pageGraphics, font9Bold, textBrush, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, startY + rowGap * 0f), new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, startY + rowGap * 0f), lineWidth, this.m_UCOM.CSng(rohrerPercent), this.m_UCOM.GetInterData("rohrer_quantity"));
 							this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 0f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("rohrer_quantity")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("rohrer_min")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("rohrer_low")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("rohrer_std")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("rohrer_top")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("rohrer_max")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, lineWidth, 4);
-							this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH + 2.5f, startY - 3.5f + rowGap * 0f), font6, textBrush, "(kg/m³)", (enm_Align)0, (enm_Align)3);
-							this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(20f, 134.2f), font6, textBrush, "kg/m³", (enm_Align)0, (enm_Align)5);
-							this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(10.4f, 131f), font9Bold, textBrush, "Rohrer", (enm_Align)0, (enm_Align)5);
-							this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(10.4f, 134f), font9Bold, textBrush, "Index", (enm_Align)0, (enm_Align)5);
+							this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH + 2.5f, startY - 3.5f + rowGap * 0f), font6, textBrush, "(kg/m³)", enm_Align.Left, enm_Align.Top);
+							this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(20f, 134.2f), font6, textBrush, "kg/m³", enm_Align.Left, enm_Align.Middle);
+							this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(10.4f, 131f), font9Bold, textBrush, "Rohrer", enm_Align.Left, enm_Align.Middle);
+							this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(10.4f, 134f), font9Bold, textBrush, "Index", enm_Align.Left, enm_Align.Middle);
 						}
 					}
 					else if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("bmi")) > 0f)
@@ -1162,13 +1162,13 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 						this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 0f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("bmi")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("bmi_min_limit")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("bmi_low_limit")), this.m_UCOM.CSng(this.m_UCOM.GetDivide((this.m_UCOM.CSng(this.m_UCOM.GetInterData("bmi_low_limit")) + this.m_UCOM.CSng(this.m_UCOM.GetInterData("bmi_top_limit"))) / 2f, 0, 2)), this.m_UCOM.CSng(this.m_UCOM.GetInterData("bmi_top_limit")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("bmi_max_limit")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, lineWidth, 4);
 						// The BMI unit label here is 3.5 right of the bar end, one unit further
 						// than in the adult layout.
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH + 3.5f, startY - 3.5f + rowGap * 0f), font6, textBrush, "(kg/m²)", (enm_Align)0, (enm_Align)3);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH + 3.5f, startY - 3.5f + rowGap * 0f), font6, textBrush, "(kg/m²)", enm_Align.Left, enm_Align.Top);
 					}
 					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("pbf_rate")) > 0f)
 					{
 						this.m_UCOM.fuDrawLineData(pageGraphics, font9Bold, textBrush, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, startY + rowGap * 1f), new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, startY + rowGap * 1f), lineWidth, this.m_UCOM.CSng(this.m_UCOM.GetInterData("inter_GraphPBFPercent")), this.m_UCOM.GetInterData("pbf_rate"));
 						this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 1f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("pbf_rate")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("pbf_min_limit")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("pbf_low_limit")), this.m_UCOM.CSng(this.m_UCOM.GetDivide((this.m_UCOM.CSng(this.m_UCOM.GetInterData("pbf_low_limit")) + this.m_UCOM.CSng(this.m_UCOM.GetInterData("pbf_top_limit"))) / 2f, 0, 2)), this.m_UCOM.CSng(this.m_UCOM.GetInterData("pbf_top_limit")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("pbf_max_limit")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, lineWidth, 4);
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH + 2.5f, startY - 3.5f + rowGap * 1f), font6, textBrush, "(%)", (enm_Align)0, (enm_Align)3);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH + 2.5f, startY - 3.5f + rowGap * 1f), font6, textBrush, "(%)", enm_Align.Left, enm_Align.Top);
 					}
 					// On the kids sheet WHR is the third row of the BMI/PBF block (rowGap*2) and
 					// not a separate fixed line. Its limit labels sit 3.5 above it.
@@ -1177,28 +1177,28 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 						barPercent = this.m_UCOM.CSng(this.m_UCOM.GetGraphPercent(this.m_UCOM.GetInterData("whr_rate"), this.m_UCOM.CSng(this.m_UCOM.GetInterData("whr_min")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("whr_low")), this.m_UCOM.CSng(this.m_UCOM.CSng(this.m_UCOM.GetInterData("whr_low")) + this.m_UCOM.CSng(this.m_UCOM.GetInterData("whr_top"))) / 2f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("whr_top")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("whr_max")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH));
 						this.m_UCOM.fuDrawLineData(pageGraphics, font9Bold, textBrush, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, startY + rowGap * 2f), new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, startY + rowGap * 2f), lineWidth, barPercent, this.m_UCOM.GetInterData("whr_rate"));
 						this.m_UCOM.fuDrawDevideLine(pageGraphics, font9Bold, grayBrush, startY + rowGap * 2f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("whr_rate")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("whr_min")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("whr_low")), this.m_UCOM.CSng(this.m_UCOM.CSng(this.m_UCOM.GetInterData("whr_low")) + this.m_UCOM.CSng(this.m_UCOM.GetInterData("whr_top"))) / 2f, this.m_UCOM.CSng(this.m_UCOM.GetInterData("whr_top")), this.m_UCOM.CSng(this.m_UCOM.GetInterData("whr_max")), this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, lineWidth, 4);
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, startY + rowGap * 2f - 3.5f), font6, textBrush, this.m_UCOM.GetInterData("whr_low"), (enm_Align)2, (enm_Align)3);
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, startY + rowGap * 2f - 3.5f), font6, textBrush, this.m_UCOM.GetInterData("whr_top"), (enm_Align)2, (enm_Align)3);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, startY + rowGap * 2f - 3.5f), font6, textBrush, this.m_UCOM.GetInterData("whr_low"), enm_Align.Center, enm_Align.Top);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, startY + rowGap * 2f - 3.5f), font6, textBrush, this.m_UCOM.GetInterData("whr_top"), enm_Align.Center, enm_Align.Top);
 					}
 					startX = this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT;
 					startY = 128f;
 					lineWidth = 1.5f;
 					// The scale choice must match the bar choice at line 995, so both use the same
 					// language and age test.
-					if (this.m_UCOM.gnu_SYS_Language == (enm_LANGuage)3 && this.m_UCOM.CInt(this.m_UCOM.GetInterData("man_age")) <= 12)
+					if (this.m_UCOM.gnu_SYS_Language == enm_LANGuage.JPN && this.m_UCOM.CInt(this.m_UCOM.GetInterData("man_age")) <= 12)
 					{
 						if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("rohrer_quantity")) > 0f)
 						{
-							this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 0f), 0, (enm_Graduation)16, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
+							this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 0f), 0, enm_Graduation.ROHRER_GRADUATION_MARK, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
 						}
 					}
 					else if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("bmi")) > 0f)
 					{
-						this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 0f), 0, (enm_Graduation)2, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
+						this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 0f), 0, enm_Graduation.BMI_GRADUATION_MARK, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
 					}
 					if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("pbf_rate")) > 0f)
 					{
-						this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 1f), 10, (enm_Graduation)3, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
+						this.m_UCOM.Graph_Graduation_Mark_Adult_160222(pageGraphics, font6, textBrush, new PointF(startX, startY + rowGap * 1f), 10, enm_Graduation.PBF_GRADUATION_MARK, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_START_POINT, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_MIN_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_LOW_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_STD_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOP_WIDTH, this.m_UCOM.typeGRAPH_WIDTH_Info.sngGRAPH_TOTAL_WIDTH, this.m_UCOM.CInt(this.m_UCOM.GetInterData("sex")), this.m_UCOM.CInt(this.m_UCOM.GetInterData("age")), true);
 					}
 					if (this.m_UCOM.gnu_result_paper_a4_letter == 0)
 					{
@@ -1212,43 +1212,43 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 					}
 					// The protein, mineral and fat check marks are drawn only for language 0.
 					// Grade 1 or lower marks one column and higher grades mark the other.
-					if (this.m_UCOM.gnu_SYS_Language == (enm_LANGuage)0)
+					if (this.m_UCOM.gnu_SYS_Language == enm_LANGuage.KOR)
 					{
 						if (this.m_UCOM.CInt(this.m_UCOM.GetInterData("protein_grade")) <= 1)
 						{
-							this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(110f, 252f), font9Bold, textBrush, "V", (enm_Align)2, (enm_Align)5);
+							this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(110f, 252f), font9Bold, textBrush, "V", enm_Align.Center, enm_Align.Middle);
 						}
 						else
 						{
-							this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(97.3f, 252f), font9Bold, textBrush, "V", (enm_Align)2, (enm_Align)5);
+							this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(97.3f, 252f), font9Bold, textBrush, "V", enm_Align.Center, enm_Align.Middle);
 						}
 						if (this.m_UCOM.CInt(this.m_UCOM.GetInterData("mineral_grade")) <= 1)
 						{
-							this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(27f, 266.9f), font9Bold, textBrush, "V", (enm_Align)2, (enm_Align)5);
+							this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(27f, 266.9f), font9Bold, textBrush, "V", enm_Align.Center, enm_Align.Middle);
 						}
 						else
 						{
-							this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(14.2f, 266.9f), font9Bold, textBrush, "V", (enm_Align)2, (enm_Align)5);
+							this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(14.2f, 266.9f), font9Bold, textBrush, "V", enm_Align.Center, enm_Align.Middle);
 						}
 						// Fat mass uses three columns: below low, low..top inclusive, and above
 						// top. The "above" column is placed between the other two, at 114.3
 						// against 105.2 and 95.5.
 						if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("mbf_quantity")) < this.m_UCOM.CSng(this.m_UCOM.GetInterData("mbf_low_limit")))
 						{
-							this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(105.2f, 282.4f), font9Bold, textBrush, "V", (enm_Align)2, (enm_Align)5);
+							this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(105.2f, 282.4f), font9Bold, textBrush, "V", enm_Align.Center, enm_Align.Middle);
 						}
 						else if (this.m_UCOM.CSng(this.m_UCOM.GetInterData("mbf_quantity")) >= this.m_UCOM.CSng(this.m_UCOM.GetInterData("mbf_low_limit")) && this.m_UCOM.CSng(this.m_UCOM.GetInterData("mbf_quantity")) <= this.m_UCOM.CSng(this.m_UCOM.GetInterData("mbf_top_limit")))
 						{
-							this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(95.5f, 282.4f), font9Bold, textBrush, "V", (enm_Align)2, (enm_Align)5);
+							this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(95.5f, 282.4f), font9Bold, textBrush, "V", enm_Align.Center, enm_Align.Middle);
 						}
 						else
 						{
-							this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(114.3f, 282.4f), font9Bold, textBrush, "V", (enm_Align)2, (enm_Align)5);
+							this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(114.3f, 282.4f), font9Bold, textBrush, "V", enm_Align.Center, enm_Align.Middle);
 						}
 					}
 					if (this.m_UCOM.gnu_result_paper_a4_letter == 0)
 					{
-						if (this.m_UCOM.gnu_SYS_Language == (enm_LANGuage)4)
+						if (this.m_UCOM.gnu_SYS_Language == enm_LANGuage.GER)
 						{
 							this.m_UCOM.sngCurrentX = 5f;
 							this.m_UCOM.sngCurrentY = 0f;
@@ -1265,7 +1265,7 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 						string fatType = this.m_UCOM.GetInterData("Kiko_fatXY_ext");
 						fatType = fatType.Substring(fatType.Length - 1, 1);
 						comment = this.m_UCOM.fuGetBodyTypeComment_kiko_BRALEDOR(this.m_LANG, string.Empty, fatType, this.m_UCOM.GetInterData("bujong_judge"), ref bodyTypeDetail);
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(170f, 46.8f), font9, textBrush, comment, (enm_Align)2, (enm_Align)5);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(170f, 46.8f), font9, textBrush, comment, enm_Align.Center, enm_Align.Middle);
 					}
 					else
 					{
@@ -1274,7 +1274,7 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 					}
 					if (this.m_UCOM.gnu_result_paper_a4_letter == 0)
 					{
-						if (this.m_UCOM.gnu_SYS_Language == (enm_LANGuage)0)
+						if (this.m_UCOM.gnu_SYS_Language == enm_LANGuage.KOR)
 						{
 							this.m_UCOM.sngCurrentX = 0f;
 							this.m_UCOM.sngCurrentY = 0f;
@@ -1295,19 +1295,19 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 					}
 					startX = 172f;
 					startY = 49.5f;
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(startX, startY + rowGap * 0f), font9Bold, textBrush, this.m_UCOM.GetInterData("bmr"), (enm_Align)1, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(startX, startY + rowGap * 1f), font9Bold, textBrush, this.m_UCOM.GetInterData("calory"), (enm_Align)1, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(startX, startY + rowGap * 2f), font9Bold, textBrush, this.m_UCOM.GetInterData("bcm"), (enm_Align)1, (enm_Align)3);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(startX, startY + rowGap * 0f), font9Bold, textBrush, this.m_UCOM.GetInterData("bmr"), enm_Align.Right, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(startX, startY + rowGap * 1f), font9Bold, textBrush, this.m_UCOM.GetInterData("calory"), enm_Align.Right, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(startX, startY + rowGap * 2f), font9Bold, textBrush, this.m_UCOM.GetInterData("bcm"), enm_Align.Right, enm_Align.Top);
 					// For languages other than 0, the x offset is cleared before the fat line. The
 					// shift of 15 applied at line 1120 therefore does not apply to fat.
-					if (this.m_UCOM.gnu_SYS_Language != (enm_LANGuage)0)
+					if (this.m_UCOM.gnu_SYS_Language != enm_LANGuage.KOR)
 					{
 						this.m_UCOM.sngCurrentX = 0f;
 					}
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(startX - 5.5f, startY + rowGap * 3f), font9Bold, textBrush, this.m_UCOM.GetDivide(this.m_UCOM.GetInterData("fat"), 0, 1, true), (enm_Align)1, (enm_Align)3);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(startX - 5.5f, startY + rowGap * 3f), font9Bold, textBrush, this.m_UCOM.GetDivide(this.m_UCOM.GetInterData("fat"), 0, 1, true), enm_Align.Right, enm_Align.Top);
 					// Value and range share one anchor point. With alignments 1 and 0, they extend
 					// away from each other on either side of that x.
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(startX - 5.5f, startY + rowGap * 3f), font9Bold, textBrush, "( " + this.m_UCOM.GetDivide(this.m_UCOM.GetInterData("fat_low"), 0, 1, true) + " ~ " + this.m_UCOM.GetDivide(this.m_UCOM.GetInterData("fat_top"), 0, 1, true) + " )", (enm_Align)0, (enm_Align)3);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(startX - 5.5f, startY + rowGap * 3f), font9Bold, textBrush, "( " + this.m_UCOM.GetDivide(this.m_UCOM.GetInterData("fat_low"), 0, 1, true) + " ~ " + this.m_UCOM.GetDivide(this.m_UCOM.GetInterData("fat_top"), 0, 1, true) + " )", enm_Align.Left, enm_Align.Top);
 					if (this.m_UCOM.gnu_result_paper_a4_letter == 0)
 					{
 						this.m_UCOM.sngCurrentX = 0.7f;
@@ -1326,35 +1326,35 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 					float lowerTop = this.m_UCOM.CSng(this.m_UCOM.GetInterData("lowerbody_balance_top"));
 					if (upperLow <= upperStd && upperStd <= upperTop)
 					{
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(148.3f, 79.7f), font9Bold, textBrush, "V", (enm_Align)2, (enm_Align)5);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(148.3f, 79.7f), font9Bold, textBrush, "V", enm_Align.Center, enm_Align.Middle);
 					}
 					else if (upperLow - (2f - upperLow) <= upperStd && upperStd < upperLow || (upperTop < upperStd && upperStd <= upperTop + (upperTop - 2f)))
 					{
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(161.2f, 79.7f), font9Bold, textBrush, "V", (enm_Align)2, (enm_Align)5);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(161.2f, 79.7f), font9Bold, textBrush, "V", enm_Align.Center, enm_Align.Middle);
 					}
 					else if (upperStd < upperLow - (2f - upperLow) || upperTop + (upperTop - 2f) < upperStd)
 					{
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(180.8f, 79.7f), font9Bold, textBrush, "V", (enm_Align)2, (enm_Align)5);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(180.8f, 79.7f), font9Bold, textBrush, "V", enm_Align.Center, enm_Align.Middle);
 					}
 					else
 					{
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(180.8f, 79.7f), font9Bold, textBrush, "V", (enm_Align)2, (enm_Align)5);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(180.8f, 79.7f), font9Bold, textBrush, "V", enm_Align.Center, enm_Align.Middle);
 					}
 					if (lowerLow <= lowerStd && lowerStd <= lowerTop)
 					{
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(148.3f, 85.1f), font9Bold, textBrush, "V", (enm_Align)2, (enm_Align)5);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(148.3f, 85.1f), font9Bold, textBrush, "V", enm_Align.Center, enm_Align.Middle);
 					}
 					else if (lowerLow - (2f - lowerLow) <= lowerStd && lowerStd < lowerLow || (lowerTop < lowerStd && lowerStd <= lowerTop + (lowerTop - 2f)))
 					{
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(161.2f, 85.1f), font9Bold, textBrush, "V", (enm_Align)2, (enm_Align)5);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(161.2f, 85.1f), font9Bold, textBrush, "V", enm_Align.Center, enm_Align.Middle);
 					}
 					else if (lowerStd < lowerLow - (2f - lowerLow) || lowerTop + (lowerTop - 2f) < lowerStd)
 					{
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(180.8f, 85.1f), font9Bold, textBrush, "V", (enm_Align)2, (enm_Align)5);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(180.8f, 85.1f), font9Bold, textBrush, "V", enm_Align.Center, enm_Align.Middle);
 					}
 					else
 					{
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(180.8f, 85.1f), font9Bold, textBrush, "V", (enm_Align)2, (enm_Align)5);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(180.8f, 85.1f), font9Bold, textBrush, "V", enm_Align.Center, enm_Align.Middle);
 					}
 					if (this.m_UCOM.gnu_result_paper_a4_letter == 0)
 					{
@@ -1371,10 +1371,10 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 					}
 					startX = 172f;
 					startY = 91.7f;
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(startX, startY + rowGap * 0f), font9Bold, textBrush, this.m_UCOM.GetInterData("weight_recommend"), (enm_Align)2, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(startX, startY + rowGap * 1f), font9Bold, textBrush, this.m_UCOM.GetInterData("inter_weight_control_value_1"), (enm_Align)2, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(startX, startY + rowGap * 2f), font9Bold, textBrush, this.m_UCOM.GetInterData("inter_muscle_control_value_1"), (enm_Align)2, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(startX, startY + rowGap * 3f), font9Bold, textBrush, this.m_UCOM.GetInterData("inter_mbf_control_value_1"), (enm_Align)2, (enm_Align)3);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(startX, startY + rowGap * 0f), font9Bold, textBrush, this.m_UCOM.GetInterData("weight_recommend"), enm_Align.Center, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(startX, startY + rowGap * 1f), font9Bold, textBrush, this.m_UCOM.GetInterData("inter_weight_control_value_1"), enm_Align.Center, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(startX, startY + rowGap * 2f), font9Bold, textBrush, this.m_UCOM.GetInterData("inter_muscle_control_value_1"), enm_Align.Center, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(startX, startY + rowGap * 3f), font9Bold, textBrush, this.m_UCOM.GetInterData("inter_mbf_control_value_1"), enm_Align.Center, enm_Align.Top);
 					if (this.m_UCOM.gnu_result_paper_a4_letter == 0)
 					{
 						this.m_UCOM.sngCurrentX = 0f;
@@ -1391,29 +1391,29 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 					// makes Substring throw into the catch. Each character must also parse as a
 					// judgement number.
 					string grades = this.m_UCOM.GetInterData("mbf_grade_i") + this.m_UCOM.GetInterData("mbf_grade_ii");
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(189f, 135f), font9Bold, textBrush, this.m_UCOM.GetInterData("right_hand_mbf") + " " + unitType, (enm_Align)2, (enm_Align)3);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(189f, 135f), font9Bold, textBrush, this.m_UCOM.GetInterData("right_hand_mbf") + " " + unitType, enm_Align.Center, enm_Align.Top);
 					judge = this.m_UCOM.CInt(grades.Substring(1, 1));
 					comment = this.m_UCOM.Get_Compare_Measure_Data_Judge_Sub(this.m_LANG, "INI_KIKO_CURVE_RESULT", judge);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(189f, 132f), font7, textBrush, comment, (enm_Align)2, (enm_Align)3);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(189f, 132f), font7, textBrush, comment, enm_Align.Center, enm_Align.Top);
 					// This reads the key "left_hand_bmf", not "left_hand_mbf" like its neighbours.
 					// The key is kept as it stands.
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(139f, 135f), font9Bold, textBrush, this.m_UCOM.GetInterData("left_hand_bmf") + " " + unitType, (enm_Align)2, (enm_Align)3);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(139f, 135f), font9Bold, textBrush, this.m_UCOM.GetInterData("left_hand_bmf") + " " + unitType, enm_Align.Center, enm_Align.Top);
 					judge = this.m_UCOM.CInt(grades.Substring(0, 1));
 					comment = this.m_UCOM.Get_Compare_Measure_Data_Judge_Sub(this.m_LANG, "INI_KIKO_CURVE_RESULT", judge);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(139f, 132f), font7, textBrush, comment, (enm_Align)2, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(189f, 150f), font9Bold, textBrush, this.m_UCOM.GetInterData("right_foot_mbf") + " " + unitType, (enm_Align)2, (enm_Align)3);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(139f, 132f), font7, textBrush, comment, enm_Align.Center, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(189f, 150f), font9Bold, textBrush, this.m_UCOM.GetInterData("right_foot_mbf") + " " + unitType, enm_Align.Center, enm_Align.Top);
 					judge = this.m_UCOM.CInt(grades.Substring(3, 1));
 					comment = this.m_UCOM.Get_Compare_Measure_Data_Judge_Sub(this.m_LANG, "INI_KIKO_CURVE_RESULT", judge);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(189f, 147f), font7, textBrush, comment, (enm_Align)2, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(139f, 150f), font9Bold, textBrush, this.m_UCOM.GetInterData("left_foot_mbf") + " " + unitType, (enm_Align)2, (enm_Align)3);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(189f, 147f), font7, textBrush, comment, enm_Align.Center, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(139f, 150f), font9Bold, textBrush, this.m_UCOM.GetInterData("left_foot_mbf") + " " + unitType, enm_Align.Center, enm_Align.Top);
 					judge = this.m_UCOM.CInt(grades.Substring(2, 1));
 					comment = this.m_UCOM.Get_Compare_Measure_Data_Judge_Sub(this.m_LANG, "INI_KIKO_CURVE_RESULT", judge);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(139f, 147f), font7, textBrush, comment, (enm_Align)2, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(164f, 138f), font9Bold, textBrush, this.m_UCOM.GetInterData("trunk_mbf"), (enm_Align)2, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(164f, 141f), font9Bold, textBrush, unitType, (enm_Align)2, (enm_Align)3);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(139f, 147f), font7, textBrush, comment, enm_Align.Center, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(164f, 138f), font9Bold, textBrush, this.m_UCOM.GetInterData("trunk_mbf"), enm_Align.Center, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(164f, 141f), font9Bold, textBrush, unitType, enm_Align.Center, enm_Align.Top);
 					judge = this.m_UCOM.CInt(grades.Substring(4, 1));
 					comment = this.m_UCOM.Get_Compare_Measure_Data_Judge_Sub(this.m_LANG, "INI_KIKO_CURVE_RESULT", judge);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(164f, 135f), font7, textBrush, comment, (enm_Align)2, (enm_Align)3);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(164f, 135f), font7, textBrush, comment, enm_Align.Center, enm_Align.Top);
 					if (this.m_UCOM.gnu_result_paper_a4_letter == 0)
 					{
 						this.m_UCOM.sngCurrentX = 0f;
@@ -1427,27 +1427,27 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 					// The muscle grades use the same position layout as the fat grades. Their
 					// words come from INI_DEVELOP_OPTIMAL_SHORTAGE_JUDGE.
 					grades = this.m_UCOM.GetInterData("muscle_grade_i") + this.m_UCOM.GetInterData("muscle_grade_ii");
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(189f, 176f), font9Bold, textBrush, this.m_UCOM.GetInterData("right_hand_muscle") + " " + unitType, (enm_Align)2, (enm_Align)3);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(189f, 176f), font9Bold, textBrush, this.m_UCOM.GetInterData("right_hand_muscle") + " " + unitType, enm_Align.Center, enm_Align.Top);
 					judge = this.m_UCOM.CInt(grades.Substring(1, 1));
 					comment = this.m_UCOM.Get_Compare_Measure_Data_Judge_Sub(this.m_LANG, "INI_DEVELOP_OPTIMAL_SHORTAGE_JUDGE", judge);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(189f, 173f), font7, textBrush, comment, (enm_Align)2, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(139f, 176f), font9Bold, textBrush, this.m_UCOM.GetInterData("left_hand_muscle") + " " + unitType, (enm_Align)2, (enm_Align)3);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(189f, 173f), font7, textBrush, comment, enm_Align.Center, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(139f, 176f), font9Bold, textBrush, this.m_UCOM.GetInterData("left_hand_muscle") + " " + unitType, enm_Align.Center, enm_Align.Top);
 					judge = this.m_UCOM.CInt(grades.Substring(0, 1));
 					comment = this.m_UCOM.Get_Compare_Measure_Data_Judge_Sub(this.m_LANG, "INI_DEVELOP_OPTIMAL_SHORTAGE_JUDGE", judge);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(139f, 173f), font7, textBrush, comment, (enm_Align)2, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(189f, 191f), font9Bold, textBrush, this.m_UCOM.GetInterData("right_foot_muscle") + " " + unitType, (enm_Align)2, (enm_Align)3);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(139f, 173f), font7, textBrush, comment, enm_Align.Center, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(189f, 191f), font9Bold, textBrush, this.m_UCOM.GetInterData("right_foot_muscle") + " " + unitType, enm_Align.Center, enm_Align.Top);
 					judge = this.m_UCOM.CInt(grades.Substring(3, 1));
 					comment = this.m_UCOM.Get_Compare_Measure_Data_Judge_Sub(this.m_LANG, "INI_DEVELOP_OPTIMAL_SHORTAGE_JUDGE", judge);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(189f, 188f), font7, textBrush, comment, (enm_Align)2, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(139f, 191f), font9Bold, textBrush, this.m_UCOM.GetInterData("left_foot_muscle") + " " + unitType, (enm_Align)2, (enm_Align)3);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(189f, 188f), font7, textBrush, comment, enm_Align.Center, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(139f, 191f), font9Bold, textBrush, this.m_UCOM.GetInterData("left_foot_muscle") + " " + unitType, enm_Align.Center, enm_Align.Top);
 					judge = this.m_UCOM.CInt(grades.Substring(2, 1));
 					comment = this.m_UCOM.Get_Compare_Measure_Data_Judge_Sub(this.m_LANG, "INI_DEVELOP_OPTIMAL_SHORTAGE_JUDGE", judge);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(139f, 188f), font7, textBrush, comment, (enm_Align)2, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(164f, 179f), font9Bold, textBrush, this.m_UCOM.GetInterData("trunk_muscle"), (enm_Align)2, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(164f, 182f), font9Bold, textBrush, unitType, (enm_Align)2, (enm_Align)3);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(139f, 188f), font7, textBrush, comment, enm_Align.Center, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(164f, 179f), font9Bold, textBrush, this.m_UCOM.GetInterData("trunk_muscle"), enm_Align.Center, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(164f, 182f), font9Bold, textBrush, unitType, enm_Align.Center, enm_Align.Top);
 					judge = this.m_UCOM.CInt(grades.Substring(4, 1));
 					comment = this.m_UCOM.Get_Compare_Measure_Data_Judge_Sub(this.m_LANG, "INI_DEVELOP_OPTIMAL_SHORTAGE_JUDGE", judge);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(164f, 176f), font7, textBrush, comment, (enm_Align)2, (enm_Align)3);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(164f, 176f), font7, textBrush, comment, enm_Align.Center, enm_Align.Top);
 					if (this.m_UCOM.gnu_result_paper_a4_letter == 0)
 					{
 						this.m_UCOM.sngCurrentX = -3f;
@@ -1465,50 +1465,50 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 					float tableX = 134f;
 					float tableY = 172f;
 					string impedanceSuffix = string.Empty;
-					if (this.m_UCOM.gnu_SYS_Language == (enm_LANGuage)3)
+					if (this.m_UCOM.gnu_SYS_Language == enm_LANGuage.JPN)
 					{
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + 30f, tableY - 5.7f), font9, textBrush, "( " + this.m_UCOM.GetInterData("impedance") + " ) " + impedanceSuffix, (enm_Align)0, (enm_Align)3);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + 30f, tableY - 5.7f), font9, textBrush, "( " + this.m_UCOM.GetInterData("impedance") + " ) " + impedanceSuffix, enm_Align.Left, enm_Align.Top);
 					}
 					else
 					{
-						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + 22f, tableY - 5.7f), font9, textBrush, "( " + this.m_UCOM.GetInterData("impedance") + " ) " + impedanceSuffix, (enm_Align)0, (enm_Align)3);
+						this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + 22f, tableY - 5.7f), font9, textBrush, "( " + this.m_UCOM.GetInterData("impedance") + " ) " + impedanceSuffix, enm_Align.Left, enm_Align.Top);
 					}
 					this.m_UCOM.fuDrawLine(pageGraphics, linePen, new PointF(tableX, tableY + 3.5f), new PointF(tableX + colWidth * 7f, tableY + 3.5f));
 					this.m_UCOM.fuDrawLine(pageGraphics, linePen, new PointF(tableX + 11f, tableY), new PointF(tableX + 11f, tableY + rowHeight * 6f + 1f));
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX, tableY), font8, textBrush, "Freq.", (enm_Align)0, (enm_Align)3);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX, tableY), font8, textBrush, "Freq.", enm_Align.Left, enm_Align.Top);
 					tableY += 5f;
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 0f, tableY + rowHeight * 0f), font8, textBrush, this.m_LANG.GetMsgValue("INI_STUDY_PART", "ra") + ".Imp", (enm_Align)0, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 0f, tableY + rowHeight * 1f), font8, textBrush, this.m_LANG.GetMsgValue("INI_STUDY_PART", "la") + ".Imp", (enm_Align)0, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 0f, tableY + rowHeight * 2f), font8, textBrush, this.m_LANG.GetMsgValue("INI_STUDY_PART", "trunk"), (enm_Align)0, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 0f, tableY + rowHeight * 3f), font8, textBrush, this.m_LANG.GetMsgValue("INI_STUDY_PART", "rl") + ".Imp", (enm_Align)0, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 0f, tableY + rowHeight * 4f), font8, textBrush, this.m_LANG.GetMsgValue("INI_STUDY_PART", "ll") + ".Imp", (enm_Align)0, (enm_Align)3);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 0f, tableY + rowHeight * 0f), font8, textBrush, this.m_LANG.GetMsgValue("INI_STUDY_PART", "ra") + ".Imp", enm_Align.Left, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 0f, tableY + rowHeight * 1f), font8, textBrush, this.m_LANG.GetMsgValue("INI_STUDY_PART", "la") + ".Imp", enm_Align.Left, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 0f, tableY + rowHeight * 2f), font8, textBrush, this.m_LANG.GetMsgValue("INI_STUDY_PART", "trunk"), enm_Align.Left, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 0f, tableY + rowHeight * 3f), font8, textBrush, this.m_LANG.GetMsgValue("INI_STUDY_PART", "rl") + ".Imp", enm_Align.Left, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 0f, tableY + rowHeight * 4f), font8, textBrush, this.m_LANG.GetMsgValue("INI_STUDY_PART", "ll") + ".Imp", enm_Align.Left, enm_Align.Top);
 					tableX += 19f;
 					tableY -= 5f;
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 0f, tableY + rowHeight * 0f), font8, textBrush, "5K", (enm_Align)1, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 1f, tableY + rowHeight * 0f), font8, textBrush, "50K", (enm_Align)1, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 2f + 1f, tableY + rowHeight * 0f), font8, textBrush, "250K", (enm_Align)1, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 3f + 1f, tableY + rowHeight * 0f), font8, textBrush, "550K", (enm_Align)1, (enm_Align)3);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 0f, tableY + rowHeight * 0f), font8, textBrush, "5K", enm_Align.Right, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 1f, tableY + rowHeight * 0f), font8, textBrush, "50K", enm_Align.Right, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 2f + 1f, tableY + rowHeight * 0f), font8, textBrush, "250K", enm_Align.Right, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 3f + 1f, tableY + rowHeight * 0f), font8, textBrush, "550K", enm_Align.Right, enm_Align.Top);
 					tableY += 5f;
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 0f, tableY + rowHeight * 0f), font8, textBrush, this.m_UCOM.GetInterData("right_hand_impedance_5k"), (enm_Align)1, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 1f, tableY + rowHeight * 0f), font8, textBrush, this.m_UCOM.GetInterData("right_hand_impedance_50k"), (enm_Align)1, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 2f, tableY + rowHeight * 0f), font8, textBrush, this.m_UCOM.GetInterData("right_hand_impedance_250k"), (enm_Align)1, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 3f, tableY + rowHeight * 0f), font8, textBrush, this.m_UCOM.GetInterData("right_hand_impedance_550k"), (enm_Align)1, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 0f, tableY + rowHeight * 1f), font8, textBrush, this.m_UCOM.GetInterData("left_hand_impedance_5k"), (enm_Align)1, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 1f, tableY + rowHeight * 1f), font8, textBrush, this.m_UCOM.GetInterData("left_hand_impedance_50k"), (enm_Align)1, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 2f, tableY + rowHeight * 1f), font8, textBrush, this.m_UCOM.GetInterData("left_hand_impedance_250k"), (enm_Align)1, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 3f, tableY + rowHeight * 1f), font8, textBrush, this.m_UCOM.GetInterData("left_hand_impedance_550k"), (enm_Align)1, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 0f, tableY + rowHeight * 2f), font8, textBrush, this.m_UCOM.GetInterData("trunk_impedance_5k"), (enm_Align)1, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 1f, tableY + rowHeight * 2f), font8, textBrush, this.m_UCOM.GetInterData("trunk_impedance_50k"), (enm_Align)1, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 2f, tableY + rowHeight * 2f), font8, textBrush, this.m_UCOM.GetInterData("trunk_impedance_250k"), (enm_Align)1, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 3f, tableY + rowHeight * 2f), font8, textBrush, this.m_UCOM.GetInterData("trunk_impedance_550k"), (enm_Align)1, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 0f, tableY + rowHeight * 3f), font8, textBrush, this.m_UCOM.GetInterData("right_foot_impedance_5k"), (enm_Align)1, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 1f, tableY + rowHeight * 3f), font8, textBrush, this.m_UCOM.GetInterData("right_foot_impedance_50k"), (enm_Align)1, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 2f, tableY + rowHeight * 3f), font8, textBrush, this.m_UCOM.GetInterData("right_foot_impedance_250k"), (enm_Align)1, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 3f, tableY + rowHeight * 3f), font8, textBrush, this.m_UCOM.GetInterData("right_foot_impedance_550k"), (enm_Align)1, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 0f, tableY + rowHeight * 4f), font8, textBrush, this.m_UCOM.GetInterData("left_foot_impedance_5k"), (enm_Align)1, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 1f, tableY + rowHeight * 4f), font8, textBrush, this.m_UCOM.GetInterData("left_foot_impedance_50k"), (enm_Align)1, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 2f, tableY + rowHeight * 4f), font8, textBrush, this.m_UCOM.GetInterData("left_foot_impedance_250k"), (enm_Align)1, (enm_Align)3);
-					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 3f, tableY + rowHeight * 4f), font8, textBrush, this.m_UCOM.GetInterData("left_foot_impedance_550k"), (enm_Align)1, (enm_Align)3);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 0f, tableY + rowHeight * 0f), font8, textBrush, this.m_UCOM.GetInterData("right_hand_impedance_5k"), enm_Align.Right, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 1f, tableY + rowHeight * 0f), font8, textBrush, this.m_UCOM.GetInterData("right_hand_impedance_50k"), enm_Align.Right, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 2f, tableY + rowHeight * 0f), font8, textBrush, this.m_UCOM.GetInterData("right_hand_impedance_250k"), enm_Align.Right, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 3f, tableY + rowHeight * 0f), font8, textBrush, this.m_UCOM.GetInterData("right_hand_impedance_550k"), enm_Align.Right, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 0f, tableY + rowHeight * 1f), font8, textBrush, this.m_UCOM.GetInterData("left_hand_impedance_5k"), enm_Align.Right, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 1f, tableY + rowHeight * 1f), font8, textBrush, this.m_UCOM.GetInterData("left_hand_impedance_50k"), enm_Align.Right, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 2f, tableY + rowHeight * 1f), font8, textBrush, this.m_UCOM.GetInterData("left_hand_impedance_250k"), enm_Align.Right, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 3f, tableY + rowHeight * 1f), font8, textBrush, this.m_UCOM.GetInterData("left_hand_impedance_550k"), enm_Align.Right, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 0f, tableY + rowHeight * 2f), font8, textBrush, this.m_UCOM.GetInterData("trunk_impedance_5k"), enm_Align.Right, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 1f, tableY + rowHeight * 2f), font8, textBrush, this.m_UCOM.GetInterData("trunk_impedance_50k"), enm_Align.Right, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 2f, tableY + rowHeight * 2f), font8, textBrush, this.m_UCOM.GetInterData("trunk_impedance_250k"), enm_Align.Right, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 3f, tableY + rowHeight * 2f), font8, textBrush, this.m_UCOM.GetInterData("trunk_impedance_550k"), enm_Align.Right, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 0f, tableY + rowHeight * 3f), font8, textBrush, this.m_UCOM.GetInterData("right_foot_impedance_5k"), enm_Align.Right, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 1f, tableY + rowHeight * 3f), font8, textBrush, this.m_UCOM.GetInterData("right_foot_impedance_50k"), enm_Align.Right, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 2f, tableY + rowHeight * 3f), font8, textBrush, this.m_UCOM.GetInterData("right_foot_impedance_250k"), enm_Align.Right, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 3f, tableY + rowHeight * 3f), font8, textBrush, this.m_UCOM.GetInterData("right_foot_impedance_550k"), enm_Align.Right, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 0f, tableY + rowHeight * 4f), font8, textBrush, this.m_UCOM.GetInterData("left_foot_impedance_5k"), enm_Align.Right, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 1f, tableY + rowHeight * 4f), font8, textBrush, this.m_UCOM.GetInterData("left_foot_impedance_50k"), enm_Align.Right, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 2f, tableY + rowHeight * 4f), font8, textBrush, this.m_UCOM.GetInterData("left_foot_impedance_250k"), enm_Align.Right, enm_Align.Top);
+					this.m_UCOM.fuDrawTxtData(pageGraphics, new PointF(tableX + colWidth * 3f, tableY + rowHeight * 4f), font8, textBrush, this.m_UCOM.GetInterData("left_foot_impedance_550k"), enm_Align.Right, enm_Align.Top);
 					if (this.m_UCOM.gnu_result_paper_a4_letter == 0)
 					{
 						this.m_UCOM.sngCurrentX = 0f;
@@ -1521,7 +1521,7 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 					}
 					// On the kids sheet the QR code appears only for language 0. It is placed
 					// lower left, with a narrower 40-unit help text area to its right.
-					if (this.m_UCOM.gnu_SYS_Language == (enm_LANGuage)0)
+					if (this.m_UCOM.gnu_SYS_Language == enm_LANGuage.KOR)
 					{
 						if (this.m_UCOM.GetInterData("IsQRCode") == string.Empty || this.m_UCOM.GetInterData("IsQRCode") == "0")
 						{
@@ -1586,7 +1586,7 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 						// Language 0 starts the height axis at 70 with 23 steps and the weight
 						// axis at 0 with 18 steps. Other languages use 85/22 and 10/19. Each step
 						// is 5 units.
-						if (this.m_UCOM.gnu_SYS_Language == (enm_LANGuage)0)
+						if (this.m_UCOM.gnu_SYS_Language == enm_LANGuage.KOR)
 						{
 							heightStart = 70;
 							weightStart = 0;
