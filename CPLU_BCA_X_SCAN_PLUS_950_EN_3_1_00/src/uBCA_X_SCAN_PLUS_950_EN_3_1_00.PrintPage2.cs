@@ -209,11 +209,11 @@ namespace CPLU_BCA_X_SCAN_PLUS_950_EN_3_1_00
                     m_UCOM.sngCurrentY = f_MarginY;
 
                     //검사일자
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(27.80f, 15.4f), fnt_Title, Black, m_UCOM.GetInterData("received_date"), (enm_Align)0, (enm_Align)3);
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(27.80f, 15.4f), fnt_Title, Black, m_UCOM.GetInterData("received_date"), enm_Align.Left, enm_Align.Top);
                     //ID
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(19, 9.7f), fnt_Title, Black, m_UCOM.GetInterData("id_number"), (enm_Align)0, (enm_Align)3);
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(19, 9.7f), fnt_Title, Black, m_UCOM.GetInterData("id_number"), enm_Align.Left, enm_Align.Top);
                     //이름
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(90, 9.7f), fnt_Title, Black, m_UCOM.GetInterData("mname"), (enm_Align)0, (enm_Align)3);
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(90, 9.7f), fnt_Title, Black, m_UCOM.GetInterData("mname"), enm_Align.Left, enm_Align.Top);
                     //신장
                     if (m_UCOM.gnu_SYS_UnitMode == 1) //LB모드 키 단위변환 피트,인치
                     {
@@ -223,14 +223,14 @@ namespace CPLU_BCA_X_SCAN_PLUS_950_EN_3_1_00
                         // Height is stored in metric and split into separate feet and inch
                         // strings. Each string is right-aligned in its own box, at 89.4 and 101.
                         m_UCOM.fuGetUnitForInchToFtIn(m_UCOM.GetInterData("height"), ref ft, ref inch); //CM 데이타값을 보내 FT/인치 문자열로 분할 처리
-                        m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(89.4f, 15.40f), fnt_Title, Black, ft, (enm_Align)2, (enm_Align)3);
-                        m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(101f, 15.40f), fnt_Title, Black, inch, (enm_Align)2, (enm_Align)3);
+                        m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(89.4f, 15.40f), fnt_Title, Black, ft, enm_Align.Center, enm_Align.Top);
+                        m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(101f, 15.40f), fnt_Title, Black, inch, enm_Align.Center, enm_Align.Top);
                     }
                     else //KG 모드 Cm 표출
                     {
                         // In metric mode a single height value is right-aligned at 96.5. On Letter
                         // the "cm" label is added separately near the end of the method.
-                        m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(96.5f, 15.40f), fnt_Title, Black, m_UCOM.GetInterData("height"), (enm_Align)2, (enm_Align)3);
+                        m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(96.5f, 15.40f), fnt_Title, Black, m_UCOM.GetInterData("height"), enm_Align.Center, enm_Align.Top);
                     }
 
                     // f_AreaX is held at 0, so the weight positions below and the Letter unit
@@ -241,16 +241,16 @@ namespace CPLU_BCA_X_SCAN_PLUS_950_EN_3_1_00
                     // languages, at 162.1 / 135.6 instead of 157.1 / 129.6.
                     if (m_UCOM.gnu_SYS_Language == enm_LANGuage.ENG)
                     {
-                        m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(162.1f, 15.40f), fnt_Title, Black, m_UCOM.GetInterData("age"), (enm_Align)2, (enm_Align)3);
-                        m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(135.6f - f_AreaX, 15.40f), fnt_Title, Black, m_UCOM.GetInterData("weight"), (enm_Align)2, (enm_Align)3);
+                        m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(162.1f, 15.40f), fnt_Title, Black, m_UCOM.GetInterData("age"), enm_Align.Center, enm_Align.Top);
+                        m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(135.6f - f_AreaX, 15.40f), fnt_Title, Black, m_UCOM.GetInterData("weight"), enm_Align.Center, enm_Align.Top);
                     }
                     else
                     {
-                        m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(157.1f, 15.40f), fnt_Title, Black, m_UCOM.GetInterData("age"), (enm_Align)2, (enm_Align)3);
-                        m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(129.6f - f_AreaX, 15.40f), fnt_Title, Black, m_UCOM.GetInterData("weight"), (enm_Align)2, (enm_Align)3);
+                        m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(157.1f, 15.40f), fnt_Title, Black, m_UCOM.GetInterData("age"), enm_Align.Center, enm_Align.Top);
+                        m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(129.6f - f_AreaX, 15.40f), fnt_Title, Black, m_UCOM.GetInterData("weight"), enm_Align.Center, enm_Align.Top);
                     }
                     //성별
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(184f, 15.40f), fnt_Title, Black, m_UCOM.GetMemberGender(m_LANG, m_UCOM.CInt(m_UCOM.GetInterData("sex"))), (enm_Align)0, (enm_Align)3);
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(184f, 15.40f), fnt_Title, Black, m_UCOM.GetMemberGender(m_LANG, m_UCOM.CInt(m_UCOM.GetInterData("sex"))), enm_Align.Left, enm_Align.Top);
 
 
                     //A4(0), LETTER(1)
@@ -304,25 +304,25 @@ namespace CPLU_BCA_X_SCAN_PLUS_950_EN_3_1_00
 
                     //왼팔 좌표 설정
                     //필기색 글씨 - 측정값
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 0)), fnt_Title, Black, m_UCOM.GetInterData("left_hand_water"), (enm_Align)1, (enm_Align)3);
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 0)), fnt_Title, Black, m_UCOM.GetInterData("left_hand_water"), enm_Align.Right, enm_Align.Top);
                     //기준좌표 - 검장값
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX + f_LinePitch, f_FirstPitchY + (float)(f_LastPitchY * 0)), fnt_Data, Black, sPartHandMarker + "  [" + m_UCOM.GetInterData("part_left_hand_tbw_low") + " ~ " + m_UCOM.GetInterData("part_left_hand_tbw_top") + "]", (enm_Align)0, (enm_Align)3);
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX + f_LinePitch, f_FirstPitchY + (float)(f_LastPitchY * 0)), fnt_Data, Black, sPartHandMarker + "  [" + m_UCOM.GetInterData("part_left_hand_tbw_low") + " ~ " + m_UCOM.GetInterData("part_left_hand_tbw_top") + "]", enm_Align.Left, enm_Align.Top);
 
                     //오른팔 좌표 설정
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 1)), fnt_Title, Black, m_UCOM.GetInterData("rigth_hand_water"), (enm_Align)1, (enm_Align)3);
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX + f_LinePitch, f_FirstPitchY + (float)(f_LastPitchY * 1)), fnt_Data, Black, sPartHandMarker + "  [" + m_UCOM.GetInterData("part_right_hand_tbw_low") + " ~ " + m_UCOM.GetInterData("part_right_hand_tbw_top") + "]", (enm_Align)0, (enm_Align)3);
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 1)), fnt_Title, Black, m_UCOM.GetInterData("rigth_hand_water"), enm_Align.Right, enm_Align.Top);
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX + f_LinePitch, f_FirstPitchY + (float)(f_LastPitchY * 1)), fnt_Data, Black, sPartHandMarker + "  [" + m_UCOM.GetInterData("part_right_hand_tbw_low") + " ~ " + m_UCOM.GetInterData("part_right_hand_tbw_top") + "]", enm_Align.Left, enm_Align.Top);
 
                     //왼발 좌표 설정
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 2)), fnt_Title, Black, m_UCOM.GetInterData("left_foot_water"), (enm_Align)1, (enm_Align)3);
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX + f_LinePitch, f_FirstPitchY + (float)(f_LastPitchY * 2)), fnt_Data, Black, sPartHandMarker + "  [" + m_UCOM.GetInterData("part_left_foot_tbw_low") + " ~ " + m_UCOM.GetInterData("part_left_foot_tbw_top") + "]", (enm_Align)0, (enm_Align)3);
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 2)), fnt_Title, Black, m_UCOM.GetInterData("left_foot_water"), enm_Align.Right, enm_Align.Top);
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX + f_LinePitch, f_FirstPitchY + (float)(f_LastPitchY * 2)), fnt_Data, Black, sPartHandMarker + "  [" + m_UCOM.GetInterData("part_left_foot_tbw_low") + " ~ " + m_UCOM.GetInterData("part_left_foot_tbw_top") + "]", enm_Align.Left, enm_Align.Top);
 
                     //오른발 좌표 설정
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 3)), fnt_Title, Black, m_UCOM.GetInterData("right_foot_water"), (enm_Align)1, (enm_Align)3);
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 3)), fnt_Title, Black, m_UCOM.GetInterData("right_foot_water"), enm_Align.Right, enm_Align.Top);
                     m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX + f_LinePitch, f_FirstPitchY + (float)(f_LastPitchY * 3)), fnt_Data, Black, sPartHandMarker + "  [" + m_UCOM.GetInterData("part_right_foot_tbw_low") + " ~ " + m_UCOM.GetInterData("part_right_foot_tbw_top") + "]", enm_Align.Left_Align, enm_Align.Bottom_Align);
 
                     //몸통 좌표 설정
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 4)), fnt_Title, Black, m_UCOM.GetInterData("trunk_water"), (enm_Align)1, (enm_Align)3);
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX + f_LinePitch, f_FirstPitchY + (float)(f_LastPitchY * 4)), fnt_Data, Black, sPartHandMarker + "  [" + m_UCOM.GetInterData("part_trunk_tbw_low") + " ~ " + m_UCOM.GetInterData("part_trunk_tbw_top") + "]", (enm_Align)0, (enm_Align)3);
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 4)), fnt_Title, Black, m_UCOM.GetInterData("trunk_water"), enm_Align.Right, enm_Align.Top);
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX + f_LinePitch, f_FirstPitchY + (float)(f_LastPitchY * 4)), fnt_Data, Black, sPartHandMarker + "  [" + m_UCOM.GetInterData("part_trunk_tbw_low") + " ~ " + m_UCOM.GetInterData("part_trunk_tbw_top") + "]", enm_Align.Left, enm_Align.Top);
 
                     //=====================
                     //좌중
@@ -337,25 +337,25 @@ namespace CPLU_BCA_X_SCAN_PLUS_950_EN_3_1_00
 
                     //왼팔 좌표 설정
                     //필기색 글씨 - 측정값
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 0)), fnt_Title, Black, m_UCOM.GetInterData("part_left_hand_icw"), (enm_Align)1, (enm_Align)3);
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 0)), fnt_Title, Black, m_UCOM.GetInterData("part_left_hand_icw"), enm_Align.Right, enm_Align.Top);
                     //기준좌표 - 검장값
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX + f_LinePitch, f_FirstPitchY + (float)(f_LastPitchY * 0)), fnt_Data, Black, sPartHandMarker + "  [" + m_UCOM.GetInterData("part_left_hand_icw_low") + " ~ " + m_UCOM.GetInterData("part_left_hand_icw_top") + "]", (enm_Align)0, (enm_Align)3);
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX + f_LinePitch, f_FirstPitchY + (float)(f_LastPitchY * 0)), fnt_Data, Black, sPartHandMarker + "  [" + m_UCOM.GetInterData("part_left_hand_icw_low") + " ~ " + m_UCOM.GetInterData("part_left_hand_icw_top") + "]", enm_Align.Left, enm_Align.Top);
 
                     //오른팔 좌표 설정
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 1)), fnt_Title, Black, m_UCOM.GetInterData("part_right_hand_icw"), (enm_Align)1, (enm_Align)3);
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX + f_LinePitch, f_FirstPitchY + (float)(f_LastPitchY * 1)), fnt_Data, Black, sPartHandMarker + "  [" + m_UCOM.GetInterData("part_right_hand_icw_low") + " ~ " + m_UCOM.GetInterData("part_right_hand_icw_top") + "]", (enm_Align)0, (enm_Align)3);
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 1)), fnt_Title, Black, m_UCOM.GetInterData("part_right_hand_icw"), enm_Align.Right, enm_Align.Top);
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX + f_LinePitch, f_FirstPitchY + (float)(f_LastPitchY * 1)), fnt_Data, Black, sPartHandMarker + "  [" + m_UCOM.GetInterData("part_right_hand_icw_low") + " ~ " + m_UCOM.GetInterData("part_right_hand_icw_top") + "]", enm_Align.Left, enm_Align.Top);
 
                     //왼발 좌표 설정
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 2)), fnt_Title, Black, m_UCOM.GetInterData("part_left_foot_icw"), (enm_Align)1, (enm_Align)3);
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX + f_LinePitch, f_FirstPitchY + (float)(f_LastPitchY * 2)), fnt_Data, Black, sPartHandMarker + "  [" + m_UCOM.GetInterData("part_left_foot_icw_low") + " ~ " + m_UCOM.GetInterData("part_left_foot_icw_top") + "]", (enm_Align)0, (enm_Align)3);
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 2)), fnt_Title, Black, m_UCOM.GetInterData("part_left_foot_icw"), enm_Align.Right, enm_Align.Top);
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX + f_LinePitch, f_FirstPitchY + (float)(f_LastPitchY * 2)), fnt_Data, Black, sPartHandMarker + "  [" + m_UCOM.GetInterData("part_left_foot_icw_low") + " ~ " + m_UCOM.GetInterData("part_left_foot_icw_top") + "]", enm_Align.Left, enm_Align.Top);
 
                     //오른발 좌표 설정
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 3)), fnt_Title, Black, m_UCOM.GetInterData("part_right_foot_icw"), (enm_Align)1, (enm_Align)3);
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX + f_LinePitch, f_FirstPitchY + (float)(f_LastPitchY * 3)), fnt_Data, Black, sPartHandMarker + "  [" + m_UCOM.GetInterData("part_right_foot_icw_low") + " ~ " + m_UCOM.GetInterData("part_right_foot_icw_top") + "]", (enm_Align)0, (enm_Align)3);
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 3)), fnt_Title, Black, m_UCOM.GetInterData("part_right_foot_icw"), enm_Align.Right, enm_Align.Top);
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX + f_LinePitch, f_FirstPitchY + (float)(f_LastPitchY * 3)), fnt_Data, Black, sPartHandMarker + "  [" + m_UCOM.GetInterData("part_right_foot_icw_low") + " ~ " + m_UCOM.GetInterData("part_right_foot_icw_top") + "]", enm_Align.Left, enm_Align.Top);
 
                     //몸통 좌표 설정
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 4)), fnt_Title, Black, m_UCOM.GetInterData("part_trunk_icw"), (enm_Align)1, (enm_Align)3);
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX + f_LinePitch, f_FirstPitchY + (float)(f_LastPitchY * 4)), fnt_Data, Black, sPartHandMarker + "  [" + m_UCOM.GetInterData("part_trunk_icw_low") + " ~ " + m_UCOM.GetInterData("part_trunk_icw_top") + "]", (enm_Align)0, (enm_Align)3);
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 4)), fnt_Title, Black, m_UCOM.GetInterData("part_trunk_icw"), enm_Align.Right, enm_Align.Top);
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX + f_LinePitch, f_FirstPitchY + (float)(f_LastPitchY * 4)), fnt_Data, Black, sPartHandMarker + "  [" + m_UCOM.GetInterData("part_trunk_icw_low") + " ~ " + m_UCOM.GetInterData("part_trunk_icw_top") + "]", enm_Align.Left, enm_Align.Top);
 
                     //=====================
                     //좌하
@@ -369,25 +369,25 @@ namespace CPLU_BCA_X_SCAN_PLUS_950_EN_3_1_00
 
                     //왼팔 좌표 설정
                     //필기색 글씨 - 측정값
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 0)), fnt_Title, Black, m_UCOM.GetInterData("part_left_hand_ecw"), (enm_Align)1, (enm_Align)3);
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 0)), fnt_Title, Black, m_UCOM.GetInterData("part_left_hand_ecw"), enm_Align.Right, enm_Align.Top);
                     //기준좌표 - 검장값
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX + f_LinePitch, f_FirstPitchY + (float)(f_LastPitchY * 0)), fnt_Data, Black, sPartHandMarker + "  [" + m_UCOM.GetInterData("part_left_hand_ecw_low") + " ~ " + m_UCOM.GetInterData("part_left_hand_ecw_top") + "]", (enm_Align)0, (enm_Align)3);
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX + f_LinePitch, f_FirstPitchY + (float)(f_LastPitchY * 0)), fnt_Data, Black, sPartHandMarker + "  [" + m_UCOM.GetInterData("part_left_hand_ecw_low") + " ~ " + m_UCOM.GetInterData("part_left_hand_ecw_top") + "]", enm_Align.Left, enm_Align.Top);
 
                     //오른팔 좌표 설정
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 1)), fnt_Title, Black, m_UCOM.GetInterData("part_right_hand_ecw"), (enm_Align)1, (enm_Align)3);
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX + f_LinePitch, f_FirstPitchY + (float)(f_LastPitchY * 1)), fnt_Data, Black, sPartHandMarker + "  [" + m_UCOM.GetInterData("part_right_hand_ecw_low") + " ~ " + m_UCOM.GetInterData("part_right_hand_ecw_top") + "]", (enm_Align)0, (enm_Align)3);
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 1)), fnt_Title, Black, m_UCOM.GetInterData("part_right_hand_ecw"), enm_Align.Right, enm_Align.Top);
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX + f_LinePitch, f_FirstPitchY + (float)(f_LastPitchY * 1)), fnt_Data, Black, sPartHandMarker + "  [" + m_UCOM.GetInterData("part_right_hand_ecw_low") + " ~ " + m_UCOM.GetInterData("part_right_hand_ecw_top") + "]", enm_Align.Left, enm_Align.Top);
 
                     //왼발 좌표 설정
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 2)), fnt_Title, Black, m_UCOM.GetInterData("part_left_foot_ecw"), (enm_Align)1, (enm_Align)3);
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX + f_LinePitch, f_FirstPitchY + (float)(f_LastPitchY * 2)), fnt_Data, Black, sPartHandMarker + "  [" + m_UCOM.GetInterData("part_left_foot_ecw_low") + " ~ " + m_UCOM.GetInterData("part_left_foot_ecw_top") + "]", (enm_Align)0, (enm_Align)3);
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 2)), fnt_Title, Black, m_UCOM.GetInterData("part_left_foot_ecw"), enm_Align.Right, enm_Align.Top);
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX + f_LinePitch, f_FirstPitchY + (float)(f_LastPitchY * 2)), fnt_Data, Black, sPartHandMarker + "  [" + m_UCOM.GetInterData("part_left_foot_ecw_low") + " ~ " + m_UCOM.GetInterData("part_left_foot_ecw_top") + "]", enm_Align.Left, enm_Align.Top);
 
                     //오른발 좌표 설정
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 3)), fnt_Title, Black, m_UCOM.GetInterData("part_right_foot_ecw"), (enm_Align)1, (enm_Align)3);
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX + f_LinePitch, f_FirstPitchY + (float)(f_LastPitchY * 3)), fnt_Data, Black, sPartHandMarker + "  [" + m_UCOM.GetInterData("part_right_foot_ecw_low") + " ~ " + m_UCOM.GetInterData("part_right_foot_ecw_top") + "]", (enm_Align)0, (enm_Align)3);
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 3)), fnt_Title, Black, m_UCOM.GetInterData("part_right_foot_ecw"), enm_Align.Right, enm_Align.Top);
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX + f_LinePitch, f_FirstPitchY + (float)(f_LastPitchY * 3)), fnt_Data, Black, sPartHandMarker + "  [" + m_UCOM.GetInterData("part_right_foot_ecw_low") + " ~ " + m_UCOM.GetInterData("part_right_foot_ecw_top") + "]", enm_Align.Left, enm_Align.Top);
 
                     //몸통 좌표 설정
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 4)), fnt_Title, Black, m_UCOM.GetInterData("part_trunk_ecw"), (enm_Align)1, (enm_Align)3);
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX + f_LinePitch, f_FirstPitchY + (float)(f_LastPitchY * 4)), fnt_Data, Black, sPartHandMarker + "  [" + m_UCOM.GetInterData("part_trunk_ecw_low") + " ~ " + m_UCOM.GetInterData("part_trunk_ecw_top") + "]", (enm_Align)0, (enm_Align)3);
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 4)), fnt_Title, Black, m_UCOM.GetInterData("part_trunk_ecw"), enm_Align.Right, enm_Align.Top);
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX + f_LinePitch, f_FirstPitchY + (float)(f_LastPitchY * 4)), fnt_Data, Black, sPartHandMarker + "  [" + m_UCOM.GetInterData("part_trunk_ecw_low") + " ~ " + m_UCOM.GetInterData("part_trunk_ecw_top") + "]", enm_Align.Left, enm_Align.Top);
 
                     //=====================
                     //좌하1/5
@@ -401,19 +401,19 @@ namespace CPLU_BCA_X_SCAN_PLUS_950_EN_3_1_00
                     f_LinePitch = (float)0.50;
                     f_LastPitchY = (float)4.8; //다음 데이타 출력시 X축으로 이동할 변수값
 
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 0)), fnt_Title, Black, m_UCOM.GetInterData("left_hand_edema_ecw"), (enm_Align)1, (enm_Align)3);   //필기색 글씨 - 측정값
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 0)), fnt_Title, Black, m_UCOM.GetInterData("left_hand_edema_ecw"), enm_Align.Right, enm_Align.Top);   //필기색 글씨 - 측정값
 
                     //오른팔 좌표 설정
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 1)), fnt_Title, Black, m_UCOM.GetInterData("right_hand_edema_ecw"), (enm_Align)1, (enm_Align)3);   //필기색 글씨 - 측정값
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 1)), fnt_Title, Black, m_UCOM.GetInterData("right_hand_edema_ecw"), enm_Align.Right, enm_Align.Top);   //필기색 글씨 - 측정값
 
                     //왼발 좌표 설정
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 2)), fnt_Title, Black, m_UCOM.GetInterData("left_foot_edema_ecw"), (enm_Align)1, (enm_Align)3);   //필기색 글씨 - 측정값
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 2)), fnt_Title, Black, m_UCOM.GetInterData("left_foot_edema_ecw"), enm_Align.Right, enm_Align.Top);   //필기색 글씨 - 측정값
 
                     //오른발 좌표 설정
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 3)), fnt_Title, Black, m_UCOM.GetInterData("right_foot_edema_ecw"), (enm_Align)1, (enm_Align)3);   //필기색 글씨 - 측정값
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 3)), fnt_Title, Black, m_UCOM.GetInterData("right_foot_edema_ecw"), enm_Align.Right, enm_Align.Top);   //필기색 글씨 - 측정값
 
                     //몸통 좌표 설정
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 4)), fnt_Title, Black, m_UCOM.GetInterData("trunk_ecw"), (enm_Align)1, (enm_Align)3);   //필기색 글씨 - 측정값
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 4)), fnt_Title, Black, m_UCOM.GetInterData("trunk_ecw"), enm_Align.Right, enm_Align.Top);   //필기색 글씨 - 측정값
 
                     //=====================
                     //좌하2/5
@@ -426,19 +426,19 @@ namespace CPLU_BCA_X_SCAN_PLUS_950_EN_3_1_00
                     f_LastPitchY = (float)4.8; //다음 데이타 출력시 X축으로 이동할 변수값
 
                     //왼팔 좌표 설정
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 0)), fnt_Title, Black, m_UCOM.GetInterData("left_hand_edema_ecf"), (enm_Align)1, (enm_Align)3);   //필기색 글씨 - 측정값
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 0)), fnt_Title, Black, m_UCOM.GetInterData("left_hand_edema_ecf"), enm_Align.Right, enm_Align.Top);   //필기색 글씨 - 측정값
 
                     //오른팔 좌표 설정
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 1)), fnt_Title, Black, m_UCOM.GetInterData("right_hand_edema_ecf"), (enm_Align)1, (enm_Align)3);   //필기색 글씨 - 측정값
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 1)), fnt_Title, Black, m_UCOM.GetInterData("right_hand_edema_ecf"), enm_Align.Right, enm_Align.Top);   //필기색 글씨 - 측정값
 
                     //왼발 좌표 설정
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 2)), fnt_Title, Black, m_UCOM.GetInterData("left_foot_edema_ecf"), (enm_Align)1, (enm_Align)3);   //필기색 글씨 - 측정값
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 2)), fnt_Title, Black, m_UCOM.GetInterData("left_foot_edema_ecf"), enm_Align.Right, enm_Align.Top);   //필기색 글씨 - 측정값
 
                     //오른발 좌표 설정
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 3)), fnt_Title, Black, m_UCOM.GetInterData("right_foot_edema_ecf"), (enm_Align)1, (enm_Align)3);   //필기색 글씨 - 측정값
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 3)), fnt_Title, Black, m_UCOM.GetInterData("right_foot_edema_ecf"), enm_Align.Right, enm_Align.Top);   //필기색 글씨 - 측정값
 
                     //몸통 좌표 설정
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 4)), fnt_Title, Black, m_UCOM.GetInterData("trunk_ecf"), (enm_Align)1, (enm_Align)3);   //필기색 글씨 - 측정값
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 4)), fnt_Title, Black, m_UCOM.GetInterData("trunk_ecf"), enm_Align.Right, enm_Align.Top);   //필기색 글씨 - 측정값
 
                     //=====================
                     //우상
@@ -454,25 +454,25 @@ namespace CPLU_BCA_X_SCAN_PLUS_950_EN_3_1_00
 
                     //왼팔 좌표 설정
                     //필기색 글씨 - 측정값
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 0)), fnt_Title, Black, m_UCOM.GetInterData("left_hand_muscle"), (enm_Align)1, (enm_Align)3);
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 0)), fnt_Title, Black, m_UCOM.GetInterData("left_hand_muscle"), enm_Align.Right, enm_Align.Top);
                     //기준좌표 - 검장값
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX + f_LinePitch, f_FirstPitchY + (float)(f_LastPitchY * 0)), fnt_Data, Black, sPartHandMarker + "  [" + m_UCOM.GetInterData("part_hand_muscle_low") + " ~ " + m_UCOM.GetInterData("part_hand_muscle_top") + "]", (enm_Align)0, (enm_Align)3);
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX + f_LinePitch, f_FirstPitchY + (float)(f_LastPitchY * 0)), fnt_Data, Black, sPartHandMarker + "  [" + m_UCOM.GetInterData("part_hand_muscle_low") + " ~ " + m_UCOM.GetInterData("part_hand_muscle_top") + "]", enm_Align.Left, enm_Align.Top);
 
                     //오른팔 좌표 설정
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 1)), fnt_Title, Black, m_UCOM.GetInterData("right_hand_muscle"), (enm_Align)1, (enm_Align)3);
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX + f_LinePitch, f_FirstPitchY + (float)(f_LastPitchY * 1)), fnt_Data, Black, sPartHandMarker + "  [" + m_UCOM.GetInterData("part_hand_muscle_low") + " ~ " + m_UCOM.GetInterData("part_hand_muscle_top") + "]", (enm_Align)0, (enm_Align)3);
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 1)), fnt_Title, Black, m_UCOM.GetInterData("right_hand_muscle"), enm_Align.Right, enm_Align.Top);
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX + f_LinePitch, f_FirstPitchY + (float)(f_LastPitchY * 1)), fnt_Data, Black, sPartHandMarker + "  [" + m_UCOM.GetInterData("part_hand_muscle_low") + " ~ " + m_UCOM.GetInterData("part_hand_muscle_top") + "]", enm_Align.Left, enm_Align.Top);
 
                     //왼발 좌표 설정
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 2)), fnt_Title, Black, m_UCOM.GetInterData("left_foot_muscle"), (enm_Align)1, (enm_Align)3);
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX + f_LinePitch, f_FirstPitchY + (float)(f_LastPitchY * 2)), fnt_Data, Black, sPartHandMarker + "  [" + m_UCOM.GetInterData("part_foot_muscle_low") + " ~ " + m_UCOM.GetInterData("part_foot_muscle_top") + "]", (enm_Align)0, (enm_Align)3);
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 2)), fnt_Title, Black, m_UCOM.GetInterData("left_foot_muscle"), enm_Align.Right, enm_Align.Top);
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX + f_LinePitch, f_FirstPitchY + (float)(f_LastPitchY * 2)), fnt_Data, Black, sPartHandMarker + "  [" + m_UCOM.GetInterData("part_foot_muscle_low") + " ~ " + m_UCOM.GetInterData("part_foot_muscle_top") + "]", enm_Align.Left, enm_Align.Top);
 
                     //오른발 좌표 설정
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 3)), fnt_Title, Black, m_UCOM.GetInterData("right_foot_muscle"), (enm_Align)1, (enm_Align)3);
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX + f_LinePitch, f_FirstPitchY + (float)(f_LastPitchY * 3)), fnt_Data, Black, sPartHandMarker + "  [" + m_UCOM.GetInterData("part_foot_muscle_low") + " ~ " + m_UCOM.GetInterData("part_foot_muscle_top") + "]", (enm_Align)0, (enm_Align)3);
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 3)), fnt_Title, Black, m_UCOM.GetInterData("right_foot_muscle"), enm_Align.Right, enm_Align.Top);
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX + f_LinePitch, f_FirstPitchY + (float)(f_LastPitchY * 3)), fnt_Data, Black, sPartHandMarker + "  [" + m_UCOM.GetInterData("part_foot_muscle_low") + " ~ " + m_UCOM.GetInterData("part_foot_muscle_top") + "]", enm_Align.Left, enm_Align.Top);
 
                     //몸통 좌표 설정
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 4)), fnt_Title, Black, m_UCOM.GetInterData("trunk_muscle"), (enm_Align)1, (enm_Align)3);
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX + f_LinePitch, f_FirstPitchY + (float)(f_LastPitchY * 4)), fnt_Data, Black, sPartHandMarker + "  [" + m_UCOM.GetInterData("part_trunk_muscle_low") + " ~ " + m_UCOM.GetInterData("part_trunk_muscle_top") + "]", (enm_Align)0, (enm_Align)3);
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 4)), fnt_Title, Black, m_UCOM.GetInterData("trunk_muscle"), enm_Align.Right, enm_Align.Top);
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX + f_LinePitch, f_FirstPitchY + (float)(f_LastPitchY * 4)), fnt_Data, Black, sPartHandMarker + "  [" + m_UCOM.GetInterData("part_trunk_muscle_low") + " ~ " + m_UCOM.GetInterData("part_trunk_muscle_top") + "]", enm_Align.Left, enm_Align.Top);
 
                     //=====================
                     //우중
@@ -487,25 +487,25 @@ namespace CPLU_BCA_X_SCAN_PLUS_950_EN_3_1_00
 
                     //왼팔 좌표 설정
                     //필기색 글씨 - 측정값
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 0)), fnt_Title, Black, m_UCOM.GetInterData("left_hand_bmf"), (enm_Align)1, (enm_Align)3);
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 0)), fnt_Title, Black, m_UCOM.GetInterData("left_hand_bmf"), enm_Align.Right, enm_Align.Top);
                     //기준좌표 - 검장값
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX + f_LinePitch, f_FirstPitchY + (float)(f_LastPitchY * 0)), fnt_Data, Black, sPartHandMarker + "  [" + m_UCOM.GetInterData("part_right_hand_mbf_low") + " ~ " + m_UCOM.GetInterData("part_right_hand_mbf_top") + "]", (enm_Align)0, (enm_Align)3);
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX + f_LinePitch, f_FirstPitchY + (float)(f_LastPitchY * 0)), fnt_Data, Black, sPartHandMarker + "  [" + m_UCOM.GetInterData("part_right_hand_mbf_low") + " ~ " + m_UCOM.GetInterData("part_right_hand_mbf_top") + "]", enm_Align.Left, enm_Align.Top);
 
                     //오른팔 좌표 설정
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 1)), fnt_Title, Black, m_UCOM.GetInterData("right_hand_mbf"), (enm_Align)1, (enm_Align)3);
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX + f_LinePitch, f_FirstPitchY + (float)(f_LastPitchY * 1)), fnt_Data, Black, sPartHandMarker + "  [" + m_UCOM.GetInterData("part_right_hand_mbf_low") + " ~ " + m_UCOM.GetInterData("part_right_hand_mbf_top") + "]", (enm_Align)0, (enm_Align)3);
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 1)), fnt_Title, Black, m_UCOM.GetInterData("right_hand_mbf"), enm_Align.Right, enm_Align.Top);
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX + f_LinePitch, f_FirstPitchY + (float)(f_LastPitchY * 1)), fnt_Data, Black, sPartHandMarker + "  [" + m_UCOM.GetInterData("part_right_hand_mbf_low") + " ~ " + m_UCOM.GetInterData("part_right_hand_mbf_top") + "]", enm_Align.Left, enm_Align.Top);
 
                     //왼발 좌표 설정
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 2)), fnt_Title, Black, m_UCOM.GetInterData("left_foot_mbf"), (enm_Align)1, (enm_Align)3);
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX + f_LinePitch, f_FirstPitchY + (float)(f_LastPitchY * 2)), fnt_Data, Black, sPartHandMarker + "  [" + m_UCOM.GetInterData("part_right_foot_mbf_low") + " ~ " + m_UCOM.GetInterData("part_right_foot_mbf_top") + "]", (enm_Align)0, (enm_Align)3);
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 2)), fnt_Title, Black, m_UCOM.GetInterData("left_foot_mbf"), enm_Align.Right, enm_Align.Top);
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX + f_LinePitch, f_FirstPitchY + (float)(f_LastPitchY * 2)), fnt_Data, Black, sPartHandMarker + "  [" + m_UCOM.GetInterData("part_right_foot_mbf_low") + " ~ " + m_UCOM.GetInterData("part_right_foot_mbf_top") + "]", enm_Align.Left, enm_Align.Top);
 
                     //오른발 좌표 설정
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 3)), fnt_Title, Black, m_UCOM.GetInterData("right_foot_mbf"), (enm_Align)1, (enm_Align)3);
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX + f_LinePitch, f_FirstPitchY + (float)(f_LastPitchY * 3)), fnt_Data, Black, sPartHandMarker + "  [" + m_UCOM.GetInterData("part_right_foot_mbf_low") + " ~ " + m_UCOM.GetInterData("part_right_foot_mbf_top") + "]", (enm_Align)0, (enm_Align)3);
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 3)), fnt_Title, Black, m_UCOM.GetInterData("right_foot_mbf"), enm_Align.Right, enm_Align.Top);
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX + f_LinePitch, f_FirstPitchY + (float)(f_LastPitchY * 3)), fnt_Data, Black, sPartHandMarker + "  [" + m_UCOM.GetInterData("part_right_foot_mbf_low") + " ~ " + m_UCOM.GetInterData("part_right_foot_mbf_top") + "]", enm_Align.Left, enm_Align.Top);
 
                     //몸통 좌표 설정
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 4)), fnt_Title, Black, m_UCOM.GetInterData("trunk_mbf"), (enm_Align)1, (enm_Align)3);
-                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX + f_LinePitch, f_FirstPitchY + (float)(f_LastPitchY * 4)), fnt_Data, Black, sPartHandMarker + "  [" + m_UCOM.GetInterData("part_trunk_mbf_low") + " ~ " + m_UCOM.GetInterData("part_trunk_mbf_top") + "]", (enm_Align)0, (enm_Align)3);
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX, f_FirstPitchY + (float)(f_LastPitchY * 4)), fnt_Title, Black, m_UCOM.GetInterData("trunk_mbf"), enm_Align.Right, enm_Align.Top);
+                    m_UCOM.fuDrawTxtData(objGraph, new System.Drawing.PointF(f_FirstPitchX + f_LinePitch, f_FirstPitchY + (float)(f_LastPitchY * 4)), fnt_Data, Black, sPartHandMarker + "  [" + m_UCOM.GetInterData("part_trunk_mbf_low") + " ~ " + m_UCOM.GetInterData("part_trunk_mbf_top") + "]", enm_Align.Left, enm_Align.Top);
 
                     //A4(0), LETTER(1)
                     if (m_UCOM.gnu_result_paper_a4_letter == 0) //A4
