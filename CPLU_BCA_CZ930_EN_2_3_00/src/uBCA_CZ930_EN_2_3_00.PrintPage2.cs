@@ -61,13 +61,13 @@ namespace CPLU_BCA_CZ930_EN_2_3_00
                     using (PictureBox oPicture = new PictureBox())
                     {
                         int ngWidthValue = Convert.ToInt32(51f);
-                        int ngHeighValue = Convert.ToInt32(12f);
+                        int ngHeightValue = Convert.ToInt32(12f);
                         oPicture.SizeMode = PictureBoxSizeMode.StretchImage;
-                        oPicture.Size = new Size(ngWidthValue, ngHeighValue);
+                        oPicture.Size = new Size(ngWidthValue, ngHeightValue);
                         oPicture.Image = bitmapLogo;
                         // The logo goes directly onto oGraphics2 at 51 x 12 units. The PictureBox
                         // settings have no effect on this call.
-                        oGraphics2.DrawImage(oPicture.Image, 146, 20.5F, ngWidthValue, ngHeighValue);
+                        oGraphics2.DrawImage(oPicture.Image, 146, 20.5F, ngWidthValue, ngHeightValue);
                     }
                 }
                 finally
@@ -795,14 +795,14 @@ namespace CPLU_BCA_CZ930_EN_2_3_00
                         using (System.Windows.Forms.PictureBox oPicture = new System.Windows.Forms.PictureBox())
                         {
                             int ngWidthValues = Convert.ToInt32(27f);
-                            int ngHeighValues = Convert.ToInt32(27f);
+                            int ngHeightValues = Convert.ToInt32(27f);
 
                             oPicture.SizeMode = PictureBoxSizeMode.StretchImage;
-                            oPicture.Size = new Size(ngWidthValues, ngHeighValues);
+                            oPicture.Size = new Size(ngWidthValues, ngHeightValues);
                             oPicture.Image = Bitmap00;
                             // The position adds sngCurrentX and sngCurrentY, which were both reset
                             // to 0 just above, so the QR code lands at 136, 256.
-                            oGraphics2.DrawImage(oPicture.Image, 136 + m_UCOM.sngCurrentX, 256 + m_UCOM.sngCurrentY, ngWidthValues, ngHeighValues);
+                            oGraphics2.DrawImage(oPicture.Image, 136 + m_UCOM.sngCurrentX, 256 + m_UCOM.sngCurrentY, ngWidthValues, ngHeightValues);
 
                             string strMsgQRCode = m_LANG.GetMsgValue("MSGBOX", "qrcode_help");
                             // The help text wraps inside a 38-unit wide area to the right of the

@@ -817,12 +817,12 @@ namespace CPLU_BCA_XC350_EN_1_0_00
                         using (PictureBox resultImage = new PictureBox())
                         {
                             int imgWidth = 51;
-                            int imgHeght = 12;
+                            int imgHeight = 12;
 
                             resultImage.SizeMode = PictureBoxSizeMode.StretchImage;
-                            resultImage.Size = new System.Drawing.Size(imgWidth, imgHeght);
+                            resultImage.Size = new System.Drawing.Size(imgWidth, imgHeight);
                             resultImage.Image = tempImage;
-                            drawGraph1.DrawImage(resultImage.Image, 146F, 20.5F, imgWidth, imgHeght);
+                            drawGraph1.DrawImage(resultImage.Image, 146F, 20.5F, imgWidth, imgHeight);
                         }
                     }
                     finally
