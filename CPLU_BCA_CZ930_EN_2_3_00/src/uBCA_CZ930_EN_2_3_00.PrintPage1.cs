@@ -1342,7 +1342,7 @@ namespace CPLU_BCA_CZ930_EN_2_3_00
                     strTempString = string.Empty;
 
                     // MQL항목 표시영역 조정
-                    float sngPointYplue = 14;
+                    float sngPointStep = 14;
                     // Any exception in the trend chart is swallowed here. The chart is left partly
                     // drawn, and the rest of the page and the true return value are not affected.
                     try
@@ -1567,7 +1567,7 @@ namespace CPLU_BCA_CZ930_EN_2_3_00
                                                               sngBasePoint - sngDataHeight, strTempString);
                             }
 
-                            sngPoint += sngPointYplue;
+                            sngPoint += sngPointStep;
                         }
                     }
                     catch
