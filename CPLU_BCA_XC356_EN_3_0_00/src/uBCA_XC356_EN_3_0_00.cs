@@ -2218,14 +2218,14 @@ namespace CPLU_BCA_XC356_EN_3_0_00
                             }
                         }
 
-                        float fd = 1.5f;
+                        float fDotSize = 1.5f;
                         PointF p = new PointF(0f, 0f);
 
                         // x grows 4.1 per year and y rises 0.56 per cm above the axis base. For
                         // example, on the Korean chart age 10 and 140 cm give x = 17 + 41 = 58 and
                         // y = 119.4 - 0.56 * 70 = 80.2.
                         p = new PointF(fX + (fSize * (nAge - fAH)), fY - (fSize2 * (fIH - fAW)));
-                        m_UCOM.fuDrawCircle(objPrinterGraphics, drawBrush, new SizeF(fd, fd), p, true);
+                        m_UCOM.fuDrawCircle(objPrinterGraphics, drawBrush, new SizeF(fDotSize, fDotSize), p, true);
 
                         if (m_UCOM.gnu_SYS_Language == enm_LANGuage.KO)
                         {
@@ -2272,7 +2272,7 @@ namespace CPLU_BCA_XC356_EN_3_0_00
                         }
 
                         p = new PointF(fX + (fSize * (nAge - fAH)), fY - (fSize2 * (fIW - fAW)));
-                        m_UCOM.fuDrawCircle(objPrinterGraphics, drawBrush, new SizeF(fd, fd), p, true);
+                        m_UCOM.fuDrawCircle(objPrinterGraphics, drawBrush, new SizeF(fDotSize, fDotSize), p, true);
                         m_UCOM.Kiko_Height_Weight_Graph_Draw(m_LANG, objPrinterGraphics, drawBrush);
                     }
 

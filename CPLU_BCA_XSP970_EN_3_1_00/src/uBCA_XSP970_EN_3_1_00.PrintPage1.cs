@@ -2625,7 +2625,7 @@ namespace CPLU_BCA_XSP970_EN_3_1_00
                             if(calc_weight > 195) calc_weight = 195f;
                         }
 
-                        float calc_tempJKsize  = 1.5f;
+                        float calc_dotSize  = 1.5f;
                         PointF ptHeightWeightGraphBar = new PointF(0, 0);
 
                         if(m_UCOM.gnu_result_paper_a4_letter == 0)
@@ -2641,7 +2641,7 @@ namespace CPLU_BCA_XSP970_EN_3_1_00
 
                         //신장
                         ptHeightWeightGraphBar = new PointF(calc_x + sngIndexCalc * (kids_count - graph_sfm_grade_high), calc_y - graph_sfm_grade_top * (calc_weight - graph_sfm_grade_low));
-                        m_UCOM.fuDrawCircle(MainGraph, BrushBlack, new SizeF(calc_tempJKsize, calc_tempJKsize), ptHeightWeightGraphBar, true);
+                        m_UCOM.fuDrawCircle(MainGraph, BrushBlack, new SizeF(calc_dotSize, calc_dotSize), ptHeightWeightGraphBar, true);
 
 
                         if(m_UCOM.gnu_SYS_Language == enm_LANGuage.KOR)
@@ -2683,7 +2683,7 @@ namespace CPLU_BCA_XSP970_EN_3_1_00
                         }
                         //체중
                         ptHeightWeightGraphBar = new PointF(calc_x + sngIndexCalc * (kids_count - graph_sfm_grade_high), calc_y - graph_sfm_grade_top * (graph_obesity_grade_low - graph_sfm_grade_low));
-                        m_UCOM.fuDrawCircle(MainGraph, BrushBlack, new SizeF(calc_tempJKsize, calc_tempJKsize), ptHeightWeightGraphBar, true);
+                        m_UCOM.fuDrawCircle(MainGraph, BrushBlack, new SizeF(calc_dotSize, calc_dotSize), ptHeightWeightGraphBar, true);
 
 
 

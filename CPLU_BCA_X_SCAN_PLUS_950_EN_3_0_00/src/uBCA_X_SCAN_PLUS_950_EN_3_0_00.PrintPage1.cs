@@ -2158,7 +2158,7 @@ namespace CPLU_BCA_X_SCAN_PLUS_950_EN_3_0_00
                         int nAge = 0;
                         float sngHeight = 0;
                         float sngWeight = 0;
-                        float yPoi = 0;
+                        float sngDotSize = 0;
 
                         nAge = m_UCOM.CInt(m_UCOM.GetInterData("man_age"));
                         sngHeight = m_UCOM.CSng(m_UCOM.GetInterData("height"));
@@ -2217,12 +2217,12 @@ namespace CPLU_BCA_X_SCAN_PLUS_950_EN_3_0_00
                                 sngHeight = 195;
                         }
 
-                        yPoi = 1.5F;
+                        sngDotSize = 1.5F;
 
                         //키 좌표
                         tmppt = new PointF(sngDefaultLeft + ((nAge - sngHeightStartPos) * sngTotalHeightDistance), sngDefaultTop - ((sngHeight - sngWeightStartPos) * sngTotalWeightDistance));
 
-                        m_UCOM.fuDrawCircle(gPrinter, sb_black, new SizeF(yPoi, yPoi), tmppt, true);
+                        m_UCOM.fuDrawCircle(gPrinter, sb_black, new SizeF(sngDotSize, sngDotSize), tmppt, true);
 
                         //몸무게 좌표 기준값
                         if (m_UCOM.gnu_SYS_Language == enm_LANGuage.KOR)
@@ -2261,7 +2261,7 @@ namespace CPLU_BCA_X_SCAN_PLUS_950_EN_3_0_00
                         //몸무게 좌표
                         tmppt = new PointF(sngDefaultLeft + ((nAge - sngHeightStartPos) * sngTotalHeightDistance), sngDefaultTop - ((sngWeight - sngWeightStartPos) * sngTotalWeightDistance));
 
-                        m_UCOM.fuDrawCircle(gPrinter, sb_black, new SizeF(yPoi, yPoi), tmppt, true);
+                        m_UCOM.fuDrawCircle(gPrinter, sb_black, new SizeF(sngDotSize, sngDotSize), tmppt, true);
 
                         m_UCOM.Kiko_Height_Weight_Graph_Draw(m_LANG, gPrinter, sb_black);
 

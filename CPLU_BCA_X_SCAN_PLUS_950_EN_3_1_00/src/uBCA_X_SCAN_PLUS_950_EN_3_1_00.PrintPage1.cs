@@ -2196,7 +2196,7 @@ namespace CPLU_BCA_X_SCAN_PLUS_950_EN_3_1_00
                         }
 
 
-                        float this_adjust = 1.5f;
+                        float this_dotSize = 1.5f;
                         this_pt = new PointF(0f, 0f);
 
                         if (m_UCOM.gnu_result_paper_a4_letter == 0)
@@ -2214,7 +2214,7 @@ namespace CPLU_BCA_X_SCAN_PLUS_950_EN_3_1_00
                         // (value − base value). Example for the Korean chart: age 5 and 110 cm
                         // give X = 17 + 4.1 × 5 = 37.5 and Y = 119.4 − 0.56 × 40 = 97.0.
                         this_pt = new PointF((this_l + (this_space * (vInt_ManAge - this_x_Val))), ((this_t - (this_height * (this_height_Val - this_y_Val)))));
-                        m_UCOM.fuDrawCircle(this_osGraphics, myBrush_Impedance, new SizeF(this_adjust, this_adjust), this_pt, true);
+                        m_UCOM.fuDrawCircle(this_osGraphics, myBrush_Impedance, new SizeF(this_dotSize, this_dotSize), this_pt, true);
 
                         if (m_UCOM.gnu_SYS_Language == enm_LANGuage.KOR)
                         {
@@ -2267,7 +2267,7 @@ namespace CPLU_BCA_X_SCAN_PLUS_950_EN_3_1_00
                             m_UCOM.sngCurrentY = 0.0F - 8.0F;
                         }
                         this_pt = new PointF((this_l + (this_space * (vInt_ManAge - this_x_Val))), ((this_t - (this_height * (this_weight_Val - this_y_Val)))));
-                        m_UCOM.fuDrawCircle(this_osGraphics, myBrush_Impedance, new SizeF(this_adjust, this_adjust), this_pt, true);
+                        m_UCOM.fuDrawCircle(this_osGraphics, myBrush_Impedance, new SizeF(this_dotSize, this_dotSize), this_pt, true);
 
 
                         if (m_UCOM.gnu_result_paper_a4_letter == 0)
