@@ -361,18 +361,15 @@ namespace CPLU_BCA_BC300_EN_1_0_00
                         break;
                 }
 
-                float sngi = sngx;
-                float sngj = sngy;
-
                 SizeF TempSizeF = new SizeF(2f, 2f);
 
                 if (i == 0)
                 {
-                    m_UCOM.fuDrawCircle(drawGraph, drawBrush, TempSizeF, new PointF(sngi, sngj), true);
+                    m_UCOM.fuDrawCircle(drawGraph, drawBrush, TempSizeF, new PointF(sngx, sngy), true);
                 }
                 else
                 {
-                    m_UCOM.fuDrawPoint(drawGraph, drawBrush, TempSizeF, new PointF(sngi, sngj), false);
+                    m_UCOM.fuDrawPoint(drawGraph, drawBrush, TempSizeF, new PointF(sngx, sngy), false);
                 }
 
             }
