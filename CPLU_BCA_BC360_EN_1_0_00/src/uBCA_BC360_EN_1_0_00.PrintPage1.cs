@@ -93,7 +93,7 @@ namespace CPLU_BCA_BC360_EN_1_0_00
                     Bitmap bmpTemp = new Bitmap(1, 1);
                     try
                     {
-                        bmpTemp.SetResolution((float)m_UCOM.gn_BitXResol, (float)m_UCOM.gn_BitYResol);
+                        bmpTemp.SetResolution(m_UCOM.gn_BitXResol, m_UCOM.gn_BitYResol);
 
                         if (System.IO.File.Exists(m_UCOM.gsu_ImageLogo24FullName))
                         {
@@ -1961,7 +1961,7 @@ namespace CPLU_BCA_BC360_EN_1_0_00
                         Bitmap bmpTempQR = new Bitmap(1, 1);
                         try
                         {
-                            bmpTempQR.SetResolution((float)m_UCOM.gn_BitXResol, (float)m_UCOM.gn_BitYResol);
+                            bmpTempQR.SetResolution(m_UCOM.gn_BitXResol, m_UCOM.gn_BitYResol);
 
                             if (System.IO.File.Exists(strTempQRFilePath))
                             {
@@ -2266,7 +2266,7 @@ namespace CPLU_BCA_BC360_EN_1_0_00
                     Bitmap bmpTemp = new Bitmap(1, 1);
                     try
                     {
-                        bmpTemp.SetResolution((float)m_UCOM.gn_BitXResol, (float)m_UCOM.gn_BitYResol);
+                        bmpTemp.SetResolution(m_UCOM.gn_BitXResol, m_UCOM.gn_BitYResol);
 
                         if (System.IO.File.Exists(m_UCOM.gsu_ImageLogo24FullName))
                         {
@@ -3942,7 +3942,7 @@ namespace CPLU_BCA_BC360_EN_1_0_00
                             bmpTemp = new Bitmap(1, 1);
                             try
                             {
-                                bmpTemp.SetResolution((float)m_UCOM.gn_BitXResol, (float)m_UCOM.gn_BitYResol);
+                                bmpTemp.SetResolution(m_UCOM.gn_BitXResol, m_UCOM.gn_BitYResol);
 
                                 if (System.IO.File.Exists(strTempQRFilePath))
                                 {

@@ -73,7 +73,7 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 					Bitmap logo = new Bitmap(1, 1);
 					try
 					{
-						logo.SetResolution((float)this.m_UCOM.gn_BitXResol, (float)this.m_UCOM.gn_BitYResol);
+						logo.SetResolution(this.m_UCOM.gn_BitXResol, this.m_UCOM.gn_BitYResol);
 						if (File.Exists(this.m_UCOM.gsu_ImageLogo24FullName))
 						{
 							// Reassigning here leaves the 1x1 placeholder undisposed. Only the
@@ -841,7 +841,7 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 						Bitmap qrImage = new Bitmap(1, 1);
 						try
 						{
-							qrImage.SetResolution((float)this.m_UCOM.gn_BitXResol, (float)this.m_UCOM.gn_BitYResol);
+							qrImage.SetResolution(this.m_UCOM.gn_BitXResol, this.m_UCOM.gn_BitYResol);
 							if (File.Exists(strTempQRFilePath))
 							{
 								qrImage = new Bitmap(strTempQRFilePath);
@@ -889,7 +889,7 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 					Bitmap logo = new Bitmap(1, 1);
 					try
 					{
-						logo.SetResolution((float)this.m_UCOM.gn_BitXResol, (float)this.m_UCOM.gn_BitYResol);
+						logo.SetResolution(this.m_UCOM.gn_BitXResol, this.m_UCOM.gn_BitYResol);
 						if (File.Exists(this.m_UCOM.gsu_ImageLogo24FullName))
 						{
 							logo = new Bitmap(this.m_UCOM.gsu_ImageLogo24FullName);
@@ -1529,7 +1529,7 @@ namespace CPLU_BCA_BC510_EN_1_0_00
 							Bitmap qrImage = new Bitmap(1, 1);
 							try
 							{
-								qrImage.SetResolution((float)this.m_UCOM.gn_BitXResol, (float)this.m_UCOM.gn_BitYResol);
+								qrImage.SetResolution(this.m_UCOM.gn_BitXResol, this.m_UCOM.gn_BitYResol);
 								if (File.Exists(strTempQRFilePath))
 								{
 									qrImage = new Bitmap(strTempQRFilePath);

@@ -75,7 +75,7 @@ namespace CPLU_BCA_XC357S_EN_2_3_00
                     Bitmap bitmapLogo = new Bitmap(1, 1);
                     try
                     {
-                        bitmapLogo.SetResolution((Single)(m_UCOM.gn_BitXResol), (Single)(m_UCOM.gn_BitYResol));
+                        bitmapLogo.SetResolution(m_UCOM.gn_BitXResol, m_UCOM.gn_BitYResol);
                         if (System.IO.File.Exists(m_UCOM.gsu_ImageLogo24FullName)) 
                         { bitmapLogo = new Bitmap(m_UCOM.gsu_ImageLogo24FullName); }                        
 
@@ -768,7 +768,7 @@ namespace CPLU_BCA_XC357S_EN_2_3_00
                     Bitmap imgTemp = new Bitmap(1, 1);
                     try
                     {
-                        imgTemp.SetResolution((Single)(m_UCOM.gn_BitXResol), (Single)(m_UCOM.gn_BitYResol));
+                        imgTemp.SetResolution(m_UCOM.gn_BitXResol, m_UCOM.gn_BitYResol);
                         if (System.IO.File.Exists(strTempQRFilePath))
                         {
                             imgTemp = new Bitmap(strTempQRFilePath);
@@ -979,7 +979,7 @@ namespace CPLU_BCA_XC357S_EN_2_3_00
                     Bitmap bitmapLogo = new Bitmap(1, 1);
                     try
                     {
-                        bitmapLogo.SetResolution((Single)(m_UCOM.gn_BitXResol), (Single)(m_UCOM.gn_BitYResol));
+                        bitmapLogo.SetResolution(m_UCOM.gn_BitXResol, m_UCOM.gn_BitYResol);
                         if (System.IO.File.Exists(m_UCOM.gsu_ImageLogo24FullName)) { bitmapLogo = new Bitmap(m_UCOM.gsu_ImageLogo24FullName); }
 
                         using (PictureBox pictureBoxLogo = new PictureBox())
@@ -1537,7 +1537,7 @@ namespace CPLU_BCA_XC357S_EN_2_3_00
                     Bitmap imgTemp = new Bitmap(1, 1);
                     try
                     {
-                        imgTemp.SetResolution((Single)(m_UCOM.gn_BitXResol), (Single)(m_UCOM.gn_BitYResol));
+                        imgTemp.SetResolution(m_UCOM.gn_BitXResol, m_UCOM.gn_BitYResol);
                         if (System.IO.File.Exists(strTempQRFilePath))
                         {
                             imgTemp = new Bitmap(strTempQRFilePath);
@@ -1624,7 +1624,7 @@ namespace CPLU_BCA_XC357S_EN_2_3_00
                     }
                     try
                     {
-                        imgTemp1.SetResolution((Single)(m_UCOM.gn_BitXResol), (Single)(m_UCOM.gn_BitYResol));
+                        imgTemp1.SetResolution(m_UCOM.gn_BitXResol, m_UCOM.gn_BitYResol);
                         if (System.IO.File.Exists(msWFileName))
                         {
                             imgTemp1 = new Bitmap(msWFileName);
@@ -1647,7 +1647,7 @@ namespace CPLU_BCA_XC357S_EN_2_3_00
 
                     try
                     {
-                        imgTemp2.SetResolution((Single)(m_UCOM.gn_BitXResol), (Single)(m_UCOM.gn_BitYResol));
+                        imgTemp2.SetResolution(m_UCOM.gn_BitXResol, m_UCOM.gn_BitYResol);
                         if (System.IO.File.Exists(sRFileName))
                         {
                             imgTemp2 = new Bitmap(sRFileName);
@@ -1667,7 +1667,7 @@ namespace CPLU_BCA_XC357S_EN_2_3_00
 
                     try
                     {
-                        imgTemp3.SetResolution((Single)(m_UCOM.gn_BitXResol), (Single)(m_UCOM.gn_BitYResol));
+                        imgTemp3.SetResolution(m_UCOM.gn_BitXResol, m_UCOM.gn_BitYResol);
                         if (System.IO.File.Exists(sIFileName))
                         {
                             imgTemp3 = new Bitmap(sIFileName);
