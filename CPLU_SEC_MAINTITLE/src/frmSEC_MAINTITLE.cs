@@ -263,7 +263,6 @@ namespace CPLU_SEC_MAINTITLE
                     m_UCOM.fuSectionHelpForm(sHelpImageFullPath);
                     break;
                 case 3:
-                    // T_38 remove 기능 추가
                     try
                     {
                         // TAG는 필요없지만 파라미터를 받기 때문에 영향이 없도록 Tag를 사용해 준다.

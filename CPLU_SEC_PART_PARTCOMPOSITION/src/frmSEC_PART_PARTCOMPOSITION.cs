@@ -183,7 +183,6 @@ namespace CPLU_SEC_PART_PARTCOMPOSITION
             }
             else
             {
-                // #0017763 [section] : 영문 기본 섹션 이미지 우선 처리
                 sBackImageFullPath = m_UCOM.gsu_Img_Default_Eng_Section_Path + ds_name + ".png";
             }
             if (File.Exists(_SectionPath + ds_name + "_Help.png") == true)
@@ -192,7 +191,6 @@ namespace CPLU_SEC_PART_PARTCOMPOSITION
             }
             else
             {
-                // #0017763 [section] : 영문 기본 섹션 이미지 우선 처리
                 sHelpImageFullPath = m_UCOM.gsu_Img_Default_Eng_Section_Path + ds_name + "_Help.png";
             }
 
