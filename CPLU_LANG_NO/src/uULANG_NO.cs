@@ -37,7 +37,7 @@ namespace CPLU_LANG_NO
 
         public uULANG_NO(uUCOM m_TempCOM)
         {
-            Init((uCOM)m_TempCOM);
+            Init(m_TempCOM);
 
             m_UCOM = m_TempCOM;
             ls_ImageIconPath = m_UCOM.gsu_Img_Icon_Path;

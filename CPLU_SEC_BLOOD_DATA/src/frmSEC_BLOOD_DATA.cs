@@ -310,21 +310,21 @@ namespace CPLU_SEC_BLOOD_DATA
                 // drawn on it.
                 if (m_UCOM.typeMeasureInfo.simple_index > -1)
                 {
-                    int nData_pulse1 = (int)m_UCOM.CInt(m_UCOM.GetInterData("pulse"));
-                    int nData_dias1 = (int)m_UCOM.CInt(m_UCOM.GetInterData("dias"));
-                    int nData_sys1 = (int)m_UCOM.CInt(m_UCOM.GetInterData("sys"));
-                    int nData_mean1 = (int)m_UCOM.CInt(m_UCOM.GetInterData("mean"));
+                    int nData_pulse1 = m_UCOM.CInt(m_UCOM.GetInterData("pulse"));
+                    int nData_dias1 = m_UCOM.CInt(m_UCOM.GetInterData("dias"));
+                    int nData_sys1 = m_UCOM.CInt(m_UCOM.GetInterData("sys"));
+                    int nData_mean1 = m_UCOM.CInt(m_UCOM.GetInterData("mean"));
                     // This is the pulse pressure, for example 130 - 85 = 45. It is also the sweep
                     // of the pie.
                     int nData_diff1 = nData_sys1 - nData_dias1;
 
-                    int nData_pulse2 = (int)m_UCOM.CInt(m_UCOM.GetInterData("pulse_se"));
-                    int nData_dias2 = (int)m_UCOM.CInt(m_UCOM.GetInterData("dias_se"));
-                    int nData_sys2 = (int)m_UCOM.CInt(m_UCOM.GetInterData("sys_se"));
-                    int nData_mean2 = (int)m_UCOM.CInt(m_UCOM.GetInterData("mean_se"));
+                    int nData_pulse2 = m_UCOM.CInt(m_UCOM.GetInterData("pulse_se"));
+                    int nData_dias2 = m_UCOM.CInt(m_UCOM.GetInterData("dias_se"));
+                    int nData_sys2 = m_UCOM.CInt(m_UCOM.GetInterData("sys_se"));
+                    int nData_mean2 = m_UCOM.CInt(m_UCOM.GetInterData("mean_se"));
                     int nData_diff2 = nData_sys2 - nData_dias2;
 
-                    int nData_gender = (int)m_UCOM.CInt(m_UCOM.GetInterData("jnc7_who"));
+                    int nData_gender = m_UCOM.CInt(m_UCOM.GetInterData("jnc7_who"));
 
                     // With only the second arm measured, its values move into the first-arm slots
                     // and the second arm is zeroed. This lets the single-arm branch below draw it;

@@ -481,7 +481,7 @@ namespace CPLU_SEC_COMPO_BODYTRENDGRAPH {
                     // Only values above zero are plotted, so a row with 0 for this column leaves
                     // no point and no gap marker. The value still goes to the chart as text, read
                     // on the numerical value scale.
-                    if(m_UCOM.CSng(m_UCOM.dtPrevData.Rows[i][sFiledName].ToString()) > (float)0) {
+                    if(m_UCOM.CSng(m_UCOM.dtPrevData.Rows[i][sFiledName].ToString()) > 0) {
                         DateTime dtRecvDate = m_UCOM.CDate(m_UCOM.dtPrevData.Rows[i]["received_date"].ToString());
                         SeriesPoint wPoint = new SeriesPoint(dtRecvDate, m_UCOM.dtPrevData.Rows[i][sFiledName].ToString());
                         chartSeries.Points.Add(wPoint);
