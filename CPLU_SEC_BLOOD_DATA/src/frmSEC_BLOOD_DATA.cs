@@ -324,7 +324,7 @@ namespace CPLU_SEC_BLOOD_DATA
                     int nData_mean2 = m_UCOM.CInt(m_UCOM.GetInterData("mean_se"));
                     int nData_diff2 = nData_sys2 - nData_dias2;
 
-                    int nData_gender = m_UCOM.CInt(m_UCOM.GetInterData("jnc7_who"));
+                    int nData_jnc7_who = m_UCOM.CInt(m_UCOM.GetInterData("jnc7_who"));
 
                     // With only the second arm measured, its values move into the first-arm slots
                     // and the second arm is zeroed. This lets the single-arm branch below draw it;
@@ -353,7 +353,7 @@ namespace CPLU_SEC_BLOOD_DATA
                         // bands, anything else four. A reading takes the highest band that either
                         // systolic or diastolic reaches. For example, 118/92 is strHigh1 because
                         // the diastolic alone reaches 90.
-                        if (nData_gender == 1)
+                        if (nData_jnc7_who == 1)
                         {
                             // The checks go from highest to lowest, so each band only has to test
                             // its lower bound. Reordering them would let a lower band catch higher
@@ -527,7 +527,7 @@ namespace CPLU_SEC_BLOOD_DATA
                     }
                     else if (nData_sys1 > 0 && nData_sys2 == 0)
                     {
-                        if (nData_gender == 1)
+                        if (nData_jnc7_who == 1)
                         {
                             if (nData_sys1 >= 180 || nData_dias1 >= 110)
                             {
