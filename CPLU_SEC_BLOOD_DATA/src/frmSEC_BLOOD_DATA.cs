@@ -276,7 +276,7 @@ namespace CPLU_SEC_BLOOD_DATA
             string strLo = string.Empty;
 
             // Italian shifts the value column 3.5 px to the right; every other language uses 0.
-            const float xxxxx = 0;
+            const float sngOrigin = 0;
             float fixJE = 0.0f;
             if (m_UCOM.gnu_SYS_Language == ZENNENIX.enm_LANGuage.ITA)
                 fixJE = 3.5f;
@@ -302,8 +302,8 @@ namespace CPLU_SEC_BLOOD_DATA
 
             try
             {
-                m_UCOM.sngCurrentX = xxxxx;
-                m_UCOM.sngCurrentY = xxxxx;
+                m_UCOM.sngCurrentX = sngOrigin;
+                m_UCOM.sngCurrentY = sngOrigin;
 
                 #region " BlOOD DATA 표시 "
                 // With simple_index at -1 or below, the background image is returned with nothing
