@@ -288,8 +288,8 @@ namespace CPLU_SEC_ABDOM_ABDOMINAL
             //배경이미지 불러오기
             m_UCOM.fuGetSectionBackground(sBackImageFullPath,_form_width, _form_height, ref gh, ref Pic);
 
-            System.Drawing.Font sFont_normal = new System.Drawing.Font(m_UCOM.gs_FontName, 9, FontStyle.Bold);    //폰트 설정
-            System.Drawing.Font sFont_bold = new System.Drawing.Font(m_UCOM.gs_FontName, 9);    //폰트 설정
+            System.Drawing.Font sFont_bold = new System.Drawing.Font(m_UCOM.gs_FontName, 9, FontStyle.Bold);    //폰트 설정
+            System.Drawing.Font sFont_normal = new System.Drawing.Font(m_UCOM.gs_FontName, 9);    //폰트 설정
 
             System.Drawing.SolidBrush sBrush_black = new System.Drawing.SolidBrush(System.Drawing.Color.Black);
 
@@ -321,7 +321,7 @@ namespace CPLU_SEC_ABDOM_ABDOMINAL
                     if (m_UCOM.CSng(m_UCOM.GetInterData("whr_level")) > 0)                                               //즉정값 없을 때 '' 현상 방지
                     {
                         sngPercent = m_UCOM.CSng(m_UCOM.GetGraphPercent(m_UCOM.GetInterData("whr_level"), memberMVFInfo.sngStructureMVFMin, memberMVFInfo.sngStructureMVFLow, memberMVFInfo.sngStructureMVFStd, memberMVFInfo.sngStructureMVFTop, memberMVFInfo.sngStructureMVFMax + 5f, gw.sngGRAPH_START_POINT, gw.sngGRAPH_MIN_WIDTH, gw.sngGRAPH_LOW_WIDTH, gw.sngGRAPH_STD_WIDTH, gw.sngGRAPH_TOP_WIDTH, gw.sngGRAPH_TOTAL_WIDTH));
-                        m_UCOM.fuDrawLineData(gh, sFont_bold, sBrush_black, new PointF(gw.sngGRAPH_START_POINT, 23f), new PointF(gw.sngGRAPH_TOTAL_WIDTH, 23f), sngGraphHeight, sngPercent, m_UCOM.GetInterData("whr_level"));
+                        m_UCOM.fuDrawLineData(gh, sFont_normal, sBrush_black, new PointF(gw.sngGRAPH_START_POINT, 23f), new PointF(gw.sngGRAPH_TOTAL_WIDTH, 23f), sngGraphHeight, sngPercent, m_UCOM.GetInterData("whr_level"));
                     }
 
                     // visceral fat disable (20131212)
@@ -330,7 +330,7 @@ namespace CPLU_SEC_ABDOM_ABDOMINAL
                         if (m_UCOM.CSng(m_UCOM.GetInterData("vfa")) > 0 && m_UCOM.CSng(m_UCOM.GetInterData("vfa_top")) > 0)                                   //즉정값 없을 때 '' 현상 방지
                         {
                             sngPercent = m_UCOM.CSng(m_UCOM.GetGraphPercent(m_UCOM.GetInterData("vfa"), m_UCOM.CSng(m_UCOM.GetInterData("vfa_min")), m_UCOM.CSng(m_UCOM.GetInterData("vfa_low")), (m_UCOM.CSng(m_UCOM.GetInterData("vfa_low")) + m_UCOM.CSng(m_UCOM.GetInterData("vfa_top"))) / 2f, m_UCOM.CSng(m_UCOM.GetInterData("vfa_top")), m_UCOM.CSng(m_UCOM.GetInterData("vfa_max")), gw.sngGRAPH_START_POINT, gw.sngGRAPH_MIN_WIDTH, gw.sngGRAPH_LOW_WIDTH, gw.sngGRAPH_STD_WIDTH, gw.sngGRAPH_TOP_WIDTH, gw.sngGRAPH_TOTAL_WIDTH));
-                            m_UCOM.fuDrawLineData(gh, sFont_bold, sBrush_black, new PointF(gw.sngGRAPH_START_POINT, 31.5f), new PointF(gw.sngGRAPH_TOTAL_WIDTH, 31.5f), sngGraphHeight, sngPercent, m_UCOM.GetInterData("vfa"));
+                            m_UCOM.fuDrawLineData(gh, sFont_normal, sBrush_black, new PointF(gw.sngGRAPH_START_POINT, 31.5f), new PointF(gw.sngGRAPH_TOTAL_WIDTH, 31.5f), sngGraphHeight, sngPercent, m_UCOM.GetInterData("vfa"));
                         }
                     }
 
@@ -338,7 +338,7 @@ namespace CPLU_SEC_ABDOM_ABDOMINAL
                     if (m_UCOM.CSng(m_UCOM.GetInterData("whr_rate")) > 0)                                               //즉정값 없을 때 '' 현상 방지
                     {
                         sngPercent = m_UCOM.CSng(m_UCOM.GetGraphPercent(m_UCOM.GetInterData("whr_rate"), m_UCOM.CSng(m_UCOM.GetInterData("whr_min")), m_UCOM.CSng(m_UCOM.GetInterData("whr_low")), (m_UCOM.CSng(m_UCOM.GetInterData("whr_low")) + m_UCOM.CSng(m_UCOM.GetInterData("whr_top"))) / 2f, m_UCOM.CSng(m_UCOM.GetInterData("whr_top")), m_UCOM.CSng(m_UCOM.GetInterData("whr_max")), gw.sngGRAPH_START_POINT, gw.sngGRAPH_MIN_WIDTH, gw.sngGRAPH_LOW_WIDTH, gw.sngGRAPH_STD_WIDTH, gw.sngGRAPH_TOP_WIDTH, gw.sngGRAPH_TOTAL_WIDTH));
-                        m_UCOM.fuDrawLineData(gh, sFont_bold, sBrush_black, new PointF(gw.sngGRAPH_START_POINT, 46.7f), new PointF(gw.sngGRAPH_TOTAL_WIDTH, 46.7f), sngGraphHeight, sngPercent, m_UCOM.GetInterData("whr_rate"));
+                        m_UCOM.fuDrawLineData(gh, sFont_normal, sBrush_black, new PointF(gw.sngGRAPH_START_POINT, 46.7f), new PointF(gw.sngGRAPH_TOTAL_WIDTH, 46.7f), sngGraphHeight, sngPercent, m_UCOM.GetInterData("whr_rate"));
                     }
 
                     #endregion
@@ -347,32 +347,32 @@ namespace CPLU_SEC_ABDOM_ABDOMINAL
                     {
                         if (m_UCOM.CSng(m_UCOM.GetInterData("mvf_quantity")) > 0)
                         {
-                            m_UCOM.fuDrawTxtData(gh, new PointF(58.7f, 55f), sFont_normal, sBrush_black, m_UCOM.GetInterData("mvf_quantity"), ZENNENIX.enm_Align.Right, ZENNENIX.enm_Align.Middle);
-                            m_UCOM.fuDrawTxtData(gh, new PointF(70.7f, 55f), sFont_bold, sBrush_black, sUnitType, ZENNENIX.enm_Align.Right, ZENNENIX.enm_Align.Middle);
+                            m_UCOM.fuDrawTxtData(gh, new PointF(58.7f, 55f), sFont_bold, sBrush_black, m_UCOM.GetInterData("mvf_quantity"), ZENNENIX.enm_Align.Right, ZENNENIX.enm_Align.Middle);
+                            m_UCOM.fuDrawTxtData(gh, new PointF(70.7f, 55f), sFont_normal, sBrush_black, sUnitType, ZENNENIX.enm_Align.Right, ZENNENIX.enm_Align.Middle);
                         }
 
                         if (m_UCOM.CSng(m_UCOM.GetInterData("vfa")) > 0 && m_UCOM.CSng(m_UCOM.GetInterData("vfa_top")) > 0)
                         {
-                            sFont_bold = new Font(m_UCOM.gs_FontName, 8);
-                            m_UCOM.fuDrawTxtData(gh, new PointF(gw.sngGRAPH_LOW_WIDTH, 27.7f), sFont_bold, sBrush_black, m_UCOM.CStr(m_UCOM.CInt(m_UCOM.GetInterData("vfa_low"))), ZENNENIX.enm_Align.Right, ZENNENIX.enm_Align.Middle);
-                            m_UCOM.fuDrawTxtData(gh, new PointF(gw.sngGRAPH_TOP_WIDTH, 27.7f), sFont_bold, sBrush_black, m_UCOM.CStr(m_UCOM.CInt(m_UCOM.GetInterData("vfa_top"))), ZENNENIX.enm_Align.Right, ZENNENIX.enm_Align.Middle);
+                            sFont_normal = new Font(m_UCOM.gs_FontName, 8);
+                            m_UCOM.fuDrawTxtData(gh, new PointF(gw.sngGRAPH_LOW_WIDTH, 27.7f), sFont_normal, sBrush_black, m_UCOM.CStr(m_UCOM.CInt(m_UCOM.GetInterData("vfa_low"))), ZENNENIX.enm_Align.Right, ZENNENIX.enm_Align.Middle);
+                            m_UCOM.fuDrawTxtData(gh, new PointF(gw.sngGRAPH_TOP_WIDTH, 27.7f), sFont_normal, sBrush_black, m_UCOM.CStr(m_UCOM.CInt(m_UCOM.GetInterData("vfa_top"))), ZENNENIX.enm_Align.Right, ZENNENIX.enm_Align.Middle);
                         }
                     }
                     
                     if (m_UCOM.CSng(m_UCOM.GetInterData("whr_level")) > 0)         //즉정값 없을 때 '' 현상 방지
                     {
-                        sFont_bold = new Font(m_UCOM.gs_FontName, 8);
-                        m_UCOM.fuDrawTxtData(gh, new PointF(gw.sngGRAPH_START_POINT, 18.8f), sFont_bold, sBrush_black, m_UCOM.CStr(0), ZENNENIX.enm_Align.Left, ZENNENIX.enm_Align.Middle);
-                        m_UCOM.fuDrawTxtData(gh, new PointF(gw.sngGRAPH_LOW_WIDTH, 18.8f), sFont_bold, sBrush_black, m_UCOM.CStr(m_UCOM.CInt(memberMVFInfo.sngStructureMVFLow)), ZENNENIX.enm_Align.Right, ZENNENIX.enm_Align.Middle);
-                        m_UCOM.fuDrawTxtData(gh, new PointF(70f, 18.8f), sFont_bold, sBrush_black, m_UCOM.CStr(m_UCOM.CInt(memberMVFInfo.sngStructureMVFStd)), ZENNENIX.enm_Align.Right, ZENNENIX.enm_Align.Middle);
-                        m_UCOM.fuDrawTxtData(gh, new PointF(gw.sngGRAPH_TOP_WIDTH, 18.8f),  sFont_bold, sBrush_black, m_UCOM.CStr(m_UCOM.CInt(memberMVFInfo.sngStructureMVFTop)), ZENNENIX.enm_Align.Right, ZENNENIX.enm_Align.Middle);
-                        m_UCOM.fuDrawTxtData(gh, new PointF(98f, 18.8f),  sFont_bold, sBrush_black, m_UCOM.CStr(m_UCOM.CInt(memberMVFInfo.sngStructureMVFMax)), ZENNENIX.enm_Align.Right, ZENNENIX.enm_Align.Middle);
+                        sFont_normal = new Font(m_UCOM.gs_FontName, 8);
+                        m_UCOM.fuDrawTxtData(gh, new PointF(gw.sngGRAPH_START_POINT, 18.8f), sFont_normal, sBrush_black, m_UCOM.CStr(0), ZENNENIX.enm_Align.Left, ZENNENIX.enm_Align.Middle);
+                        m_UCOM.fuDrawTxtData(gh, new PointF(gw.sngGRAPH_LOW_WIDTH, 18.8f), sFont_normal, sBrush_black, m_UCOM.CStr(m_UCOM.CInt(memberMVFInfo.sngStructureMVFLow)), ZENNENIX.enm_Align.Right, ZENNENIX.enm_Align.Middle);
+                        m_UCOM.fuDrawTxtData(gh, new PointF(70f, 18.8f), sFont_normal, sBrush_black, m_UCOM.CStr(m_UCOM.CInt(memberMVFInfo.sngStructureMVFStd)), ZENNENIX.enm_Align.Right, ZENNENIX.enm_Align.Middle);
+                        m_UCOM.fuDrawTxtData(gh, new PointF(gw.sngGRAPH_TOP_WIDTH, 18.8f),  sFont_normal, sBrush_black, m_UCOM.CStr(m_UCOM.CInt(memberMVFInfo.sngStructureMVFTop)), ZENNENIX.enm_Align.Right, ZENNENIX.enm_Align.Middle);
+                        m_UCOM.fuDrawTxtData(gh, new PointF(98f, 18.8f),  sFont_normal, sBrush_black, m_UCOM.CStr(m_UCOM.CInt(memberMVFInfo.sngStructureMVFMax)), ZENNENIX.enm_Align.Right, ZENNENIX.enm_Align.Middle);
                     }
                     if (m_UCOM.CSng(m_UCOM.GetInterData("whr_rate")) > 0)          //즉정값 없을 때 '' 현상 방지
                     {
-                        sFont_bold = new Font(m_UCOM.gs_FontName, 8);
-                        m_UCOM.fuDrawTxtData(gh, new PointF(gw.sngGRAPH_LOW_WIDTH, 42.5f), sFont_bold, sBrush_black, m_UCOM.GetInterData("whr_low"), ZENNENIX.enm_Align.Right, ZENNENIX.enm_Align.Middle);
-                        m_UCOM.fuDrawTxtData(gh, new PointF(gw.sngGRAPH_TOP_WIDTH, 42.5f), sFont_bold, sBrush_black, m_UCOM.GetInterData("whr_top"), ZENNENIX.enm_Align.Right, ZENNENIX.enm_Align.Middle);
+                        sFont_normal = new Font(m_UCOM.gs_FontName, 8);
+                        m_UCOM.fuDrawTxtData(gh, new PointF(gw.sngGRAPH_LOW_WIDTH, 42.5f), sFont_normal, sBrush_black, m_UCOM.GetInterData("whr_low"), ZENNENIX.enm_Align.Right, ZENNENIX.enm_Align.Middle);
+                        m_UCOM.fuDrawTxtData(gh, new PointF(gw.sngGRAPH_TOP_WIDTH, 42.5f), sFont_normal, sBrush_black, m_UCOM.GetInterData("whr_top"), ZENNENIX.enm_Align.Right, ZENNENIX.enm_Align.Middle);
                     }
                 }
 
