@@ -234,10 +234,10 @@ namespace CPLU_SEC_BODY_BODYTYPETREND
 
             Graphics g = null;
 
-            Font font_12B = new Font(m_UCOM.gs_FontName, 8, FontStyle.Bold);
+            Font font_8B = new Font(m_UCOM.gs_FontName, 8, FontStyle.Bold);
             Font font_row = new Font(m_UCOM.gs_FontName, 8);
-            Font font_11B = new Font(m_UCOM.gs_FontName, 7);
-            Font font_11R = new Font(m_UCOM.gs_FontName, 6);
+            Font font_7R = new Font(m_UCOM.gs_FontName, 7);
+            Font font_6R = new Font(m_UCOM.gs_FontName, 6);
 
             Image img = null;
             m_UCOM.fuGetSectionBackground(sBackImageFullPath, _form_width, _form_height, ref g, ref img);
@@ -368,7 +368,7 @@ namespace CPLU_SEC_BODY_BODYTYPETREND
                         // 5. For example, j = 2 puts the date at y 30, the divider at 33.5 and the
                         // comment at 34. Six rows reach y 61 for the date of the last row.
                         m_UCOM.fuDrawTxtData_Area(g, new PointF(sngStartX, sngStartY + (sngRowIncert * j)), font_row, brush, strmeasdate, 80, ZENNENIX.enm_Align.eCenter, ZENNENIX.enm_Align.eBase_Left);
-                        m_UCOM.fuDrawTxtData_Area(g, new PointF(sngStartX, sngStartY + (sngRowIncert * j) + 4), font_12B, brush, strBodyTypeView, 80, ZENNENIX.enm_Align.eCenter, ZENNENIX.enm_Align.eBase_Left);
+                        m_UCOM.fuDrawTxtData_Area(g, new PointF(sngStartX, sngStartY + (sngRowIncert * j) + 4), font_8B, brush, strBodyTypeView, 80, ZENNENIX.enm_Align.eCenter, ZENNENIX.enm_Align.eBase_Left);
                         // The divider is 54 wide (x 5 to 59) and sits between the date and the
                         // comment.
                         m_UCOM.fuDrawLine(g, pen_1R, new PointF(sngStartX, sngStartY + (sngRowIncert * j) + 3.5F), new PointF(sngStartX + 54, sngStartY + (sngRowIncert * j) + 3.5F));
