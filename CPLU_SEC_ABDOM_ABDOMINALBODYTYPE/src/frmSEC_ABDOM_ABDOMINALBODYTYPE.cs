@@ -335,8 +335,8 @@ namespace CPLU_SEC_ABDOM_ABDOMINALBODYTYPE
             m_UCOM.fuGetSectionBackground(this.sBackImageFullPath, this._form_width, this._form_height, ref objGraphic, ref objImage);
 
             Font mFont = new Font(m_UCOM.gs_FontName, 9);
-            SolidBrush Pen_Black = new SolidBrush(Color.Black);
-            Pen PPenBlack = new Pen(Pen_Black, 0.01f);
+            SolidBrush Brush_Black = new SolidBrush(Color.Black);
+            Pen PPenBlack = new Pen(Brush_Black, 0.01f);
 
 
             try
@@ -372,19 +372,19 @@ namespace CPLU_SEC_ABDOM_ABDOMINALBODYTYPE
                             // Mark positions are in background-image pixels: x 28.1, 65.4 and
                             // 102.65 at y 50.8 for WHR. They must move together with the
                             // background picture.
-                            m_UCOM.fuDrawTxtData(objGraphic, new PointF(28.1f, 50.8f), mFont, Pen_Black, "V", ZENNENIX.enm_Align.MiddleCenter, ZENNENIX.enm_Align.TopLeft);
+                            m_UCOM.fuDrawTxtData(objGraphic, new PointF(28.1f, 50.8f), mFont, Brush_Black, "V", ZENNENIX.enm_Align.MiddleCenter, ZENNENIX.enm_Align.TopLeft);
                         }
                         else if (fWHR > m_UCOM.CSng(m_UCOM.GetInterData("whr_top")))
                         {
                             strJudge = m_LANG.GetMsgValue("TSCANCOMMENT_X_ABDOMINAL_FAT_COMMENT", "abd_index_judge_3");
                             strComment = m_LANG.GetMsgValue("TSCANCOMMENT_X_ABDOMINAL_FAT_COMMENT", "abd_index_3");
-                            m_UCOM.fuDrawTxtData(objGraphic, new PointF(102.65f, 50.8f), mFont, Pen_Black, "V", ZENNENIX.enm_Align.MiddleCenter, ZENNENIX.enm_Align.TopLeft);
+                            m_UCOM.fuDrawTxtData(objGraphic, new PointF(102.65f, 50.8f), mFont, Brush_Black, "V", ZENNENIX.enm_Align.MiddleCenter, ZENNENIX.enm_Align.TopLeft);
                         }
                         else
                         {
                             strJudge = m_LANG.GetMsgValue("TSCANCOMMENT_X_ABDOMINAL_FAT_COMMENT", "abd_index_2");
                             strComment = m_LANG.GetMsgValue("TSCANCOMMENT_X_ABDOMINAL_FAT_COMMENT", "abd_index_judge_2");
-                            m_UCOM.fuDrawTxtData(objGraphic, new PointF(65.4f, 50.8f), mFont, Pen_Black, "V", ZENNENIX.enm_Align.MiddleCenter, ZENNENIX.enm_Align.TopLeft);
+                            m_UCOM.fuDrawTxtData(objGraphic, new PointF(65.4f, 50.8f), mFont, Brush_Black, "V", ZENNENIX.enm_Align.MiddleCenter, ZENNENIX.enm_Align.TopLeft);
                         }
                     }
                     else if (fVSR != 0)
@@ -396,21 +396,21 @@ namespace CPLU_SEC_ABDOM_ABDOMINALBODYTYPE
                             strJudge = m_LANG.GetMsgValue("TSCANCOMMENT_X_ABDOMINAL_FAT_COMMENT", "abd_index_judge_1");
                             strComment = m_LANG.GetMsgValue("TSCANCOMMENT_X_ABDOMINAL_FAT_COMMENT", "abd_index_1");
                             m_LANG.GetMsgValue("INI_CONTROL_TARGET", "strControlTargetLow");
-                            m_UCOM.fuDrawTxtData(objGraphic, new PointF(27.6f, 53.7f), mFont, Pen_Black, "V", ZENNENIX.enm_Align.MiddleCenter, ZENNENIX.enm_Align.TopLeft);
+                            m_UCOM.fuDrawTxtData(objGraphic, new PointF(27.6f, 53.7f), mFont, Brush_Black, "V", ZENNENIX.enm_Align.MiddleCenter, ZENNENIX.enm_Align.TopLeft);
                         }
                         else if (fVSR > m_UCOM.CSng(m_UCOM.GetInterData("VSR_top_limit")))
                         {
                             strJudge = m_LANG.GetMsgValue("TSCANCOMMENT_X_ABDOMINAL_FAT_COMMENT", "abd_index_judge_3");
                             strComment = m_LANG.GetMsgValue("TSCANCOMMENT_X_ABDOMINAL_FAT_COMMENT", "abd_index_3");
                             m_LANG.GetMsgValue("INI_CONTROL_TARGET", "strControlTargetUpper");
-                            m_UCOM.fuDrawTxtData(objGraphic, new PointF(100.1f, 53.7f), mFont, Pen_Black, "V", ZENNENIX.enm_Align.MiddleCenter, ZENNENIX.enm_Align.TopLeft);
+                            m_UCOM.fuDrawTxtData(objGraphic, new PointF(100.1f, 53.7f), mFont, Brush_Black, "V", ZENNENIX.enm_Align.MiddleCenter, ZENNENIX.enm_Align.TopLeft);
                         }
                         else
                         {
                             strJudge = m_LANG.GetMsgValue("TSCANCOMMENT_X_ABDOMINAL_FAT_COMMENT", "abd_index_judge_2");
                             strComment = m_LANG.GetMsgValue("TSCANCOMMENT_X_ABDOMINAL_FAT_COMMENT", "abd_index_2");
                             m_LANG.GetMsgValue("INI_CONTROL_TARGET", "strControlTargetOptimal");
-                            m_UCOM.fuDrawTxtData(objGraphic, new PointF(63.3f, 53.7f), mFont, Pen_Black, "V", ZENNENIX.enm_Align.MiddleCenter, ZENNENIX.enm_Align.TopLeft);
+                            m_UCOM.fuDrawTxtData(objGraphic, new PointF(63.3f, 53.7f), mFont, Brush_Black, "V", ZENNENIX.enm_Align.MiddleCenter, ZENNENIX.enm_Align.TopLeft);
                         }
                     }
                 }

@@ -317,7 +317,7 @@ namespace CPLU_SEC_COMPO_BODYTRENDGRAPH {
             m_UCOM.fuGetSectionBackground(sBackImageFullPath, _form_width, _form_height, ref g, ref bgImg);
 
             Font stitleFont = new Font(m_UCOM.gs_FontName, 9);
-            Pen penGray = new Pen(new SolidBrush(Color.Black), 0.01f);
+            Pen penBlack = new Pen(new SolidBrush(Color.Black), 0.01f);
 
             try {
             }

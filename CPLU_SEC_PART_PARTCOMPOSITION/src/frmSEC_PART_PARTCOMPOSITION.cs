@@ -323,8 +323,8 @@ namespace CPLU_SEC_PART_PARTCOMPOSITION
 
             Font td = new System.Drawing.Font(m_UCOM.gs_FontName, 9, System.Drawing.FontStyle.Regular);
             Font tdUnitType = new System.Drawing.Font(m_UCOM.gs_FontName, 9, System.Drawing.FontStyle.Regular);
-            SolidBrush sbRed = new SolidBrush(Color.Black);
-            Pen penRect = new Pen(sbRed, 0.01F);
+            SolidBrush sbBlack = new SolidBrush(Color.Black);
+            Pen penRect = new Pen(sbBlack, 0.01F);
 
             try
             {
@@ -346,7 +346,7 @@ namespace CPLU_SEC_PART_PARTCOMPOSITION
                     {
                         {
                             //text
-                            sbRed = new SolidBrush(Color.Black);
+                            sbBlack = new SolidBrush(Color.Black);
                             td = new System.Drawing.Font(m_UCOM.gs_FontName, 10, System.Drawing.FontStyle.Bold);
                             tdUnitType = new System.Drawing.Font(m_UCOM.gs_FontName, 10, System.Drawing.FontStyle.Regular);
 
@@ -358,26 +358,26 @@ namespace CPLU_SEC_PART_PARTCOMPOSITION
                             float y2 = 8.2f;
 
                             //bmf : left hand
-                            m_UCOM.fuDrawTxtData(bg, new PointF(x1, y1 + (y2 * 0F)), td, sbRed, m_UCOM.GetInterData("left_hand_bmf"), enm_Align.alRight, enm_Align.alCenter);
+                            m_UCOM.fuDrawTxtData(bg, new PointF(x1, y1 + (y2 * 0F)), td, sbBlack, m_UCOM.GetInterData("left_hand_bmf"), enm_Align.alRight, enm_Align.alCenter);
                             // The same unit string is drawn after every value, for both the muscle
                             // and the bone-mineral rows.
-                            m_UCOM.fuDrawTxtData(bg, new PointF((x1 + 3), y1 + (y2 * 0F)), tdUnitType, sbRed, sUnitType, enm_Align.alLeft, enm_Align.alCenter);
+                            m_UCOM.fuDrawTxtData(bg, new PointF((x1 + 3), y1 + (y2 * 0F)), tdUnitType, sbBlack, sUnitType, enm_Align.alLeft, enm_Align.alCenter);
 
                             //bmf : right hand
-                            m_UCOM.fuDrawTxtData(bg, new PointF(x1, y1 + (y2 * 1F)), td, sbRed, m_UCOM.GetInterData("right_hand_mbf"), enm_Align.alRight, enm_Align.alCenter);
-                            m_UCOM.fuDrawTxtData(bg, new PointF((x1 + 3), y1 + (y2 * 1F)), tdUnitType, sbRed, sUnitType, enm_Align.alLeft, enm_Align.alCenter);
+                            m_UCOM.fuDrawTxtData(bg, new PointF(x1, y1 + (y2 * 1F)), td, sbBlack, m_UCOM.GetInterData("right_hand_mbf"), enm_Align.alRight, enm_Align.alCenter);
+                            m_UCOM.fuDrawTxtData(bg, new PointF((x1 + 3), y1 + (y2 * 1F)), tdUnitType, sbBlack, sUnitType, enm_Align.alLeft, enm_Align.alCenter);
 
                             //bmf : left foot
-                            m_UCOM.fuDrawTxtData(bg, new PointF(x1, y1 + (y2 * 2F)), td, sbRed, m_UCOM.GetInterData("left_foot_mbf"), enm_Align.alRight, enm_Align.alCenter);
-                            m_UCOM.fuDrawTxtData(bg, new PointF((x1 + 3), y1 + (y2 * 2F)), tdUnitType, sbRed, sUnitType, enm_Align.alLeft, enm_Align.alCenter);
+                            m_UCOM.fuDrawTxtData(bg, new PointF(x1, y1 + (y2 * 2F)), td, sbBlack, m_UCOM.GetInterData("left_foot_mbf"), enm_Align.alRight, enm_Align.alCenter);
+                            m_UCOM.fuDrawTxtData(bg, new PointF((x1 + 3), y1 + (y2 * 2F)), tdUnitType, sbBlack, sUnitType, enm_Align.alLeft, enm_Align.alCenter);
 
                             //bmf : right foot
-                            m_UCOM.fuDrawTxtData(bg, new PointF(x1, y1 + (y2 * 3F)), td, sbRed, m_UCOM.GetInterData("right_foot_mbf"), enm_Align.alRight, enm_Align.alCenter);
-                            m_UCOM.fuDrawTxtData(bg, new PointF((x1 + 3), y1 + (y2 * 3F)), tdUnitType, sbRed, sUnitType, enm_Align.alLeft, enm_Align.alCenter);
+                            m_UCOM.fuDrawTxtData(bg, new PointF(x1, y1 + (y2 * 3F)), td, sbBlack, m_UCOM.GetInterData("right_foot_mbf"), enm_Align.alRight, enm_Align.alCenter);
+                            m_UCOM.fuDrawTxtData(bg, new PointF((x1 + 3), y1 + (y2 * 3F)), tdUnitType, sbBlack, sUnitType, enm_Align.alLeft, enm_Align.alCenter);
 
                             //bmf : trunk
-                            m_UCOM.fuDrawTxtData(bg, new PointF(x1, y1 + (y2 * 4F)), td, sbRed, m_UCOM.GetInterData("trunk_mbf"), enm_Align.alRight, enm_Align.alCenter);
-                            m_UCOM.fuDrawTxtData(bg, new PointF((x1 + 3), y1 + (y2 * 4F)), tdUnitType, sbRed, sUnitType, enm_Align.alLeft, enm_Align.alCenter);
+                            m_UCOM.fuDrawTxtData(bg, new PointF(x1, y1 + (y2 * 4F)), td, sbBlack, m_UCOM.GetInterData("trunk_mbf"), enm_Align.alRight, enm_Align.alCenter);
+                            m_UCOM.fuDrawTxtData(bg, new PointF((x1 + 3), y1 + (y2 * 4F)), tdUnitType, sbBlack, sUnitType, enm_Align.alLeft, enm_Align.alCenter);
 
                             //muscle : left hand
                             x1 = 47.6f;
@@ -385,24 +385,24 @@ namespace CPLU_SEC_PART_PARTCOMPOSITION
                             // up. Its rows start at 24.8, 33.0, 41.2, 49.4 and 57.6.
                             y1 = 24.8f;
                             y2 = 8.2f;
-                            m_UCOM.fuDrawTxtData(bg, new PointF(x1, y1 + (y2 * 0F)), td, sbRed, m_UCOM.GetInterData("left_hand_muscle"), enm_Align.alRight, enm_Align.alCenter);
-                            m_UCOM.fuDrawTxtData(bg, new PointF((x1 + 3), y1 + (y2 * 0F)), tdUnitType, sbRed, sUnitType, enm_Align.alLeft, enm_Align.alCenter);
+                            m_UCOM.fuDrawTxtData(bg, new PointF(x1, y1 + (y2 * 0F)), td, sbBlack, m_UCOM.GetInterData("left_hand_muscle"), enm_Align.alRight, enm_Align.alCenter);
+                            m_UCOM.fuDrawTxtData(bg, new PointF((x1 + 3), y1 + (y2 * 0F)), tdUnitType, sbBlack, sUnitType, enm_Align.alLeft, enm_Align.alCenter);
 
                             //muscle : right hand
-                            m_UCOM.fuDrawTxtData(bg, new PointF(x1, y1 + (y2 * 1F)), td, sbRed, m_UCOM.GetInterData("right_hand_muscle"), enm_Align.alRight, enm_Align.alCenter);
-                            m_UCOM.fuDrawTxtData(bg, new PointF((x1 + 3), y1 + (y2 * 1F)), tdUnitType, sbRed, sUnitType, enm_Align.alLeft, enm_Align.alCenter);
+                            m_UCOM.fuDrawTxtData(bg, new PointF(x1, y1 + (y2 * 1F)), td, sbBlack, m_UCOM.GetInterData("right_hand_muscle"), enm_Align.alRight, enm_Align.alCenter);
+                            m_UCOM.fuDrawTxtData(bg, new PointF((x1 + 3), y1 + (y2 * 1F)), tdUnitType, sbBlack, sUnitType, enm_Align.alLeft, enm_Align.alCenter);
 
                             //muscle : left foot
-                            m_UCOM.fuDrawTxtData(bg, new PointF(x1, y1 + (y2 * 2F)), td, sbRed, m_UCOM.GetInterData("left_foot_muscle"), enm_Align.alRight, enm_Align.alCenter);
-                            m_UCOM.fuDrawTxtData(bg, new PointF((x1 + 3), y1 + (y2 * 2F)), tdUnitType, sbRed, sUnitType, enm_Align.alLeft, enm_Align.alCenter);
+                            m_UCOM.fuDrawTxtData(bg, new PointF(x1, y1 + (y2 * 2F)), td, sbBlack, m_UCOM.GetInterData("left_foot_muscle"), enm_Align.alRight, enm_Align.alCenter);
+                            m_UCOM.fuDrawTxtData(bg, new PointF((x1 + 3), y1 + (y2 * 2F)), tdUnitType, sbBlack, sUnitType, enm_Align.alLeft, enm_Align.alCenter);
 
                             //muscle : right foot
-                            m_UCOM.fuDrawTxtData(bg, new PointF(x1, y1 + (y2 * 3F)), td, sbRed, m_UCOM.GetInterData("right_foot_muscle"), enm_Align.alRight, enm_Align.alCenter);
-                            m_UCOM.fuDrawTxtData(bg, new PointF((x1 + 3), y1 + (y2 * 3F)), tdUnitType, sbRed, sUnitType, enm_Align.alLeft, enm_Align.alCenter);
+                            m_UCOM.fuDrawTxtData(bg, new PointF(x1, y1 + (y2 * 3F)), td, sbBlack, m_UCOM.GetInterData("right_foot_muscle"), enm_Align.alRight, enm_Align.alCenter);
+                            m_UCOM.fuDrawTxtData(bg, new PointF((x1 + 3), y1 + (y2 * 3F)), tdUnitType, sbBlack, sUnitType, enm_Align.alLeft, enm_Align.alCenter);
 
                             //muscle: trunk
-                            m_UCOM.fuDrawTxtData(bg, new PointF(x1, y1 + (y2 * 4F)), td, sbRed, m_UCOM.GetInterData("trunk_muscle"), enm_Align.alRight, enm_Align.alCenter);
-                            m_UCOM.fuDrawTxtData(bg, new PointF((x1 + 3), y1 + (y2 * 4F)), tdUnitType, sbRed, sUnitType, enm_Align.alLeft, enm_Align.alCenter);
+                            m_UCOM.fuDrawTxtData(bg, new PointF(x1, y1 + (y2 * 4F)), td, sbBlack, m_UCOM.GetInterData("trunk_muscle"), enm_Align.alRight, enm_Align.alCenter);
+                            m_UCOM.fuDrawTxtData(bg, new PointF((x1 + 3), y1 + (y2 * 4F)), tdUnitType, sbBlack, sUnitType, enm_Align.alLeft, enm_Align.alCenter);
 
                             string sFileName = string.Empty;
                             string sData = string.Empty;
