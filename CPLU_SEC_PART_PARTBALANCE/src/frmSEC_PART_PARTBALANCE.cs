@@ -415,25 +415,25 @@ namespace CPLU_SEC_PART_PARTBALANCE
                         // so that the v4 positions (y 56.0) go with the v4 background selection.
                         if (Protocol_version >= 400 && m_UCOM.gnu_SYS_Language == enm_LANGuage.KOR)
                         {
-                            float Upboly_low = m_UCOM.CSng(m_UCOM.GetInterData("upperbody_balance_low"));
-                            float Upboly_std = m_UCOM.CSng(m_UCOM.GetInterData("upperbody_balance_std"));
-                            float Upboly_top = m_UCOM.CSng(m_UCOM.GetInterData("upperbody_balance_top"));
+                            float Upbody_low = m_UCOM.CSng(m_UCOM.GetInterData("upperbody_balance_low"));
+                            float Upbody_std = m_UCOM.CSng(m_UCOM.GetInterData("upperbody_balance_std"));
+                            float Upbody_top = m_UCOM.CSng(m_UCOM.GetInterData("upperbody_balance_top"));
 
-                            float Lowboly_low = m_UCOM.CSng(m_UCOM.GetInterData("lowerbody_balance_low"));
-                            float Lowboly_std = m_UCOM.CSng(m_UCOM.GetInterData("lowerbody_balance_std"));
-                            float Lowboly_top = m_UCOM.CSng(m_UCOM.GetInterData("lowerbody_balance_top"));
+                            float Lowbody_low = m_UCOM.CSng(m_UCOM.GetInterData("lowerbody_balance_low"));
+                            float Lowbody_std = m_UCOM.CSng(m_UCOM.GetInterData("lowerbody_balance_std"));
+                            float Lowbody_top = m_UCOM.CSng(m_UCOM.GetInterData("lowerbody_balance_top"));
 
                             // Bounds are inclusive here, so a value equal to low or top counts as
                             // within range.
-                            if ((Upboly_low <= Upboly_std) && (Upboly_std <= Upboly_top))
+                            if ((Upbody_low <= Upbody_std) && (Upbody_std <= Upbody_top))
                             {
                                 m_UCOM.fuDrawTxtData(g, new PointF(12.8f, 56.0f), drawFont, blkBrush, "V", enm_Align.MIDDLE, enm_Align.CENTER);
                             }
-                            else if (((Upboly_low - (2.0f - Upboly_low)) <= Upboly_std && Upboly_std < Upboly_low) || (Upboly_top < Upboly_std && Upboly_std <= (Upboly_top + (Upboly_top - 2.0f))))
+                            else if (((Upbody_low - (2.0f - Upbody_low)) <= Upbody_std && Upbody_std < Upbody_low) || (Upbody_top < Upbody_std && Upbody_std <= (Upbody_top + (Upbody_top - 2.0f))))
                             {
                                 m_UCOM.fuDrawTxtData(g, new PointF(31.6f, 56.0f), drawFont, blkBrush, "V", enm_Align.MIDDLE, enm_Align.CENTER);
                             }
-                            else if (Upboly_std < (Upboly_low - (2.0f - Upboly_low)) || (Upboly_top + (Upboly_top - 2.0f)) < Upboly_std)
+                            else if (Upbody_std < (Upbody_low - (2.0f - Upbody_low)) || (Upbody_top + (Upbody_top - 2.0f)) < Upbody_std)
                             {
                                 m_UCOM.fuDrawTxtData(g, new PointF(50.2f, 56.0f), drawFont, blkBrush, "V", enm_Align.MIDDLE, enm_Align.CENTER);
                             }
@@ -443,15 +443,15 @@ namespace CPLU_SEC_PART_PARTBALANCE
                             }
 
                             // Same three-band rule for the lower body, at x 73.8, 92.7 and 111.2.
-                            if ((Lowboly_low <= Lowboly_std) && (Lowboly_std <= Lowboly_top))
+                            if ((Lowbody_low <= Lowbody_std) && (Lowbody_std <= Lowbody_top))
                             {
                                 m_UCOM.fuDrawTxtData(g, new PointF(73.8f, 56.0f), drawFont, blkBrush, "V", enm_Align.MIDDLE, enm_Align.CENTER);
                             }
-                            else if (((Lowboly_low - (2.0f - Lowboly_low)) <= Lowboly_std && Lowboly_std < Lowboly_low) || (Lowboly_top < Lowboly_std && Lowboly_std <= (Lowboly_top + (Lowboly_top - 2.0f))))
+                            else if (((Lowbody_low - (2.0f - Lowbody_low)) <= Lowbody_std && Lowbody_std < Lowbody_low) || (Lowbody_top < Lowbody_std && Lowbody_std <= (Lowbody_top + (Lowbody_top - 2.0f))))
                             {
                                 m_UCOM.fuDrawTxtData(g, new PointF(92.7f, 56.0f), drawFont, blkBrush, "V", enm_Align.MIDDLE, enm_Align.CENTER);
                             }
-                            else if (Lowboly_std < (Lowboly_low - (2.0f - Lowboly_low)) || (Lowboly_top + (Lowboly_top - 2.0f)) < Lowboly_std)
+                            else if (Lowbody_std < (Lowbody_low - (2.0f - Lowbody_low)) || (Lowbody_top + (Lowbody_top - 2.0f)) < Lowbody_std)
                             {
                                 m_UCOM.fuDrawTxtData(g, new PointF(111.2f, 56.0f), drawFont, blkBrush, "V", enm_Align.MIDDLE, enm_Align.CENTER);
                             }
