@@ -504,9 +504,9 @@ namespace CPLU_SEC_ABDOM_ABDOMINALTREND
             // The date range is local, so unlike the value range it covers only this series.
             DateTime dtMaxArg = m_UCOM.CDate("1900-01-01 00:00:00");
             DateTime dtMinArg = m_UCOM.CDate("2600-01-01 00:00:00");
-            // The local named sColumnName holds the localized display name, which becomes the
+            // sItemName holds the localized display name, which becomes the
             // series name. sColumnID holds the data column key.
-            string sColumnName = arsCheckData[nIndex].sItemName;
+            string sItemName = arsCheckData[nIndex].sItemName;
             string sColumnID = arsCheckData[nIndex].sColumnName;
             
             m_UCOM.fuSetMemberInfoClear(ref typeMemberInfo);
@@ -538,7 +538,7 @@ namespace CPLU_SEC_ABDOM_ABDOMINALTREND
                     viewTemp = DevExpress.XtraCharts.ViewType.Bar3D;
                 }
 
-                DevExpress.XtraCharts.Series seriesTemp = new DevExpress.XtraCharts.Series(sColumnName, viewTemp);
+                DevExpress.XtraCharts.Series seriesTemp = new DevExpress.XtraCharts.Series(sItemName, viewTemp);
                 seriesTemp.ArgumentScaleType = DevExpress.XtraCharts.ScaleType.Auto;
                 seriesTemp.ValueScaleType = DevExpress.XtraCharts.ScaleType.Numerical;
 
