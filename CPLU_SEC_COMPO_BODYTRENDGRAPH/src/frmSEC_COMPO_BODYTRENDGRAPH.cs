@@ -441,7 +441,7 @@ namespace CPLU_SEC_COMPO_BODYTRENDGRAPH {
             DateTime dtMinDate = m_UCOM.CDate("2600-01-01 00:00:00");
 
             string sTitle = arsCheckData[nIndex].sItemName;
-            string sFiledName = arsCheckData[nIndex].sColumnName;
+            string sFieldName = arsCheckData[nIndex].sColumnName;
 
             m_UCOM.fuSetMemberInfoClear(ref stTempInfo);
             stTempInfo = m_UCOM.typeMemberInfo;
@@ -481,15 +481,15 @@ namespace CPLU_SEC_COMPO_BODYTRENDGRAPH {
                     // Only values above zero are plotted, so a row with 0 for this column leaves
                     // no point and no gap marker. The value still goes to the chart as text, read
                     // on the numerical value scale.
-                    if(m_UCOM.CSng(m_UCOM.dtPrevData.Rows[i][sFiledName].ToString()) > 0) {
+                    if(m_UCOM.CSng(m_UCOM.dtPrevData.Rows[i][sFieldName].ToString()) > 0) {
                         DateTime dtRecvDate = m_UCOM.CDate(m_UCOM.dtPrevData.Rows[i]["received_date"].ToString());
-                        SeriesPoint wPoint = new SeriesPoint(dtRecvDate, m_UCOM.dtPrevData.Rows[i][sFiledName].ToString());
+                        SeriesPoint wPoint = new SeriesPoint(dtRecvDate, m_UCOM.dtPrevData.Rows[i][sFieldName].ToString());
                         chartSeries.Points.Add(wPoint);
-                        if(m_UCOM.CSng(m_UCOM.dtPrevData.Rows[i][sFiledName].ToString()) > sngMaxValue) {
-                            sngMaxValue = m_UCOM.CSng(m_UCOM.dtPrevData.Rows[i][sFiledName].ToString());
+                        if(m_UCOM.CSng(m_UCOM.dtPrevData.Rows[i][sFieldName].ToString()) > sngMaxValue) {
+                            sngMaxValue = m_UCOM.CSng(m_UCOM.dtPrevData.Rows[i][sFieldName].ToString());
                         }
-                        if(m_UCOM.CSng(m_UCOM.dtPrevData.Rows[i][sFiledName].ToString()) < sngMinValue) {
-                            sngMinValue = m_UCOM.CSng(m_UCOM.dtPrevData.Rows[i][sFiledName].ToString());
+                        if(m_UCOM.CSng(m_UCOM.dtPrevData.Rows[i][sFieldName].ToString()) < sngMinValue) {
+                            sngMinValue = m_UCOM.CSng(m_UCOM.dtPrevData.Rows[i][sFieldName].ToString());
                         }
                         if(dtRecvDate > dtMaxDate) {
                             dtMaxDate = dtRecvDate;
