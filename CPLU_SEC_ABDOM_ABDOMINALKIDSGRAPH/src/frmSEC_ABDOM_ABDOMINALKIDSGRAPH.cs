@@ -504,20 +504,20 @@ namespace CPLU_SEC_ABDOM_ABDOMINALKIDSGRAPH
                 // age is under 18.
                 if (m_UCOM.typeMeasureInfo.simple_index > -1 && nAge < 18)
                 {
-                    int sngWidth = 70;
-                    int sngHeight2 = 23;
+                    int nStartValue = 70;
+                    int nHeightBoxNum = 23;
 
 
-                    // KOR uses width 70 and height step 23; every other language uses 85 and 22.
+                    // KOR starts at 70 with 23 height boxes; every other language at 85 with 22.
                     if (m_UCOM.gnu_SYS_Language == ZENNENIX.enm_LANGuage.KOR)
                     {
-                        sngWidth = 70;
-                        sngHeight2 = 23;        
+                        nStartValue = 70;
+                        nHeightBoxNum = 23;        
                     }
                     else
                     {
-                        sngWidth = 85;
-                        sngHeight2 = 22;
+                        nStartValue = 85;
+                        nHeightBoxNum = 22;
                     }
 
                     // IsKgLb 0 uses the metric curve routine, and any other value uses the _USA
@@ -530,7 +530,7 @@ namespace CPLU_SEC_ABDOM_ABDOMINALKIDSGRAPH
                            
                             m_UCOM.fuDrawKikoBackgroundCurve(m_LANG, g, BackBrush, 11,
                                                         new PointF(16, 121),
-                                                        new SizeF(100, 100), sngHeight2, 18, sngWidth, 5,
+                                                        new SizeF(100, 100), nHeightBoxNum, 18, nStartValue, 5,
                                                         KIKO_TABLE, 1, nAge, m_UCOM.CInt(m_UCOM.GetInterData("sex")), sngHeight);
 
                             break;
@@ -540,7 +540,7 @@ namespace CPLU_SEC_ABDOM_ABDOMINALKIDSGRAPH
 
                             m_UCOM.fuDrawKikoBackgroundCurve_USA(m_LANG, g, BackBrush, 11,
                                                     new PointF(16, 121),
-                                                    new SizeF(100, 100), sngHeight2, 18, sngWidth, 5,
+                                                    new SizeF(100, 100), nHeightBoxNum, 18, nStartValue, 5,
                                                     KIKO_TABLE, 1, nAge, m_UCOM.CInt(m_UCOM.GetInterData("sex")), sngHeight);
 
                             break;

@@ -516,31 +516,31 @@ namespace CPLU_SEC_ABDOM_ABDOMINALKIDSGRAPHWEIGHT
                 {
                     if (nAge < 18) //아동에게만 그림
                     {
-                        int _f;
-                        int _d;
+                        int nHeightBoxNum;
+                        int nStartValue;
 
                         if (m_UCOM.gnu_SYS_Language == enm_LANGuage.KOR)
                         {
                             // KOR passes 18 and 0 and every other language passes 19 and 10. Both
                             // values go unchanged to the curve drawer.
-                            _f = 18;
-                            _d = 0;
+                            nHeightBoxNum = 18;
+                            nStartValue = 0;
                         }
                         else
                         {
-                            _f = 19;
-                            _d = 10;
+                            nHeightBoxNum = 19;
+                            nStartValue = 10;
                         }
 
                         // The per-measurement IsKgLb value (0 = kg, 1 = lb) selects the drawer
                         // here, not gnu_SYS_UnitMode as in fuDrawForm.
                         if (m_UCOM.CInt(m_UCOM.GetInterData("IsKgLb")) == 0)
                         {//Kg 컬럼의 값이 0은 Kg, 1은 Lb                            
-                            m_UCOM.fuDrawKikoBackgroundCurve(m_LANG, gImg, fill, 11F, new PointF(16F, 121F), new SizeF(100F, 100F), _f, 18, _d, 5, KIKO_TABLE, 2, nAge, m_UCOM.CInt(m_UCOM.GetInterData("sex")), weight);
+                            m_UCOM.fuDrawKikoBackgroundCurve(m_LANG, gImg, fill, 11F, new PointF(16F, 121F), new SizeF(100F, 100F), nHeightBoxNum, 18, nStartValue, 5, KIKO_TABLE, 2, nAge, m_UCOM.CInt(m_UCOM.GetInterData("sex")), weight);
                         }
                         else
                         {
-                            m_UCOM.fuDrawKikoBackgroundCurve_USA(m_LANG, gImg, fill, 11F, new PointF(16F, 121F), new SizeF(100F, 100F), _f, 18, _d, 5, KIKO_TABLE, 2, nAge, m_UCOM.CInt(m_UCOM.GetInterData("sex")), weight);
+                            m_UCOM.fuDrawKikoBackgroundCurve_USA(m_LANG, gImg, fill, 11F, new PointF(16F, 121F), new SizeF(100F, 100F), nHeightBoxNum, 18, nStartValue, 5, KIKO_TABLE, 2, nAge, m_UCOM.CInt(m_UCOM.GetInterData("sex")), weight);
                         }
                     }
                 }
