@@ -318,8 +318,7 @@ namespace CPLU_SEC_ABDOM_ABDOMINALBODYTYPE
         private void frmTemp_Click(object sender, EventArgs e)
         {
             // Closes whichever form raised the click, not this tile.
-            Form m_Sender = ((Form)sender);
-            m_Sender.Close();
+            ((Form)sender).Close();
         }
 
         /// <summary>

@@ -363,8 +363,7 @@ namespace CPLU_SEC_ABDOM_ABDOMINALTREND
         /// </summary>
         private void frmTemp_Click(object sender, System.EventArgs e)
         {
-            Form frmTemp = ((Form)sender);
-            frmTemp.Close();
+            ((Form)sender).Close();
         }
 
         /// <summary>

@@ -418,8 +418,7 @@ namespace CPLU_SEC_BODY_BMIBODYTYPECOMMENT
 
         private void frmTemp_Click(object sender, EventArgs e)
         {
-            Form m_Form = (Form)sender;
-            m_Form.Close();
+            ((Form)sender).Close();
         }
 
         private Bitmap fuDrawForm()

@@ -337,8 +337,7 @@ namespace CPLU_SEC_PART_PARTTREND
 
         private void frmTemp_Click(object sender, EventArgs e)
         {
-            Form SectionTemp = (Form)sender;
-            SectionTemp.Close();
+            ((Form)sender).Close();
         }
         #endregion
 
