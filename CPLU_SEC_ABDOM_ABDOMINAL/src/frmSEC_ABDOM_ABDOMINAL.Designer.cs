@@ -228,9 +228,8 @@ namespace CPLU_SEC_ABDOM_ABDOMINAL
         {
             if (_Tag != null)
             {
-                string _ssTag = _Tag;
                 // Do DragDrop
-                DoDragDrop(_ssTag, DragDropEffects.Copy | DragDropEffects.Move);
+                DoDragDrop(_Tag, DragDropEffects.Copy | DragDropEffects.Move);
             }
         }
 

@@ -278,9 +278,7 @@ namespace CPLU_SEC_ABDOM_ABDOMINALBODYTYPE
             // drag payload.
             if (this._Tag != null)
             {
-                String tag = this._Tag;
-
-                this.DoDragDrop(tag, DragDropEffects.Copy | DragDropEffects.Move);
+                this.DoDragDrop(this._Tag, DragDropEffects.Copy | DragDropEffects.Move);
             }
         }
 

@@ -260,8 +260,7 @@ namespace CPLU_SEC_ABDOM_ABDOMINALKIDSGRAPH
             // Before fuSetFormSize has set the tag, a mouse down starts no drag.
             if (_Tag != null)
             {
-                string tag_name = _Tag;
-                this.DoDragDrop(tag_name, DragDropEffects.Copy | DragDropEffects.Move);
+                this.DoDragDrop(_Tag, DragDropEffects.Copy | DragDropEffects.Move);
             }
         }
 

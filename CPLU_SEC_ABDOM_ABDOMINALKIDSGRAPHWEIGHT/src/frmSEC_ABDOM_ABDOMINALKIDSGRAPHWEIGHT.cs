@@ -197,10 +197,9 @@ namespace CPLU_SEC_ABDOM_ABDOMINALKIDSGRAPHWEIGHT
         {
             if (_Tag != null)
             {
-                string FormTag = _Tag;
                 // The drag payload is the section tag string, which the drop target uses to
                 // identify this panel.
-                this.DoDragDrop(FormTag, DragDropEffects.Copy | DragDropEffects.Move);
+                this.DoDragDrop(_Tag, DragDropEffects.Copy | DragDropEffects.Move);
             }
         }
 

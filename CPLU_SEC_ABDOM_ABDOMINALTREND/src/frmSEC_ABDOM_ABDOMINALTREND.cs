@@ -324,8 +324,7 @@ namespace CPLU_SEC_ABDOM_ABDOMINALTREND
             // _Tag is null until fuSetFormSize runs, so no drag can start before then.
             if (_Tag != null)
             {
-                string sTag = _Tag;
-                DoDragDrop(sTag, DragDropEffects.Move | DragDropEffects.Copy);
+                DoDragDrop(_Tag, DragDropEffects.Move | DragDropEffects.Copy);
             }
         }
 

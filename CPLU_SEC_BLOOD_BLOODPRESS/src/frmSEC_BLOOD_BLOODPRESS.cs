@@ -253,8 +253,7 @@ namespace CPLU_SEC_BLOOD_BLOODPRESS
             // _Tag stays null until fuSetFormSize, so no drag starts before that.
             if (_Tag != null)
             {
-                string sTrans = _Tag;
-                DoDragDrop(sTrans, DragDropEffects.Copy | DragDropEffects.Move);
+                DoDragDrop(_Tag, DragDropEffects.Copy | DragDropEffects.Move);
             }
         }
 

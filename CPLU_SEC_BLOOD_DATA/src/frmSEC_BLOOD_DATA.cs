@@ -223,8 +223,7 @@ namespace CPLU_SEC_BLOOD_DATA
         {
             if (_Tag != null)
             {
-                object sTAG = this._Tag;
-                this.DoDragDrop((object)sTAG, DragDropEffects.Copy | DragDropEffects.Move);
+                this.DoDragDrop(this._Tag, DragDropEffects.Copy | DragDropEffects.Move);
             }
         }
 

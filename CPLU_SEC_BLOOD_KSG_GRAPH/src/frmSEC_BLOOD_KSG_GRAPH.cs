@@ -200,8 +200,7 @@ namespace CPLU_SEC_BLOOD_KSG_GRAPH
             // drag payload.
             if (_Tag != null)
             {
-                string strData = _Tag;
-                this.DoDragDrop(strData, DragDropEffects.Copy | DragDropEffects.Move);
+                this.DoDragDrop(_Tag, DragDropEffects.Copy | DragDropEffects.Move);
             }
         }
         #endregion

@@ -234,10 +234,9 @@ namespace CPLU_SEC_BLOOD_PARTTYPE
             // string.
             if (this._Tag != null)
             {
-                string sThisTag = _Tag;
                 // DoDragDrop does not return until the drag ends, so the focus handler subscribed
                 // after this one runs only then.
-                this.DoDragDrop(sThisTag, DragDropEffects.Move | DragDropEffects.Copy);
+                this.DoDragDrop(_Tag, DragDropEffects.Move | DragDropEffects.Copy);
             }
         }
 

@@ -292,8 +292,7 @@ namespace CPLU_SEC_BLOOD_PULSEWAVE
             // drag payload.
             if (this._Tag != null)
             {
-                string e_data = this._Tag;
-                DoDragDrop(e_data, DragDropEffects.Copy | DragDropEffects.Move);
+                DoDragDrop(this._Tag, DragDropEffects.Copy | DragDropEffects.Move);
             }
         }
 

@@ -332,8 +332,7 @@ namespace CPLU_SEC_BODY_BMIBODYTYPECOMMENT
             // Tag is null until fuSetFormSize runs, so no drag starts before then.
             if (_Tag != null)
             {
-                string szString = _Tag;
-                this.DoDragDrop(szString, DragDropEffects.Copy | DragDropEffects.Move);
+                this.DoDragDrop(_Tag, DragDropEffects.Copy | DragDropEffects.Move);
             }
         }
 

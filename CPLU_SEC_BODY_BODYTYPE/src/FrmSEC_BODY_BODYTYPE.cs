@@ -318,8 +318,7 @@ namespace CPLU_SEC_BODY_BODYTYPE
         {
             if (_Tag != null)
             {
-                string sTag = _Tag;
-                DoDragDrop(sTag, DragDropEffects.Copy | DragDropEffects.Move);
+                DoDragDrop(_Tag, DragDropEffects.Copy | DragDropEffects.Move);
             }
         }
         #endregion

@@ -183,8 +183,7 @@ namespace CPLU_SEC_BODY_BODYTYPETREND
         {
             if (_Tag != null)
             {
-                string data = _Tag.ToString();
-                DoDragDrop(data, DragDropEffects.Copy | DragDropEffects.Move);
+                DoDragDrop(_Tag.ToString(), DragDropEffects.Copy | DragDropEffects.Move);
             }
         }
 

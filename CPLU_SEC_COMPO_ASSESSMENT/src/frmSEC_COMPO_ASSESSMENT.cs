@@ -302,11 +302,10 @@ namespace CPLU_SEC_COMPO_ASSESSMENT
             // sized.
             if (this.Tag != null)
             {
-                string sTag = Tag;
                 // DoDragDrop returns only when the drag ends, and the drag data is the section tag
                 // string. Handlers run in the order added, so frmSEC_MouseDown runs after the
                 // drop.
-                DoDragDrop(sTag, DragDropEffects.Move | DragDropEffects.Copy);
+                DoDragDrop(Tag, DragDropEffects.Move | DragDropEffects.Copy);
             }
         }
 

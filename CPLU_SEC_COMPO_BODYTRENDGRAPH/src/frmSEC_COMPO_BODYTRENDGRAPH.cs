@@ -282,8 +282,7 @@ namespace CPLU_SEC_COMPO_BODYTRENDGRAPH {
         /// </summary>
         private void frmMouseDown(object sender, MouseEventArgs e) {
             if (_Tag != null) {
-                string tag = _Tag;
-                this.DoDragDrop(tag, DragDropEffects.Copy | DragDropEffects.Move);
+                this.DoDragDrop(_Tag, DragDropEffects.Copy | DragDropEffects.Move);
             }
         }
         /// <summary>

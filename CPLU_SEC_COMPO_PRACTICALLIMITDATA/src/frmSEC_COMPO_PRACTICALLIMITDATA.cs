@@ -260,11 +260,9 @@ namespace CPLU_SEC_COMPO_PRACTICALLIMITDATA
         {
             // [Version] >> [UnlockedBodyOnly]
             // [Start]
-            string strtemp; // drag and drop테스트
             // _Tag stays null until fuSetFormSize runs, so the tile cannot be dragged before then.
             if (_Tag != null) {
-                strtemp = _Tag;
-                this.DoDragDrop(strtemp, DragDropEffects.Copy | DragDropEffects.Move);
+                this.DoDragDrop(_Tag, DragDropEffects.Copy | DragDropEffects.Move);
             }
             // [Version] >> [UnlockedBodyOnly]
             // [End]

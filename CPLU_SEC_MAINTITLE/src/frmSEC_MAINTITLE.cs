@@ -246,10 +246,9 @@ namespace CPLU_SEC_MAINTITLE
                 return;
             }
 
-            string _Tag_New = _Tag;
             // The drag payload is only the section tag string; the receiver identifies the section
             // by it.
-            this.DoDragDrop(_Tag_New, DragDropEffects.Move | DragDropEffects.Copy);
+            this.DoDragDrop(_Tag, DragDropEffects.Move | DragDropEffects.Copy);
         }
 
         private void btnFunc_Click(object sender, System.EventArgs e)

@@ -276,8 +276,7 @@ namespace CPLU_SEC_PART_PARTBALANCE
         {
             if (_Tag != null)
             {
-                string str = _Tag;
-                this.DoDragDrop(str, DragDropEffects.Copy | DragDropEffects.Move);
+                this.DoDragDrop(_Tag, DragDropEffects.Copy | DragDropEffects.Move);
             }
         }
 

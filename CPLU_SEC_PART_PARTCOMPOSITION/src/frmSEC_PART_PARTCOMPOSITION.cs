@@ -274,8 +274,7 @@ namespace CPLU_SEC_PART_PARTCOMPOSITION
             // payload.
             if (this.Tag != null)
             {
-                string sSourceTag = this.Tag;
-                this.DoDragDrop(sSourceTag, DragDropEffects.Copy | DragDropEffects.Move);
+                this.DoDragDrop(this.Tag, DragDropEffects.Copy | DragDropEffects.Move);
             }
         }
 

@@ -305,9 +305,8 @@ namespace CPLU_SEC_PART_PARTTREND
             if (_Tag == null)
                 return;
 
-            string strTag = _Tag;
             // The drag payload is the section tag string.
-            DoDragDrop(strTag, DragDropEffects.Copy | DragDropEffects.Move);
+            DoDragDrop(_Tag, DragDropEffects.Copy | DragDropEffects.Move);
         }
         #endregion
 

@@ -331,10 +331,9 @@ namespace CPLU_SEC_PART_SLMDOUBLEGRAPH
         {
             if (this._Tag != null)
             {
-                string data = this._Tag;
                 // DoDragDrop blocks until the drop finishes. The drag data is the tag string, so
                 // no drag can start before fuSetFormSize has set a tag.
-                this.DoDragDrop(data, DragDropEffects.Move | DragDropEffects.Copy);
+                this.DoDragDrop(this._Tag, DragDropEffects.Move | DragDropEffects.Copy);
             }
         }
 
