@@ -221,7 +221,7 @@ namespace CPLU_SEC_ABDOM_ABDOMINALTREND
 
             // Fills cmbViewDataName and arsCheckData before the EditValueChanged handler is
             // attached at 240, so filling the list does not trigger a redraw.
-            SetViewTrandPanel();
+            SetViewTrendPanel();
 
             cmbViewDataName.Visible = true;
 
@@ -399,7 +399,7 @@ namespace CPLU_SEC_ABDOM_ABDOMINALTREND
         }
         #endregion
 
-        private void SetViewTrandPanel()
+        private void SetViewTrendPanel()
         {
             try
             {
@@ -474,7 +474,7 @@ namespace CPLU_SEC_ABDOM_ABDOMINALTREND
                 if (m_UCOM.typeMeasureInfo.simple_index > -1)
                 {
                     // A combo item's index is also its arsCheckData index, because
-                    // SetViewTrandPanel adds the items in array order.
+                    // SetViewTrendPanel adds the items in array order.
                     for (int nRow = 0; nRow < cmbViewDataName.Properties.Items.Count; nRow++)
                     {
                         if (cmbViewDataName.Properties.Items[nRow].CheckState == CheckState.Checked)

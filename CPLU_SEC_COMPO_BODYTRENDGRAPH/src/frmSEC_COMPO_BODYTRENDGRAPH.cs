@@ -202,7 +202,7 @@ namespace CPLU_SEC_COMPO_BODYTRENDGRAPH {
 
             // Must run before the handlers below are attached and before the first draw, because
             // fuGetGraphicMeasureData indexes arsCheckData built here.
-            SetViewTrandPanel();
+            SetViewTrendPanel();
 
             cmbViewDataName.Visible = true;
 
@@ -234,7 +234,7 @@ namespace CPLU_SEC_COMPO_BODYTRENDGRAPH {
             // each press.
             this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.frmSEC_MouseDown);
             this.chartData.MouseUp += new MouseEventHandler(this.chartData_MouseUp);
-            // The handlers are attached only after SetViewTrandPanel has filled the list, so
+            // The handlers are attached only after SetViewTrendPanel has filled the list, so
             // filling it does not start a redraw.
             cmbViewDataName.EditValueChanged += new EventHandler(this.cmbViewDataName_EditValueChanged);
             cmbGraphType.SelectedIndexChanged += new EventHandler(this.cmbGraphType_SelectedIndexChanged);
@@ -329,7 +329,7 @@ namespace CPLU_SEC_COMPO_BODYTRENDGRAPH {
             return (Bitmap)bgImg;
         }
 
-        private void SetViewTrandPanel() {
+        private void SetViewTrendPanel() {
             try {
                 // X4, X5 and X6 in either case get the four-item list. Every other machine name
                 // gets all nine items.

@@ -203,7 +203,7 @@ namespace CPLU_SEC_PART_PARTTREND
             btnZoom.Location = defaultLocZoom;
             btnSave.Location = defaultLocSave;
 
-            SetViewTrandPanel();
+            SetViewTrendPanel();
 
             cmbViewDataName.Visible = true;
             // The chart fills the area below a 45-pixel header with 10-pixel side margins. For a
@@ -244,7 +244,7 @@ namespace CPLU_SEC_PART_PARTTREND
             this.cmbGraphType.SelectedIndexChanged += new System.EventHandler(this.cmbGraphType_SelectedIndexChanged);
             
             // This triggers SelectedIndexChanged and so the first chart load. It must stay after
-            // the handlers are attached and after SetViewTrandPanel has filled cmbViewDataName.
+            // the handlers are attached and after SetViewTrendPanel has filled cmbViewDataName.
             cmbGraphType.SelectedIndex = cmbGraphType.Properties.Items.IndexOf(sBarType1);
         }
 
@@ -366,7 +366,7 @@ namespace CPLU_SEC_PART_PARTTREND
             return (System.Drawing.Bitmap)imgTemp;
 
         }
-        private void SetViewTrandPanel()
+        private void SetViewTrendPanel()
         {
             arsCheckData = new TREND_GRAPH_ITEM[2];
 
@@ -580,7 +580,7 @@ namespace CPLU_SEC_PART_PARTTREND
 
         private void cmbGraphType_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Before SetViewTrandPanel fills the list there is nothing to chart.
+            // Before SetViewTrendPanel fills the list there is nothing to chart.
             if (cmbViewDataName.Properties.Items.Count > 0)
             {
                 fuGetTrendData();
