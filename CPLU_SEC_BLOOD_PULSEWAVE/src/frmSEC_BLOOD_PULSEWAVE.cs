@@ -494,13 +494,13 @@ namespace CPLU_SEC_BLOOD_PULSEWAVE
                         {
                             // Bar height scale: 35 - (14 + 5.25) = 15.75, which is the height
                             // reached by a level equal to n_max_se.
-                            float tmp_height_pixcel_value = n_grad_size_y - (sngGraphMarginTopY * 2f + sngGraphMarginBottomY);
+                            float tmp_height_pixel_value = n_grad_size_y - (sngGraphMarginTopY * 2f + sngGraphMarginBottomY);
                             float tmp_target_value = tmp_PulWave[j].PulsLevel;
                             float tmp_max_value = n_max_se;
 
                             // If n_max_se is 0, this float division gives Infinity or NaN rather
                             // than throwing, so no exception reaches the catch.
-                            f_data_convert_position = (tmp_target_value * tmp_height_pixcel_value) / tmp_max_value;
+                            f_data_convert_position = (tmp_target_value * tmp_height_pixel_value) / tmp_max_value;
 
                             sngTmpX = sngGraphX + sngBarWidth * (j + n_60_1Start);
 
@@ -559,18 +559,18 @@ namespace CPLU_SEC_BLOOD_PULSEWAVE
                     else
                     {
                         float n_grad_width_noData = n_grad_max - sngGraphNonMargin * 2f;
-                        float n_grap_height_noData = n_grad_size_y - sngGraphMarginTopY * 4f;
+                        float n_grad_height_noData = n_grad_size_y - sngGraphMarginTopY * 4f;
                         // Box centre: X 6.5 + 26 = 32.5, Y 7 + 13 + 10.5 = 30.5. The box is 52 by
                         // 7 (35 - 28), so its top left is (6.5, 27).
                         float sngCurPos_X_noData = sngGraphNonMargin + sngAddPosX + ((n_grad_max - sngGraphNonMargin * 2f) / 2f);
                         float sngCurPos_Y_noData = sngGraphMarginTopY + sngAddPosY + ((n_grad_size_y - sngGraphMarginTopY * 2f) / 2f);
                         sngGraphX = sngCurPos_X_noData - n_grad_width_noData / 2;
-                        sngGraphY = sngCurPos_Y_noData - n_grap_height_noData / 2;
+                        sngGraphY = sngCurPos_Y_noData - n_grad_height_noData / 2;
 
                         DrawBrush = new SolidBrush(color_Font_Normal_Sub);
                         m_UCOM.fuDrawTxtData(g, new PointF(sngCurPos_X_noData, sngCurPos_Y_noData), new Font("Times New Roman", 15, FontStyle.Bold), DrawBrush, "NO DATA", ZENNENIX.enm_Align.Center, ZENNENIX.enm_Align.Bottom);
                         DrawBrush = new SolidBrush(color_Grad_Non);
-                        m_UCOM.fuDrawPoint(g, DrawBrush, new SizeF(n_grad_width_noData, n_grap_height_noData), new PointF(sngGraphX, sngGraphY), false);
+                        m_UCOM.fuDrawPoint(g, DrawBrush, new SizeF(n_grad_width_noData, n_grad_height_noData), new PointF(sngGraphX, sngGraphY), false);
                     }
                 }
             }
