@@ -32,10 +32,10 @@ namespace TALVITEC
             // Reassigning the parameter only changes the label colour. The caller's brush is left
             // as it was.
             drawBrush = new SolidBrush(Color.Black);
-            PointF DrawPont = new PointF(drawStxPoint.X + DrawSize.Width + 1, drawStxPoint.Y + DrawSize.Height / 2);
+            PointF LabelPoint = new PointF(drawStxPoint.X + DrawSize.Width + 1, drawStxPoint.Y + DrawSize.Height / 2);
             // The brush is cast to SolidBrush, so an InvalidCastException is thrown for any other
             // brush type.
-            fuDrawTxtData(drawGraph, DrawPont, drawFont, (SolidBrush)drawBrush, sData
+            fuDrawTxtData(drawGraph, LabelPoint, drawFont, (SolidBrush)drawBrush, sData
                             , enm_Align.Z_Left, enm_Align.Z_VCenter);
         }
 
@@ -61,8 +61,8 @@ namespace TALVITEC
             drawGraph.FillRectangles(drawBrush, new RectangleF[] { DrawRectF });
 
             // The label uses the bar's brush, so that brush must be a SolidBrush.
-            PointF DrawPont = new PointF(drawStxPoint.X + (fBarWidth / 2) - 1, drawStxPoint.Y + 4);
-            fuDrawTxtData(drawGraph, DrawPont, drawFont, (SolidBrush)drawBrush, sData
+            PointF LabelPoint = new PointF(drawStxPoint.X + (fBarWidth / 2) - 1, drawStxPoint.Y + 4);
+            fuDrawTxtData(drawGraph, LabelPoint, drawFont, (SolidBrush)drawBrush, sData
                             , enm_Align.Z_H_Center, enm_Align.Z_Bottom);
         }
 
@@ -85,8 +85,8 @@ namespace TALVITEC
 
             drawGraph.FillRectangles(drawBrush, new RectangleF[] { DrawRectF });
 
-            PointF DrawPont = new PointF(drawStxPoint.X + fBarWidth / 2, drawStxPoint.Y - DrawSize.Height);
-            fuDrawTxtData(drawGraph, DrawPont, drawFont, (SolidBrush)drawBrush, sData
+            PointF LabelPoint = new PointF(drawStxPoint.X + fBarWidth / 2, drawStxPoint.Y - DrawSize.Height);
+            fuDrawTxtData(drawGraph, LabelPoint, drawFont, (SolidBrush)drawBrush, sData
                             , enm_Align.Z_H_Center, enm_Align.Z_Top);
         }
 
@@ -108,10 +108,10 @@ namespace TALVITEC
 
             drawGraph.FillRectangles(drawBrush, new RectangleF[] { DrawRectF });
 
-            PointF DrawPont = new PointF(DrawPoint.X + fBarWidth / 2, DrawPoint.Y);
+            PointF LabelPoint = new PointF(DrawPoint.X + fBarWidth / 2, DrawPoint.Y);
 
             drawBrush = new SolidBrush(Color.Black);
-            fuDrawTxtData(drawGraph, DrawPont, drawFont, (SolidBrush)drawBrush, sData
+            fuDrawTxtData(drawGraph, LabelPoint, drawFont, (SolidBrush)drawBrush, sData
                             , enm_Align.Z_H_Center, enm_Align.Z_Top);
         }
 
