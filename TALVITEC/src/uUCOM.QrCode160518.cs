@@ -619,7 +619,7 @@ namespace TALVITEC {
             string sTempData = "";
             Single sngWidth = 0;
             Single sngHeight = 0;
-            Single sngNewWidth = 0;
+            Single sngLineHeight = 0;
             PointF drawPos = new PointF(0, 0);
             Graphics grapPt = Graphics.FromImage(new Bitmap(1, 1));
             grapPt.PageUnit = gn_PrintUnit;
@@ -629,14 +629,14 @@ namespace TALVITEC {
             String[] TempList = sData.Split(new char[] { ' ' });
             if (TempList.Length > 0) {
                 // The line height is taken from the first word and reused as the step between rows
-                // (sngNewWidth).
+                // (sngLineHeight).
                 sngHeight = grapPt.MeasureString(TempList[0].Trim(), drawFont).Height;
 
                 i = 0;
                 nFrom = i;
                 nCount = TempList.Length;
                 nRow = 0;
-                sngNewWidth = sngHeight;
+                sngLineHeight = sngHeight;
                 Single TempNewWidth = 0;
                 do {
                     sTempData = sTempData + TempList[i] + " ";
@@ -663,7 +663,7 @@ namespace TALVITEC {
                             sTempData = sTempData + TempList[j] + " ";
                         }
 
-                        drawPos = new PointF(drawPoint.X, (drawPoint.Y + (sngNewWidth * nRow)));
+                        drawPos = new PointF(drawPoint.X, (drawPoint.Y + (sngLineHeight * nRow)));
                         TextData Split = new TextData();
                         Split.sTempData = sTempData;
                         Split.fResPos = drawPos;
@@ -683,7 +683,7 @@ namespace TALVITEC {
                                 sTempData = sTempData + TempList[v] + " ";
                             }
 
-                            drawPos = new PointF(drawPoint.X, (drawPoint.Y + (sngNewWidth * nRow)));
+                            drawPos = new PointF(drawPoint.X, (drawPoint.Y + (sngLineHeight * nRow)));
                             TextData Split2 = new TextData();
                             Split2.sTempData = sTempData;
                             Split2.fResPos = drawPos;
@@ -697,9 +697,9 @@ namespace TALVITEC {
                 if (nAlignVer == enm_Align.Align_Center_TCT50) {
                     // For example, 3 lines of height 20 with TCT50 shift the block up by 30, so it
                     // is centred on drawPoint.Y.
-                    sngTCY = (sngNewWidth * SplitData.Count) / 2;
+                    sngTCY = (sngLineHeight * SplitData.Count) / 2;
                 } else if (nAlignVer == enm_Align.Align_Center_TCT100) {
-                    sngTCY = (sngNewWidth * SplitData.Count);
+                    sngTCY = (sngLineHeight * SplitData.Count);
                 }
                 for (int v = 0; v < SplitData.Count; v++) {
                     fuDrawTxtData(drawGraph, new PointF(SplitData[v].fResPos.X, SplitData[v].fResPos.Y - sngTCY), drawFont, drawBrush, SplitData[v].sTempData, nAlignHor, nAlignVer);
