@@ -53,8 +53,8 @@ namespace TALVITEC
                     }
 
                     //--data
-                    string i = System.DateTime.Now.ToString("yyyy").Substring(0, 2);
-                    string stDatetime = i + TagArray[0].Substring(0, 2) + "-" + TagArray[0].Substring(2, 2) + "-" + TagArray[0].Substring(4, 2) + " " + TagArray[1].Substring(0, 2) + ":" + TagArray[1].Substring(2, 2) + ":00";
+                    string sCentury = System.DateTime.Now.ToString("yyyy").Substring(0, 2);
+                    string stDatetime = sCentury + TagArray[0].Substring(0, 2) + "-" + TagArray[0].Substring(2, 2) + "-" + TagArray[0].Substring(4, 2) + " " + TagArray[1].Substring(0, 2) + ":" + TagArray[1].Substring(2, 2) + ":00";
                     typeMeasureFA48Data[intData_No].dtDatetime = CDate(stDatetime);
                     typeMeasureFA48Data[intData_No].intSys = CInt(TagArray[2]);
                     typeMeasureFA48Data[intData_No].intMean = CInt(TagArray[3]);
