@@ -233,7 +233,7 @@ namespace GALVATRO
             byte[] SendData = new byte[0];
             int nDataLen;
             byte[] SingleData = new byte[1];
-            bool bSaveLog = false;
+            bool bCanSend = false;
             try
             {
                 nDataLen = Data.Length;
@@ -247,11 +247,11 @@ namespace GALVATRO
                 // With bMachineConnCheck set, sending only happens while IsMachineConn is true.
                 // Without it, sending only needs the port to be open.
                 if (bMachineConnCheck && this.IsMachineConn)
-                    bSaveLog = true;
+                    bCanSend = true;
                 else if (!bMachineConnCheck)
-                    bSaveLog = true;
+                    bCanSend = true;
 
-                if (this.IsSerialConn & bSaveLog)
+                if (this.IsSerialConn & bCanSend)
                 {
                     // Uploads over 800 bytes, or any send while one-byte mode is set, go out one
                     // byte per Write call so progress can be reported after each byte.
