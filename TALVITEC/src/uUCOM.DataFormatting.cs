@@ -104,7 +104,7 @@ namespace TALVITEC
             string rtnValue = string.Empty;
 
             int nCompareNo;
-            string sCUtilityRoundValue_RET, sCUtilityRoundValue_LET, sCUtilityRoundValue_LL, sCUtilityRoundValue_RL, sCUtilityRoundValue_Trunk, sCUtilityRoundValue_RA, sCUtilityRoundValue_LA, sCUtilityRoundValue_RF, sCUtilityRoundValue_LF, sCUtilityRoundValue_ET, sCUtilityGender;
+            string sJudge_RET, sJudge_LET, sJudge_LL, sJudge_RL, sJudge_Trunk, sJudge_RA, sJudge_LA, sJudge_RF, sJudge_LF, sJudge_ET, sGender;
 
             DateTime dateMeasure = DateTime.Parse(this.GetInterData("received_date"));
 
@@ -112,38 +112,38 @@ namespace TALVITEC
             // turned into text from the named language section: body fat uses the curve result
             // labels, and muscle uses the shortage/optimal labels.
             nCompareNo = this.Get_Compare_Measure_Data_Judge(CSng(this.GetInterData("part_right_hand_mbf_low")), CSng(this.GetInterData("part_right_hand_mbf_top")), this.GetInterData("right_hand_mbf"));
-            sCUtilityRoundValue_RA = this.Get_Compare_Measure_Data_Judge_Sub(m_TempLang, "INI_KIKO_CURVE_RESULT", nCompareNo);
+            sJudge_RA = this.Get_Compare_Measure_Data_Judge_Sub(m_TempLang, "INI_KIKO_CURVE_RESULT", nCompareNo);
 
             nCompareNo = this.Get_Compare_Measure_Data_Judge(CSng(this.GetInterData("part_right_hand_mbf_low")), CSng(this.GetInterData("part_right_hand_mbf_top")), this.GetInterData("left_hand_bmf"));
-            sCUtilityRoundValue_LA = this.Get_Compare_Measure_Data_Judge_Sub(m_TempLang, "INI_KIKO_CURVE_RESULT", nCompareNo);
+            sJudge_LA = this.Get_Compare_Measure_Data_Judge_Sub(m_TempLang, "INI_KIKO_CURVE_RESULT", nCompareNo);
 
             nCompareNo = this.Get_Compare_Measure_Data_Judge(CSng(this.GetInterData("part_right_foot_mbf_low")), CSng(this.GetInterData("part_right_foot_mbf_top")), this.GetInterData("right_foot_mbf"));
-            sCUtilityRoundValue_RF = this.Get_Compare_Measure_Data_Judge_Sub(m_TempLang, "INI_KIKO_CURVE_RESULT", nCompareNo);
+            sJudge_RF = this.Get_Compare_Measure_Data_Judge_Sub(m_TempLang, "INI_KIKO_CURVE_RESULT", nCompareNo);
 
             nCompareNo = this.Get_Compare_Measure_Data_Judge(CSng(this.GetInterData("part_right_foot_mbf_low")), CSng(this.GetInterData("part_right_foot_mbf_top")), this.GetInterData("left_foot_mbf"));
-            sCUtilityRoundValue_LF = this.Get_Compare_Measure_Data_Judge_Sub(m_TempLang, "INI_KIKO_CURVE_RESULT", nCompareNo);
+            sJudge_LF = this.Get_Compare_Measure_Data_Judge_Sub(m_TempLang, "INI_KIKO_CURVE_RESULT", nCompareNo);
 
             nCompareNo = this.Get_Compare_Measure_Data_Judge(CSng(this.GetInterData("part_trunk_mbf_low")), CSng(this.GetInterData("part_trunk_mbf_top")), this.GetInterData("trunk_mbf"));
-            sCUtilityRoundValue_Trunk = this.Get_Compare_Measure_Data_Judge_Sub(m_TempLang, "INI_KIKO_CURVE_RESULT", nCompareNo);
+            sJudge_Trunk = this.Get_Compare_Measure_Data_Judge_Sub(m_TempLang, "INI_KIKO_CURVE_RESULT", nCompareNo);
 
             nCompareNo = this.Get_Compare_Measure_Data_Judge(CSng(this.GetInterData("part_hand_muscle_low")), CSng(this.GetInterData("part_hand_muscle_top")), this.GetInterData("right_hand_muscle"));
-            sCUtilityRoundValue_RL = this.Get_Compare_Measure_Data_Judge_Sub(m_TempLang, "INI_DEVELOP_OPTIMAL_SHORTAGE_JUDGE", nCompareNo);
+            sJudge_RL = this.Get_Compare_Measure_Data_Judge_Sub(m_TempLang, "INI_DEVELOP_OPTIMAL_SHORTAGE_JUDGE", nCompareNo);
 
             nCompareNo = this.Get_Compare_Measure_Data_Judge(CSng(this.GetInterData("part_hand_muscle_low")), CSng(this.GetInterData("part_hand_muscle_top")), this.GetInterData("left_hand_muscle"));
-            sCUtilityRoundValue_LL = this.Get_Compare_Measure_Data_Judge_Sub(m_TempLang, "INI_DEVELOP_OPTIMAL_SHORTAGE_JUDGE", nCompareNo);
+            sJudge_LL = this.Get_Compare_Measure_Data_Judge_Sub(m_TempLang, "INI_DEVELOP_OPTIMAL_SHORTAGE_JUDGE", nCompareNo);
 
             nCompareNo = this.Get_Compare_Measure_Data_Judge(CSng(this.GetInterData("part_foot_muscle_low")), CSng(this.GetInterData("part_foot_muscle_top")), this.GetInterData("right_foot_muscle"));
-            sCUtilityRoundValue_RET = this.Get_Compare_Measure_Data_Judge_Sub(m_TempLang, "INI_DEVELOP_OPTIMAL_SHORTAGE_JUDGE", nCompareNo);
+            sJudge_RET = this.Get_Compare_Measure_Data_Judge_Sub(m_TempLang, "INI_DEVELOP_OPTIMAL_SHORTAGE_JUDGE", nCompareNo);
 
             nCompareNo = this.Get_Compare_Measure_Data_Judge(CSng(this.GetInterData("part_foot_muscle_low")), CSng(this.GetInterData("part_foot_muscle_top")), this.GetInterData("left_foot_muscle"));
-            sCUtilityRoundValue_LET = this.Get_Compare_Measure_Data_Judge_Sub(m_TempLang, "INI_DEVELOP_OPTIMAL_SHORTAGE_JUDGE", nCompareNo);
+            sJudge_LET = this.Get_Compare_Measure_Data_Judge_Sub(m_TempLang, "INI_DEVELOP_OPTIMAL_SHORTAGE_JUDGE", nCompareNo);
 
             nCompareNo = this.Get_Compare_Measure_Data_Judge(CSng(this.GetInterData("part_trunk_muscle_low")), CSng(this.GetInterData("part_trunk_muscle_top")), this.GetInterData("trunk_muscle"));
-            sCUtilityRoundValue_ET = this.Get_Compare_Measure_Data_Judge_Sub(m_TempLang, "INI_DEVELOP_OPTIMAL_SHORTAGE_JUDGE", nCompareNo);
+            sJudge_ET = this.Get_Compare_Measure_Data_Judge_Sub(m_TempLang, "INI_DEVELOP_OPTIMAL_SHORTAGE_JUDGE", nCompareNo);
 
             // The gender column carries the localized label, not the numeric code. Any code other
             // than Male is labelled as woman.
-            sCUtilityGender = GetMemberGender(m_TempLang, CInt(this.GetInterData("sex")));
+            sGender = GetMemberGender(m_TempLang, CInt(this.GetInterData("sex")));
 
             rtnValue += sSeparate + string.Format("{0:yyyy-MM-dd}", dateMeasure);
             rtnValue += sSeparate + string.Format("{0:HH:mm:ss}", dateMeasure);
@@ -151,7 +151,7 @@ namespace TALVITEC
             rtnValue += sSeparate + this.GetInterData("mname").Replace("\r\n", " ").Replace(sSeparate, " ");
             rtnValue += sSeparate + this.GetInterData("height").Replace("\r\n", " ").Replace(sSeparate, " ");
             rtnValue += sSeparate + this.GetInterData("age").Replace("\r\n", " ").Replace(sSeparate, " ");
-            rtnValue += sSeparate + sCUtilityGender;
+            rtnValue += sSeparate + sGender;
             rtnValue += sSeparate + this.GetInterData("weight").Replace("\r\n", " ").Replace(sSeparate, " ");
             rtnValue += sSeparate + this.GetInterData("weight_low_limit").Replace("\r\n", " ").Replace(sSeparate, " ");
             rtnValue += sSeparate + this.GetInterData("weight_top_limit").Replace("\r\n", " ").Replace(sSeparate, " ");
@@ -197,16 +197,16 @@ namespace TALVITEC
             rtnValue += sSeparate + this.GetInterData("inter_bodycomment").Replace("\r\n", " ").Replace(sSeparate, " ");
             // The judged segment labels are written in the order LL, LA, RL, RA, LET, LF, RET, RF,
             // ET, Trunk, which differs from the order they were computed in.
-            rtnValue += sSeparate + sCUtilityRoundValue_LL;
-            rtnValue += sSeparate + sCUtilityRoundValue_LA;
-            rtnValue += sSeparate + sCUtilityRoundValue_RL;
-            rtnValue += sSeparate + sCUtilityRoundValue_RA;
-            rtnValue += sSeparate + sCUtilityRoundValue_LET;
-            rtnValue += sSeparate + sCUtilityRoundValue_LF;
-            rtnValue += sSeparate + sCUtilityRoundValue_RET;
-            rtnValue += sSeparate + sCUtilityRoundValue_RF;
-            rtnValue += sSeparate + sCUtilityRoundValue_ET;
-            rtnValue += sSeparate + sCUtilityRoundValue_Trunk;
+            rtnValue += sSeparate + sJudge_LL;
+            rtnValue += sSeparate + sJudge_LA;
+            rtnValue += sSeparate + sJudge_RL;
+            rtnValue += sSeparate + sJudge_RA;
+            rtnValue += sSeparate + sJudge_LET;
+            rtnValue += sSeparate + sJudge_LF;
+            rtnValue += sSeparate + sJudge_RET;
+            rtnValue += sSeparate + sJudge_RF;
+            rtnValue += sSeparate + sJudge_ET;
+            rtnValue += sSeparate + sJudge_Trunk;
             rtnValue += sSeparate + this.GetInterData("left_hand_muscle").Replace("\r\n", " ").Replace(sSeparate, " ");
             rtnValue += sSeparate + this.GetInterData("left_hand_bmf").Replace("\r\n", " ").Replace(sSeparate, " ");
             rtnValue += sSeparate + this.GetInterData("right_hand_muscle").Replace("\r\n", " ").Replace(sSeparate, " ");
