@@ -249,8 +249,8 @@ namespace RALLERO
                 // The statement text is logged only after the substring produced by DESDecrypt is
                 // replaced with "ADMIN_PWD", so that value does not appear in the debug log.
                 m_COM.fuSaveLog("ExecuteQuery Query : ", sSql.Replace(m_COM.DESDecrypt("VNp/V9XgPDJcoVChQyYalA==", "KEY_HERE"), "ADMIN_PWD"), m_COM.gs_SYS_DebugLog_DB);
-                OleDbCommand DataAdapter = new OleDbCommand(sSql, m_OleDatabase);
-                DataAdapter.ExecuteNonQuery();
+                OleDbCommand DataCommand = new OleDbCommand(sSql, m_OleDatabase);
+                DataCommand.ExecuteNonQuery();
 
                 fuDatabaseOpen(false);
                 return true;
