@@ -490,7 +490,7 @@ namespace CPLC_MSSQL
         public bool fuCreateDatabase()
         {
             //반환값
-            bool fuCreateDatabase = false;
+            bool bResult = false;
             //mdf파일이 생성될 경로
             string sFilePath = string.Empty;
             try
@@ -514,7 +514,7 @@ namespace CPLC_MSSQL
 
                 // MDF 파일생성될 경로에 폴더가 없으면 폴더 생성
                 m_COM.fuCheckDirectory(sFilePath);
-                fuCreateDatabase = fuExecuteQuery(sSql);
+                bResult = fuExecuteQuery(sSql);
             }
             catch (Exception ex)
             {
@@ -522,7 +522,7 @@ namespace CPLC_MSSQL
                 throw new ArgumentException(ex.Message.ToString());
             }
 
-            return fuCreateDatabase;
+            return bResult;
         }
         /// <summary>
         /// 데이터 수정 구문 실행
@@ -538,13 +538,13 @@ namespace CPLC_MSSQL
             string sWhereColumn, string sWhereValue)
         {
             //반환값
-            bool fuUpdate = false;
+            bool bResult = false;
 
             string sSql = "UPDATE " + fuQuoteIdentifier(sTBName) + " SET " + fuQuoteIdentifier(sColumn) + "=" + nValue + " WHERE " + fuQuoteIdentifier(sWhereColumn) + " LIKE '" + fuEscapeLiteral(sWhereValue) + "'";
 
-            fuUpdate = this.fuExecuteQuery(sSql);
+            bResult = this.fuExecuteQuery(sSql);
 
-            return fuUpdate;
+            return bResult;
         }
 
         /// <summary>
@@ -561,13 +561,13 @@ namespace CPLC_MSSQL
             string sWhereColumn, string sWhereValue)
         {
             //반환값
-            bool fuUpdate = false;
+            bool bResult = false;
 
             string sSql = "UPDATE " + fuQuoteIdentifier(sTBName) + " SET " + fuQuoteIdentifier(sColumn) + "='" + fuEscapeLiteral(sValue) + "' WHERE " + fuQuoteIdentifier(sWhereColumn) + " LIKE '" + fuEscapeLiteral(sWhereValue) + "'";
 
-            fuUpdate = this.fuExecuteQuery(sSql);
+            bResult = this.fuExecuteQuery(sSql);
 
-            return fuUpdate;
+            return bResult;
         }
 
         /// <summary>
@@ -673,7 +673,7 @@ namespace CPLC_MSSQL
         /// Failure (false)</returns>
         public bool fuBackupDatabase(string sPathName, string sFileName)
         {
-            bool fuExecuteQuery = false;
+            bool bResult = false;
             string sSql = string.Empty;
 
             try
@@ -693,25 +693,25 @@ namespace CPLC_MSSQL
 
                     sqlCmd.ExecuteNonQuery();
 
-                    fuExecuteQuery = true;
+                    bResult = true;
                 }
                 else
                 {
-                    fuExecuteQuery = false;
+                    bResult = false;
                 }
 
             }
             catch (Exception ex)
             {
                 m_COM.fuSaveLog("fuBackupDatabase", ex);
-                fuExecuteQuery = false;
+                bResult = false;
             }
             finally
             {
                 fuDatabaseOpen(false);
             }
 
-            return fuExecuteQuery;
+            return bResult;
         }
 
         /// <summary>
@@ -723,7 +723,7 @@ namespace CPLC_MSSQL
         /// <returns>Restore Success (true), Failure (false)</returns>
         public bool fuRestoreDatabase(string sPathName, string sFileName, string sPerKey)
         {
-            bool fuExecuteQuery = false;
+            bool bResult = false;
             string sSql = string.Empty;
 
             try
@@ -756,21 +756,21 @@ namespace CPLC_MSSQL
                     sqlCmd = new OleDbCommand("USE " + ls_DBName, m_OleDatabase);
                     sqlCmd.ExecuteNonQuery();
 
-                    fuExecuteQuery = true;
+                    bResult = true;
                 }
             }
             catch (Exception ex)
             {
                 m_COM.fuSaveLog("fuRestoreDatabase", ex);
                 MessageBox.Show("DB Restore Error!!\r\n" + ex.ToString(), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                fuExecuteQuery = false;
+                bResult = false;
             }
             finally
             {
                 fuDatabaseOpen(false);
             }
 
-            return fuExecuteQuery;
+            return bResult;
         }
 
         /// <summary>
@@ -782,7 +782,7 @@ namespace CPLC_MSSQL
         /// <returns></returns>
         public bool fuBackupTable(string sPathName, string sFileName, string sTableName)
         {
-            bool fuExecuteQuery = false;
+            bool bResult = false;
             string sSql = string.Empty;
             string sBCPeXEPath = string.Empty;
 
@@ -815,11 +815,11 @@ namespace CPLC_MSSQL
                             + "\"" + sPathName + sFileName + "\" -n -S " + IS_Instance_Name + " /U" + ls_DBID + " /P" + ls_DBPWD;
 
                         m_COM.fuProcessCommand("cmd", sSql);
-                        fuExecuteQuery = true;
+                        bResult = true;
                     }
                     else
                     {
-                        fuExecuteQuery = false;
+                        bResult = false;
                     }
                 }
                 else
@@ -831,14 +831,14 @@ namespace CPLC_MSSQL
             {
                 m_COM.fuSaveLog("fuBackupTable", ex);
                 MessageBox.Show("backup failed!!\r\n" + ex.ToString());
-                fuExecuteQuery = false;
+                bResult = false;
             }
             finally
             {
                 fuDatabaseOpen(false);
             }
 
-            return fuExecuteQuery;
+            return bResult;
         }
         /// <summary>
         /// 백업해둔 Table 의 내용을 다시 불러와 Insert 한다.
@@ -849,7 +849,7 @@ namespace CPLC_MSSQL
         /// <returns></returns>
         public bool fuRestoreTable(string sPathName, string sFileName, string sTableName)
         {
-            bool fuExecuteQuery = false;
+            bool bResult = false;
             string sSql = string.Empty;
             string sBCPeXEPath = string.Empty;
 
@@ -882,11 +882,11 @@ namespace CPLC_MSSQL
                                 + "\"" + sPathName + sFileName + "\" -n -S " + IS_Instance_Name + " /U" + ls_DBID + " /P" + ls_DBPWD;
 
                         m_COM.fuProcessCommand("cmd", sSql);
-                        fuExecuteQuery = true;
+                        bResult = true;
                     }
                     else
                     {
-                        fuExecuteQuery = false;
+                        bResult = false;
                     }
                 }
                 else
@@ -898,14 +898,14 @@ namespace CPLC_MSSQL
             {
                 m_COM.fuSaveLog("fuRestoreTable", ex);
                 MessageBox.Show("restore failed!!\r\n" + ex.ToString());
-                fuExecuteQuery = false;
+                bResult = false;
             }
             finally
             {
                 fuDatabaseOpen(false);
             }
 
-            return fuExecuteQuery;
+            return bResult;
         }
 
         /// <summary>
