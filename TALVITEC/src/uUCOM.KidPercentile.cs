@@ -145,7 +145,7 @@ namespace TALVITEC
 
                         // The explanatory comment is printed only in unit mode 0. It sits at y 33
                         // here, compared with 35 for Korea and 34 for Iran and Japan.
-                        if (gnu_SYS_UnitMode == 0)
+                        if (gnu_SYS_UnitMode == (int)enm_UnitMode.KG)
                         {
                             fuDrawTxtData(drawGraph, new PointF(11f, 33f + fAddY), drawFont, drawBrush,
                                           m_LANG.GetMsgValue("MSGBOX", "kid_per_comment"), enm_Align.LEFT, enm_Align.TOP);
@@ -178,7 +178,7 @@ namespace TALVITEC
                                       CStr(CInt(fTempWeight)) + " rd" + sWeightString, enm_Align.LEFT, enm_Align.TOP);
                         }
 
-                        if (gnu_SYS_UnitMode == 0)
+                        if (gnu_SYS_UnitMode == (int)enm_UnitMode.KG)
                         {
                             fuDrawTxtData(drawGraph, new PointF(11f, 35f + fAddY), drawFont, drawBrush,
                                           m_LANG.GetMsgValue("MSGBOX", "kid_per_comment"), enm_Align.LEFT, enm_Align.TOP);
@@ -322,7 +322,7 @@ namespace TALVITEC
                             }
                             // This comment line sits at y 37.5 because the percentile lines above
                             // it are at 34 rather than 29.7.
-                            if (gnu_SYS_UnitMode == 0)
+                            if (gnu_SYS_UnitMode == (int)enm_UnitMode.KG)
                             {
                                 fuDrawTxtData(drawGraph, new PointF(11f, 37.5f + fAddY), drawFont, drawBrush,
                                               m_LANG.GetMsgValue("MSGBOX", "kid_per_comment"), enm_Align.LEFT, enm_Align.TOP);

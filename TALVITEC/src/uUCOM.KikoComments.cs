@@ -543,7 +543,7 @@ namespace TALVITEC
         public void GetKikoResultSheet(int nGender, bool bIsReal, ref string strTempKidHeightFilePath, ref string strTempKidWeightFilePath, ref string strTempKidTrendFilePath)
         {
             // Any UnitMode other than 0 takes the imperial branch, not only 1.
-            if (gnu_SYS_UnitMode == 0)
+            if (gnu_SYS_UnitMode == (int)enm_UnitMode.KG)
             {
                 if (nGender == 1)
                 {

@@ -36,7 +36,7 @@ namespace TALVITEC
                 float fSrc = CSng(sFtIn);
                 float fDec = 0;
 
-                if (this.gnu_SYS_UnitMode == 1) //mm로 표시
+                if (this.gnu_SYS_UnitMode == (int)enm_UnitMode.LBM) //mm로 표시
                 {
                     // The first character is the leading count and is scaled by 120. The next
                     // three characters are added as they are. For example, "5070" gives 5 * 120 +
