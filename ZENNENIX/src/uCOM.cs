@@ -2280,7 +2280,7 @@ namespace ZENNENIX
             byte[] NewText;
             byte[] orgText;
             byte[] SaveText;
-            int nSSSEnadPoint = 0;
+            int nRowEndPoint = 0;
 
             // Worked offsets: a 1bpp BMP has a 14-byte file header, a 40-byte info header and a
             // 2×4-byte palette, so pixel data starts at byte 62 (orgText[nOrgPosition - 1] with
@@ -2289,11 +2289,11 @@ namespace ZENNENIX
             int nOrgPosition = 63;
             int nCount = 672;
             int nbreakpoint = 734;
-            int SSS = 28;
-            int SSS2 = 0;
+            int nRowBytes = 28;
+            int nRowGapBytes = 0;
 
             NewText = new byte[nCount];
-            SaveText = new byte[SSS];
+            SaveText = new byte[nRowBytes];
             MemoryStream ms = new MemoryStream();
 
             img.Save(ms, ImageFormat.Bmp);
@@ -2305,15 +2305,15 @@ namespace ZENNENIX
             while (nOrgPosition < nbreakpoint)
             {
                 int i = 0;
-                nSSSEnadPoint = SSS + SSS2;
+                nRowEndPoint = nRowBytes + nRowGapBytes;
 
-                while (i < nSSSEnadPoint)
+                while (i < nRowEndPoint)
                 {
                     SaveText[i] = orgText[nOrgPosition - 1];
 
-                    if (SSS2 != 0)
+                    if (nRowGapBytes != 0)
                     {
-                        if (i < SSS)
+                        if (i < nRowBytes)
                         {
                             SaveText[i] = (byte)(SaveText[i] ^ 0xff);
                             i++;
