@@ -60,16 +60,16 @@ namespace TALVITEC
                 // A new PROTOCOL_DATA is built rather than editing the stored entry, and only
                 // VALUE and COLTYPE are set, so any other field of the entry resets to its
                 // default.
-                PROTOCOL_DATA STHTemp = new PROTOCOL_DATA();
+                PROTOCOL_DATA NewData = new PROTOCOL_DATA();
 
                 // A missing key throws here, so the method returns false and the table is left
                 // unchanged.
-                PROTOCOL_DATA SPD = INTERFACE_PROTOCOL_TOTAL[sColumnName];
+                PROTOCOL_DATA OldData = INTERFACE_PROTOCOL_TOTAL[sColumnName];
 
-                STHTemp.VALUE = sValue;
-                STHTemp.COLTYPE = SPD.COLTYPE;
+                NewData.VALUE = sValue;
+                NewData.COLTYPE = OldData.COLTYPE;
 
-                INTERFACE_PROTOCOL_TOTAL[sColumnName] = STHTemp;
+                INTERFACE_PROTOCOL_TOTAL[sColumnName] = NewData;
 
                 bResult = true;
             }
