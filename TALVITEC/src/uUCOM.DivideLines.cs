@@ -227,7 +227,7 @@ namespace TALVITEC
 
                     pictureBox.SizeMode = PictureBoxSizeMode.StretchImage;
                     pictureBox.Size = new Size(iSizeWidth, iSizeHeigth);
-                    pictureBox.Image = (Image)picReport;
+                    pictureBox.Image = picReport;
                     // The current page offset sngCurrentX/Y is added here, so drawPoint is
                     // relative to the current report origin. DrawImage stretches the image to
                     // drawSize, whatever the image's aspect ratio.
@@ -291,7 +291,7 @@ namespace TALVITEC
                 do
                 {
                     float sngLineLength = fBarWidth;
-                    Pen pubPEN = new Pen((Brush)new SolidBrush(System.Drawing.Color.White), (float)0.2);
+                    Pen pubPEN = new Pen(new SolidBrush(System.Drawing.Color.White), (float)0.2);
 
                     drawGraph.DrawLine(pubPEN,
                         new PointF(sngCurrentX + pGPS.X, sngCurrentY + pGPS.Y),
@@ -335,7 +335,7 @@ namespace TALVITEC
                 do
                 {
                     float sngLineLength = fBarWidth;
-                    Pen pubPEN = new Pen((Brush)new SolidBrush(System.Drawing.Color.White), (float)0.2);
+                    Pen pubPEN = new Pen(new SolidBrush(System.Drawing.Color.White), (float)0.2);
                     // Only indices 2 and 4, the low and top limits, get a line in this layout. The
                     // loop still steps through the others to keep the positions in sync.
                     if (nRadder == 2 || nRadder == 4)
@@ -376,7 +376,7 @@ namespace TALVITEC
 
                 PointF pGPS = new PointF(sngGraphStart, fYPosSTX);
                 float sngLineLength = fBarWidth;
-                Pen pubPEN = new Pen((Brush)new SolidBrush(System.Drawing.Color.White), (float)0.2);
+                Pen pubPEN = new Pen(new SolidBrush(System.Drawing.Color.White), (float)0.2);
 
                 // Each divider is placed by mapping the limit value itself, and is drawn only when
                 // the measured value exceeds that limit. A value below low therefore gets no
@@ -467,7 +467,7 @@ namespace TALVITEC
                 do
                 {
                     float sngLineLength = fBarWidth;
-                    Pen pubPEN = new Pen((Brush)new SolidBrush(System.Drawing.Color.White), (float)0.2);
+                    Pen pubPEN = new Pen(new SolidBrush(System.Drawing.Color.White), (float)0.2);
                     if (nRadder == 2 || nRadder == 4) 
                         drawGraph.DrawLine(pubPEN,
                         new PointF(sngCurrentX + pGPS.X, sngCurrentY + pGPS.Y),
@@ -502,7 +502,7 @@ namespace TALVITEC
                     fuDrawLineWidthData(drawGraph, drawFont, drawBrush, pSTX, new PointF(0, 0),
                                                fBarWidth, sngEndPosX, "");
 
-                Pen pubPEN = new Pen((Brush)new SolidBrush(System.Drawing.Color.White), (float)0.2);
+                Pen pubPEN = new Pen(new SolidBrush(System.Drawing.Color.White), (float)0.2);
 
                 PointF pGPS = new PointF(sngGraphStart, fYPosSTX);
                 float sngLineLength = fBarWidth;

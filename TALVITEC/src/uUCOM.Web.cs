@@ -229,7 +229,7 @@ namespace TALVITEC
             {
                 // The Graphics is disposed on every path so the bitmap can be used by the caller
                 // after return.
-                if (fuIsAssigned((object)mGraph))
+                if (fuIsAssigned(mGraph))
                 {
                     mGraph.Dispose();
                 }
@@ -505,7 +505,7 @@ namespace TALVITEC
             }
             finally
             {
-                if (fuIsAssigned((object)mGraph))
+                if (fuIsAssigned(mGraph))
                 {
                     mGraph.Dispose();
                 }

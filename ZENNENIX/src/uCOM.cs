@@ -709,7 +709,7 @@ namespace ZENNENIX
             }
             else
             {
-                nTemp = CInt((object)Value);
+                nTemp = CInt(Value);
             }
             try
             {
