@@ -571,9 +571,7 @@ namespace TALVITEC
 
         public string GetDivide(float sngValue, int nDivide, int nDigit)
         {
-            string sTemp = CStr(sngValue);
-
-            return GetDivide(sTemp, nDivide, nDigit);
+            return GetDivide(CStr(sngValue), nDivide, nDigit);
         }
               
         // 중간값 추출(상한과 하한값 중간)
