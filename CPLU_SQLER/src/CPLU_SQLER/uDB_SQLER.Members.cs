@@ -796,7 +796,7 @@ namespace CPLU_SQLER
             // Returns true when the id is free to use. Returns false when it is taken or the query
             // fails.
             string sDBQry;
-            bool sReturn = false;
+            bool bReturn = false;
 
             sDBQry = "SELECT count(*) as cnt_id FROM " + TABLES_LIST[3];
             sDBQry = sDBQry + " WHERE id_num = '" + fuSqlText(sID) + "' ";
@@ -815,27 +815,27 @@ namespace CPLU_SQLER
                 if (m_COM.CInt(dtData.Rows[0]["cnt_id"].ToString()) > 0)
                 {
                     /* 중복 아이디 */
-                    sReturn = false;
+                    bReturn = false;
                 }
                 else
                 {
                     /* 중복 아니니 사용 가능! */
-                    sReturn = true;
+                    bReturn = true;
                 }
             }
             catch
             {
                 /* 쿼리 처리 에러 */
-                sReturn = false;
+                bReturn = false;
             }
 
-            return sReturn;
+            return bReturn;
         }
 
         public bool SetMemberDelete(string sID)
         {
             string sDBQry;
-            bool sReturn = false;
+            bool bReturn = false;
 
             // The same timestamp is used for the member and for its measurements. Any '.' in the
             // formatted text is turned into ':' before it goes into the SQL.
@@ -849,16 +849,16 @@ namespace CPLU_SQLER
 
             try
             {
-                sReturn = fuExecuteQuery(sDBQry);
+                bReturn = fuExecuteQuery(sDBQry);
             }
             catch
             {/* 쿼링 처리 에러 */
-                sReturn = false;
+                bReturn = false;
             }
 
             // Measurements are marked deleted only after the member update succeeded. They are
             // matched by id_number.
-            if (sReturn)
+            if (bReturn)
             {
                 /* 측정 데이터 삭제*/
                 sDBQry = "UPDATE " + TABLES_LIST[0] + " SET ";
@@ -868,15 +868,15 @@ namespace CPLU_SQLER
 
                 try
                 {
-                    sReturn = fuExecuteQuery(sDBQry);
+                    bReturn = fuExecuteQuery(sDBQry);
                 }
                 catch
                 {/* 쿼링 처리 에러 */
-                    sReturn = false;
+                    bReturn = false;
                 }
             }
 
-            return sReturn;
+            return bReturn;
         }
 
         /// <summary>
@@ -988,7 +988,7 @@ namespace CPLU_SQLER
         {
             /* 결과 커리를 만든다. */
             String sDBQry;
-            bool sReturn = false;
+            bool bReturn = false;
 
             // The values are first converted to the database form by GetMemberDataDBType, and that
             // copy is what gets written.
@@ -1033,22 +1033,22 @@ namespace CPLU_SQLER
             try
             {
                 // The method's result is true only when both updates succeed.
-                sReturn = fuExecuteQuery(sDBQry);
+                bReturn = fuExecuteQuery(sDBQry);
 
                 /* 연동된 테이블에 대한 회원 정보 수정 */
                 sDBQry = "UPDATE [" + m_UCOM.gsu_DATABASE_DATABASE_NAME + "].[dbo].[" + TABLES_LIST[0] + "]";
                 sDBQry = sDBQry + "   SET [id_number] = '" + fuSqlText(typeTmpMemberInfo.id_num) + "', ";
                 sDBQry = sDBQry + "       [mname] = N'" + fuSqlText(typeTmpMemberInfo.pname) + "' ";
                 sDBQry = sDBQry + " WHERE pinfo_index = " + fuSqlNumber(typeTmpMemberInfo.pindex);
-                sReturn = fuExecuteQuery(sDBQry) && sReturn;
+                bReturn = fuExecuteQuery(sDBQry) && bReturn;
 
             }
             catch
             {/* 쿼링 처리 에러 */
-                sReturn = false;
+                bReturn = false;
             }
 
-            return sReturn;
+            return bReturn;
         }
 
         public bool SetMemberInsert(ref TALVITEC.Member_Info typeTempMemberInfo)
