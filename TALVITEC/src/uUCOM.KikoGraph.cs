@@ -73,26 +73,26 @@ namespace TALVITEC
 					}
 					fuDrawTxtData(drawGraph, new PointF(sngXPoint, sngYPoint), gFont, (SolidBrush)drawBrush, strFeel, ZENNENIX.enm_Align.center, ZENNENIX.enm_Align.bottom);
 
-					int sFeel0 = 0;
-					int sFeel1 = 0;
-					int sFeel2 = 0;
-					int sFeel3 = 0;
+					int nFeel0 = 0;
+					int nFeel1 = 0;
+					int nFeel2 = 0;
+					int nFeel3 = 0;
 					// Maps the four comment pieces onto the two printed lines, line 1 = slots 0+1
 					// and line 2 = slots 2+3. For ENG and MAY each line reads comment then rank
 					// text. For the other languages each line reads rank text then comment.
 					if (gnu_SYS_Language == ZENNENIX.enm_LANGuage.ENG || gnu_SYS_Language == ZENNENIX.enm_LANGuage.MAY) {
-						sFeel0 = 0;
-						sFeel1 = 2;
-						sFeel2 = 1;
-						sFeel3 = 3;
+						nFeel0 = 0;
+						nFeel1 = 2;
+						nFeel2 = 1;
+						nFeel3 = 3;
 					} else {
-						sFeel0 = 1;
-						sFeel1 = 3;
-						sFeel2 = 0;
-						sFeel3 = 2;
+						nFeel0 = 1;
+						nFeel1 = 3;
+						nFeel2 = 0;
+						nFeel3 = 2;
 					}
-					strFeelText[sFeel0] = m_LANG.GetMsgValue("INI_KIKO_CURVE_RESULT", "HeightComment100");
-					strFeelText[sFeel1] = m_LANG.GetMsgValue("INI_KIKO_CURVE_RESULT", "WeightComment100");
+					strFeelText[nFeel0] = m_LANG.GetMsgValue("INI_KIKO_CURVE_RESULT", "HeightComment100");
+					strFeelText[nFeel1] = m_LANG.GetMsgValue("INI_KIKO_CURVE_RESULT", "WeightComment100");
 					// When a rank is outside 3..97, this marker is removed from the matching
 					// comment template. For KSA the marker text comes from the language file
 					// instead. A template without the marker is left unchanged.
@@ -109,40 +109,40 @@ namespace TALVITEC
 					if (sngTempHeightPosition >= 3f & sngTempHeightPosition < 97f) {
 						if (sngTempWeightPosition >= 3f & sngTempWeightPosition < 97f) {
 							if (gnu_SYS_Language == ZENNENIX.enm_LANGuage.RUS) {
-								strFeelText[sFeel1] = strFeelText[sFeel1].Replace(" til ", " å ");
+								strFeelText[nFeel1] = strFeelText[nFeel1].Replace(" til ", " å ");
 							}
 
-							strFeelText[sFeel2] = m_LANG.GetMsgValue("INI_KIKO_CURVE_RESULT", "inheight").Replace("%num", CStr(CInt(sngTempHeightPosition)));
-							strFeelText[sFeel3] = m_LANG.GetMsgValue("INI_KIKO_CURVE_RESULT", "inweight").Replace("%num", CStr(CInt(sngTempWeightPosition)));
+							strFeelText[nFeel2] = m_LANG.GetMsgValue("INI_KIKO_CURVE_RESULT", "inheight").Replace("%num", CStr(CInt(sngTempHeightPosition)));
+							strFeelText[nFeel3] = m_LANG.GetMsgValue("INI_KIKO_CURVE_RESULT", "inweight").Replace("%num", CStr(CInt(sngTempWeightPosition)));
 						} else if (sngTempWeightPosition < 3f) {
-							strFeelText[sFeel2] = m_LANG.GetMsgValue("INI_KIKO_CURVE_RESULT", "inheight").Replace("%num", CStr(CInt(sngTempHeightPosition)));
-							strFeelText[sFeel3] = m_LANG.GetMsgValue("INI_KIKO_CURVE_RESULT", "3rdoutof_weight");
-							strFeelText[sFeel1] = strFeelText[sFeel1].Replace(strDefWeightComment, string.Empty);
+							strFeelText[nFeel2] = m_LANG.GetMsgValue("INI_KIKO_CURVE_RESULT", "inheight").Replace("%num", CStr(CInt(sngTempHeightPosition)));
+							strFeelText[nFeel3] = m_LANG.GetMsgValue("INI_KIKO_CURVE_RESULT", "3rdoutof_weight");
+							strFeelText[nFeel1] = strFeelText[nFeel1].Replace(strDefWeightComment, string.Empty);
 						} else if (sngTempWeightPosition >= 97f) {
-							strFeelText[sFeel2] = m_LANG.GetMsgValue("INI_KIKO_CURVE_RESULT", "inheight").Replace("%num", CStr(CInt(sngTempHeightPosition)));
-							strFeelText[sFeel3] = m_LANG.GetMsgValue("INI_KIKO_CURVE_RESULT", "97thamong_weight");
-							strFeelText[sFeel1] = strFeelText[sFeel1].Replace(strDefWeightComment, string.Empty);
+							strFeelText[nFeel2] = m_LANG.GetMsgValue("INI_KIKO_CURVE_RESULT", "inheight").Replace("%num", CStr(CInt(sngTempHeightPosition)));
+							strFeelText[nFeel3] = m_LANG.GetMsgValue("INI_KIKO_CURVE_RESULT", "97thamong_weight");
+							strFeelText[nFeel1] = strFeelText[nFeel1].Replace(strDefWeightComment, string.Empty);
 						}
 
 					} else if (sngTempHeightPosition < 3f) {
 						if (sngTempWeightPosition >= 3f & sngTempWeightPosition < 97f) {
 							if (gnu_SYS_Language == ZENNENIX.enm_LANGuage.RUS) {
-								strFeelText[sFeel1] = strFeelText[sFeel1].Replace(" til ", " å ");
+								strFeelText[nFeel1] = strFeelText[nFeel1].Replace(" til ", " å ");
 							}
 
-							strFeelText[sFeel2] = m_LANG.GetMsgValue("INI_KIKO_CURVE_RESULT", "3rdoutof_height");
-							strFeelText[sFeel3] = m_LANG.GetMsgValue("INI_KIKO_CURVE_RESULT", "inweight").Replace("%num", CStr(CInt(sngTempWeightPosition)));
-							strFeelText[sFeel0] = strFeelText[sFeel0].Replace(strDefHeightComment, string.Empty);
+							strFeelText[nFeel2] = m_LANG.GetMsgValue("INI_KIKO_CURVE_RESULT", "3rdoutof_height");
+							strFeelText[nFeel3] = m_LANG.GetMsgValue("INI_KIKO_CURVE_RESULT", "inweight").Replace("%num", CStr(CInt(sngTempWeightPosition)));
+							strFeelText[nFeel0] = strFeelText[nFeel0].Replace(strDefHeightComment, string.Empty);
 						} else if (sngTempWeightPosition < 3f) {
-							strFeelText[sFeel2] = m_LANG.GetMsgValue("INI_KIKO_CURVE_RESULT", "3rdoutof_height");
-							strFeelText[sFeel3] = m_LANG.GetMsgValue("INI_KIKO_CURVE_RESULT", "3rdoutof_weight");
-							strFeelText[sFeel0] = strFeelText[sFeel0].Replace(strDefHeightComment, string.Empty);
-							strFeelText[sFeel1] = strFeelText[sFeel1].Replace(strDefWeightComment, string.Empty);
+							strFeelText[nFeel2] = m_LANG.GetMsgValue("INI_KIKO_CURVE_RESULT", "3rdoutof_height");
+							strFeelText[nFeel3] = m_LANG.GetMsgValue("INI_KIKO_CURVE_RESULT", "3rdoutof_weight");
+							strFeelText[nFeel0] = strFeelText[nFeel0].Replace(strDefHeightComment, string.Empty);
+							strFeelText[nFeel1] = strFeelText[nFeel1].Replace(strDefWeightComment, string.Empty);
 						} else if (sngTempWeightPosition >= 97f) {
-							strFeelText[sFeel2] = m_LANG.GetMsgValue("INI_KIKO_CURVE_RESULT", "3rdoutof_height");
-							strFeelText[sFeel3] = m_LANG.GetMsgValue("INI_KIKO_CURVE_RESULT", "97thamong_weight");
-							strFeelText[sFeel0] = strFeelText[sFeel0].Replace(strDefHeightComment, string.Empty);
-							strFeelText[sFeel1] = strFeelText[sFeel1].Replace(strDefWeightComment, string.Empty);
+							strFeelText[nFeel2] = m_LANG.GetMsgValue("INI_KIKO_CURVE_RESULT", "3rdoutof_height");
+							strFeelText[nFeel3] = m_LANG.GetMsgValue("INI_KIKO_CURVE_RESULT", "97thamong_weight");
+							strFeelText[nFeel0] = strFeelText[nFeel0].Replace(strDefHeightComment, string.Empty);
+							strFeelText[nFeel1] = strFeelText[nFeel1].Replace(strDefWeightComment, string.Empty);
 						}
 
 					} else if (sngTempHeightPosition >= 97f) {
@@ -151,19 +151,19 @@ namespace TALVITEC
 								strDefWeightComment = strDefWeightComment.Replace(" til ", " å ");
 							}
 
-							strFeelText[sFeel2] = m_LANG.GetMsgValue("INI_KIKO_CURVE_RESULT", "97thamong_height");
-							strFeelText[sFeel3] = m_LANG.GetMsgValue("INI_KIKO_CURVE_RESULT", "inweight").Replace("%num", CStr(CInt(sngTempWeightPosition)));
-							strFeelText[sFeel0] = strFeelText[sFeel0].Replace(strDefHeightComment, string.Empty);
+							strFeelText[nFeel2] = m_LANG.GetMsgValue("INI_KIKO_CURVE_RESULT", "97thamong_height");
+							strFeelText[nFeel3] = m_LANG.GetMsgValue("INI_KIKO_CURVE_RESULT", "inweight").Replace("%num", CStr(CInt(sngTempWeightPosition)));
+							strFeelText[nFeel0] = strFeelText[nFeel0].Replace(strDefHeightComment, string.Empty);
 						} else if (sngTempWeightPosition < 3f) {
-							strFeelText[sFeel2] = m_LANG.GetMsgValue("INI_KIKO_CURVE_RESULT", "97thamong_height");
-							strFeelText[sFeel3] = m_LANG.GetMsgValue("INI_KIKO_CURVE_RESULT", "3rdoutof_weight");
-							strFeelText[sFeel0] = strFeelText[sFeel0].Replace(strDefHeightComment, string.Empty);
-							strFeelText[sFeel1] = strFeelText[sFeel1].Replace(strDefWeightComment, string.Empty);
+							strFeelText[nFeel2] = m_LANG.GetMsgValue("INI_KIKO_CURVE_RESULT", "97thamong_height");
+							strFeelText[nFeel3] = m_LANG.GetMsgValue("INI_KIKO_CURVE_RESULT", "3rdoutof_weight");
+							strFeelText[nFeel0] = strFeelText[nFeel0].Replace(strDefHeightComment, string.Empty);
+							strFeelText[nFeel1] = strFeelText[nFeel1].Replace(strDefWeightComment, string.Empty);
 						} else if (sngTempWeightPosition >= 97f) {
-							strFeelText[sFeel2] = m_LANG.GetMsgValue("INI_KIKO_CURVE_RESULT", "97thamong_height");
-							strFeelText[sFeel3] = m_LANG.GetMsgValue("INI_KIKO_CURVE_RESULT", "97thamong_weight");
-							strFeelText[sFeel0] = strFeelText[sFeel0].Replace(strDefHeightComment, string.Empty);
-							strFeelText[sFeel1] = strFeelText[sFeel1].Replace(strDefWeightComment, string.Empty);
+							strFeelText[nFeel2] = m_LANG.GetMsgValue("INI_KIKO_CURVE_RESULT", "97thamong_height");
+							strFeelText[nFeel3] = m_LANG.GetMsgValue("INI_KIKO_CURVE_RESULT", "97thamong_weight");
+							strFeelText[nFeel0] = strFeelText[nFeel0].Replace(strDefHeightComment, string.Empty);
+							strFeelText[nFeel1] = strFeelText[nFeel1].Replace(strDefWeightComment, string.Empty);
 						}
 					}
 
