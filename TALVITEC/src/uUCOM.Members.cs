@@ -7,7 +7,7 @@ using CPLI_SECTION;
 
 namespace TALVITEC
 {
-    // Codes used by the judging functions of uUCOM.9, .10, .12 and .13.
+    // Codes used by the judging functions of uUCOM.WeightControl, .Exercise, .DivideData and .LimitValues.
     public enum enm_MeasureWanted { WEIGHT, LBM, SLM, TBW, PROTEIN, MINERAL, BODYFAT, PBFRATE, MBF, SLM_PART_ARM, SLM_PART_FOOT, SLM_PART_TRUNK,
                                     LBM_PART_ARM, LBM_PART_FOOT, LBM_PART_TRUNK, BCM, BONESLIM, ICW, ECW }
     public enum _enSC_ItemUse { Use = 1 }
@@ -55,7 +55,7 @@ namespace TALVITEC
         public const int cintMEASURE_BCM = (int)enm_MeasureWanted.BCM;
         public const int cintMEASURE_ICW = (int)enm_MeasureWanted.ICW;
 
-        // Segmental graph percents (also the blood pressure limits of uUCOM.34).
+        // Segmental graph percents (also the blood pressure limits of uUCOM.WebBloodData).
         public const int csngGRAPH_SEGMENTAL_ANALYSIS_MAX_PERCENT = 180;
         public const int csngGRAPH_SEGMENTAL_ANALYSIS_TOP_PERCENT = 110;
         public const int csngGRAPH_SEGMENTAL_ANALYSIS_STD_PERCENT = 100;
