@@ -268,6 +268,7 @@ namespace CPLU_SEC_BODY_BODYTYPETREND
                             m_UCOM.fuSaveLog("GetPrintInterfaceData_Page1", " bujong_judge : " + m_UCOM.GetInterData("bujong_judge"), m_UCOM.gs_SYS_DebugLog_General);
 
                         string sResultPrtYn = string.Empty;
+                        strBodyTypeView = string.Empty;
                         string strmeasdate = m_UCOM.dtPrevData.Rows[j]["received_date"].ToString();
 
                         // The value is formatted with the shared date-time format, then every '.'
@@ -280,7 +281,7 @@ namespace CPLU_SEC_BODY_BODYTYPETREND
                         // model code.
                         if (m_UCOM.dtPrevData.Rows[j]["machine_name"].ToString().Equals("Me") ||
                             m_UCOM.dtPrevData.Rows[j]["machine_name"].ToString().Equals("Mw") ||
-                            m_UCOM.dtPrevData.Rows[j]["machine_name"].ToString().Equals("MC") ||
+                            m_UCOM.dtPrevData.Rows[j]["machine_name"].ToString().Equals("Mc") ||
                             m_UCOM.dtPrevData.Rows[j]["machine_name"].ToString().Equals("Mb") ||
                             m_UCOM.dtPrevData.Rows[j]["machine_name"].ToString().Equals("Mb") ||
                             m_UCOM.dtPrevData.Rows[j]["machine_name"].ToString().Equals("Mf") ||
@@ -291,9 +292,8 @@ namespace CPLU_SEC_BODY_BODYTYPETREND
 
                             string sKIKOEXTXY = m_UCOM.dtPrevData.Rows[j]["Kiko_fatXY_ext"].ToString();
                             // Only the last character of Kiko_fatXY_ext is passed on to the kids
-                            // comment. An empty value makes Substring throw. The outer catch then
-                            // logs it, and this row and the rows after it are not drawn.
-                            sKIKOEXTXY = sKIKOEXTXY.Substring(sKIKOEXTXY.Length - 1, 1);
+                            // comment. An empty value stays empty.
+                            sKIKOEXTXY = sKIKOEXTXY.Substring(Math.Max(sKIKOEXTXY.Length - 1, 0));
                             
                             // When the kids state is false, the adult comment is built from
                             // fat_type. Otherwise the kids comment is built from the last
@@ -329,7 +329,7 @@ namespace CPLU_SEC_BODY_BODYTYPETREND
                                             m_UCOM.dtPrevData.Rows[j]["fat_type"].ToString(),
                                             m_UCOM.dtPrevData.Rows[j]["bujong_judge"].ToString(), true, ref sResultPrtYn);
                         }
-                        else if (m_UCOM.GetInterData("machine_name").Equals("MB")) {
+                        else if (m_UCOM.dtPrevData.Rows[j]["machine_name"].ToString().Equals("MB")) {
                             // The protocol version check chooses between the XSP970 and XC357S
                             // comment tables for the same fat_type and bujong_judge values.
                             if (m_UCOM.fuGetprotocol_VerCheck(ref sPrintOutComment, ref nPrintOutDemoYn))
