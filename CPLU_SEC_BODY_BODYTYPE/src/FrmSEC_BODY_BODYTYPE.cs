@@ -409,16 +409,15 @@ namespace CPLU_SEC_BODY_BODYTYPE
                     // Name comparisons use string.Equals, which is case-sensitive. "Mb" and "MB"
                     // take different branches, and the first matching branch wins.
                     if (m_UCOM.GetInterData("machine_name").Equals("Me") || m_UCOM.GetInterData("machine_name").Equals("Mw") ||
-                     m_UCOM.GetInterData("machine_name").Equals("MC") || m_UCOM.GetInterData("machine_name").Equals("Mb") ||
+                     m_UCOM.GetInterData("machine_name").Equals("Mc") || m_UCOM.GetInterData("machine_name").Equals("Mb") ||
                      m_UCOM.GetInterData("machine_name").Equals("Mb") || m_UCOM.GetInterData("machine_name").Equals("Mf") ||
                      m_UCOM.GetInterData("machine_name").Equals("Ma") || m_UCOM.GetInterData("machine_name").Equals("Ma"))
                     {
                         string kiko = m_UCOM.GetProtocolKikoBodyResultSheetState(m_UCOM.GetInterData("kiko_kids_state_ext"));
                         string BcaFatXY = m_UCOM.GetInterData("Kiko_fatXY_ext");
                         // Only the last character of Kiko_fatXY_ext is passed on. An empty value
-                        // makes Substring throw. The catch below logs it, and the tile keeps the
-                        // plain background.
-                        BcaFatXY = BcaFatXY.Substring(BcaFatXY.Length - 1, 1);
+                        // stays empty.
+                        BcaFatXY = BcaFatXY.Substring(Math.Max(BcaFatXY.Length - 1, 0));
 
                         // When the kiko state converts to false, a marker is drawn on the printed
                         // grid. Otherwise the grid area is blanked and the comment text is written
@@ -481,7 +480,6 @@ namespace CPLU_SEC_BODY_BODYTYPE
                         sngTempBodyTypeImageX = 24.5f;
                         sngTempBodyTypeImageY = -21.0f;
 
-                        //=== 배경 지우기
                         m_UCOM.fuDrawPoint(objTempGraph, new SolidBrush(Color.White), new SizeF(57, 52), new PointF(3.0f, 11.0f), true);
 
                         m_UCOM.fuDrawTxtData_Area(objTempGraph,
@@ -505,6 +503,17 @@ namespace CPLU_SEC_BODY_BODYTYPE
 
                         sngTempBodyTypeImageX = 24.5f;
                         sngTempBodyTypeImageY = -21.0f;
+
+                        m_UCOM.fuDrawPoint(objTempGraph, new SolidBrush(Color.White), new SizeF(57, 52), new PointF(3.0f, 11.0f), true);
+
+                        m_UCOM.fuDrawTxtData_Area(objTempGraph,
+                            new PointF(sngCurrentX + sngTempBodyTypeImageX, sngCurrentY + sngTempBodyTypeImageY),
+                            objTempFont,
+                            objGraphBrush,
+                            strTempValue,
+                            25.0f,
+                            enm_Align.eLeft,
+                            enm_Align.eMiddle);
                     }
                     else if (m_UCOM.GetInterData("machine_name").Equals("MB"))
                     {
@@ -522,6 +531,17 @@ namespace CPLU_SEC_BODY_BODYTYPE
 
                             sngTempBodyTypeImageX = 24.5f;
                             sngTempBodyTypeImageY = -21.0f;
+
+                            m_UCOM.fuDrawPoint(objTempGraph, new SolidBrush(Color.White), new SizeF(57, 52), new PointF(3.0f, 11.0f), true);
+
+                            m_UCOM.fuDrawTxtData_Area(objTempGraph,
+                                new PointF(sngCurrentX + sngTempBodyTypeImageX, sngCurrentY + sngTempBodyTypeImageY),
+                                objTempFont,
+                                objGraphBrush,
+                                strTempValue,
+                                25.0f,
+                                enm_Align.eLeft,
+                                enm_Align.eMiddle);
                         }
                         else
                         {
@@ -535,6 +555,8 @@ namespace CPLU_SEC_BODY_BODYTYPE
                             strTempValue = m_UCOM.fuGetBodyTypeComment_XC357S
                                 (m_LANG, m_UCOM.GetInterData("fat_type"),
                                 m_UCOM.GetInterData("bujong_judge"), true, ref state);
+
+                            m_UCOM.fuDrawPoint(objTempGraph, new SolidBrush(Color.Red), new SizeF(2, 2), new PointF(sngCurrentX + sngTempBodyTypeImageX - 1.0f, sngCurrentY + sngTempBodyTypeImageY - 1.0f), true);
                         }
                     }
                     else if (m_UCOM.GetInterData("machine_name").Equals("MF") || m_UCOM.GetInterData("machine_name").Equals("Ma") || m_UCOM.GetInterData("machine_name").Equals("Ma") || m_UCOM.GetInterData("machine_name").Equals("Mb"))
@@ -549,6 +571,8 @@ namespace CPLU_SEC_BODY_BODYTYPE
                         strTempValue = m_UCOM.fuGetBodyTypeComment_XC357S
                             (m_LANG, m_UCOM.GetInterData("fat_type"),
                             m_UCOM.GetInterData("bujong_judge"), true, ref state);
+
+                        m_UCOM.fuDrawPoint(objTempGraph, new SolidBrush(Color.Red), new SizeF(2, 2), new PointF(sngCurrentX + sngTempBodyTypeImageX - 1.0f, sngCurrentY + sngTempBodyTypeImageY - 1.0f), true);
                     }
                     else if (m_UCOM.GetInterData("machine_name").Equals("X4") || m_UCOM.GetInterData("machine_name").Equals("X5") || m_UCOM.GetInterData("machine_name").Equals("X6"))
                     {
@@ -561,6 +585,8 @@ namespace CPLU_SEC_BODY_BODYTYPE
                         strTempValue = m_UCOM.fuGetBodyTypeComment_XC350
                             (m_LANG, m_UCOM.GetInterData("fat_xy"),
                             m_UCOM.GetInterData("bujong_judge"), true, ref state);
+
+                        m_UCOM.fuDrawPoint(objTempGraph, new SolidBrush(Color.Red), new SizeF(2, 2), new PointF(sngCurrentX + sngTempBodyTypeImageX - 1.0f, sngCurrentY + sngTempBodyTypeImageY - 1.0f), true);
                     }
                     
                 }
