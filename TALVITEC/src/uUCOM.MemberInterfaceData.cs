@@ -337,15 +337,16 @@ namespace TALVITEC
                 }
 
                 // This bar is drawn only when the chosen ratio parses to a positive number. An
-                // empty "inter_WHRorVSR" skips it.
+                // empty "inter_WHRorVSR" skips it. It is placed on the limits of the chosen ratio.
                 if (this.CSng(GetInterData("inter_WHRorVSR")) > 0)
                 {
+                    bool bVSR = strWHRorVSR.Equals(cstrVSR);
                     strResult = this.GetGraphPercent(GetInterData("inter_WHRorVSR"),
-                                                    CSng(GetInterData("whr_min")),
-                                                    CSng(GetInterData("whr_low")),
-                                                   (this.CSng(GetInterData("whr_low")) + this.CSng(GetInterData("whr_top"))) / 2.0F,
-                                                    CSng(GetInterData("whr_top")),
-                                                    CSng(GetInterData("whr_max")),
+                                                    CSng(GetInterData(bVSR ? "VSR_min_limit" : "whr_min")),
+                                                    CSng(GetInterData(bVSR ? "VSR_low_limit" : "whr_low")),
+                                                   (this.CSng(GetInterData(bVSR ? "VSR_low_limit" : "whr_low")) + this.CSng(GetInterData(bVSR ? "VSR_top_limit" : "whr_top"))) / 2.0F,
+                                                    CSng(GetInterData(bVSR ? "VSR_top_limit" : "whr_top")),
+                                                    CSng(GetInterData(bVSR ? "VSR_max_limit" : "whr_max")),
                                                     typeGRAPH_WHR_VFA_WIDTH_Info.sngGRAPH_WHR_VFA_START_POINT,
                                                     typeGRAPH_WHR_VFA_WIDTH_Info.sngGRAPH_WHR_VFA_MIN_WIDTH,
                                                     typeGRAPH_WHR_VFA_WIDTH_Info.sngGRAPH_WHR_VFA_LOW_WIDTH,
