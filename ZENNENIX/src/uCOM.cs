@@ -154,7 +154,7 @@ namespace ZENNENIX
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public string gs_DATETIME_START_TIME = "00:00:00";
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public string gs_DATETIME_END_TIME = "23:59:29.998";
+        public string gs_DATETIME_END_TIME = "23:59:59.998";
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public string gs_DATE_FIRST_YEAR;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
