@@ -445,7 +445,7 @@ namespace ZenreLio
         {
             // Ports above COM9 can only be opened through the device namespace prefix, while COM1
             // to COM9 also open by plain name.
-            string sSerial = "\\\\.\\\\COM";
+            string sSerial = "\\\\.\\COM";
             int hnd = 0;
             int i = 0;
             int nAvailable;

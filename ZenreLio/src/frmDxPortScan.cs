@@ -94,7 +94,7 @@ namespace ZenreLio
 
         private int COM_Available(int nTempPortNo)
         {
-            string PortName = "\\\\.\\\\COM";
+            string PortName = "\\\\.\\COM";
             int hPort;
             // 3 shares both read and write. The call passes zero access, disposition 3 (open
             // existing only) and flags 128 (normal attributes).
