@@ -85,5 +85,27 @@ namespace ZenreLio.Tests
 
             Assert.Contains("110", ucom.StrExportProtocolData(false, ",").Split(','));
         }
+
+        [Fact]
+        public void VsrRatioBarStandsOnTheVsrLimits()
+        {
+            var ucom = new uUCOM { gs_LogFullFileName = Path.Combine(Path.GetTempPath(), "zenrelio-device.log") };
+            iDEVICE device = Load(ucom, "BCA_XC357S_EN_2_3_00");
+            device.GetGraphDivideData(false);
+            ucom.INTERFACE_PROTOCOL_TOTAL = ucom.fuGetInterfaceTable();
+            foreach (var kv in new[] { ("whr_min", "0.7"), ("whr_low", "0.8"), ("whr_top", "0.9"), ("whr_max", "1.0"),
+                                       ("VSR_min_limit", "0.2"), ("VSR_low_limit", "0.3"), ("VSR_top_limit", "0.5"), ("VSR_max_limit", "0.6") })
+                ucom.SetInterData(kv.Item1, kv.Item2);
+
+            // A WHR and then a VSR alone, each in the middle of its own normal range, stand at one point of the bar.
+            ucom.SetInterData("whr_rate", "0.85");
+            ucom.fuGetMemberInterfaceData(device, new uLANG(), ",");
+            string sWhrPercent = ucom.GetInterData("inter_whr_rate_Percent");
+            ucom.SetInterData("whr_rate", "0");
+            ucom.SetInterData("vsr", "0.4");
+            ucom.fuGetMemberInterfaceData(device, new uLANG(), ",");
+            Assert.NotEqual(0, ucom.CSng(sWhrPercent));
+            Assert.Equal(sWhrPercent, ucom.GetInterData("inter_whr_rate_Percent"));
+        }
     }
 }

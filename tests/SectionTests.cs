@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -79,6 +80,61 @@ namespace ZenreLio.Tests
                 .Select(x => img.GetPixel(x, 26 * 96 * 10 / 254)).Any(c => c.B - c.R > 60);
             Assert.True(blue(6, 59));
             Assert.False(blue(60, 120));
+        }
+
+        [Fact]
+        public void BodyTypeTrendGivesEachEarlierRowTheCommentOfItsOwnMachine()
+        {
+            ucom.fuSetGSAppImagePath(Path.GetFullPath(sBin + "../ZenreLio") + "\\");
+            var lang = ucom.fuLoadFromDBSetLangLibrary(enm_LANGuage.ENG);
+            ucom.dtPrevData = new DataTable();
+            foreach (string s in new[] { "received_date", "machine_name", "kiko_kids_state_ext", "man_age", "Kiko_fatXY_ext", "fat_type", "bujong_judge", "fat_xy" })
+                ucom.dtPrevData.Columns.Add(s);
+            // One date for all rows, so they differ only by their comments: an adult row of a kids model with no
+            // Kiko_fatXY_ext, an MC row and an ME row of one body type, an MB row (the current measurement is none),
+            // and a row of a machine that no branch names.
+            foreach (string sMachine in new[] { "Mb", "MC", "ME", "MB", "ZZ" })
+                ucom.dtPrevData.Rows.Add("2024-03-01 09:30:00", sMachine, "", "40", "", "1", "", "");
+
+            iSECTION sec = ucom.fuGetAssembly_uSection(lang, ucom.gsu_App_Path + "CPLU_SEC_" + "BODY_BodyTypeTrend" + ".dll");
+            sec.fuSetFormSize("204|1|1|BODY_BodyTypeTrend-1", 245 * sec.dn_xblock_size, 255 * sec.dn_yblock_size, ucom.gsu_Img_Section_Path);
+            var img = (Bitmap)((Form)sec).BackgroundImage;
+
+            // Row j's comment stands 9.5 to 14 mm down, plus 9 mm a row.
+            Func<int, int[]> comment = j => Enumerable.Range((int)((9.5 + 9 * j) * 96 / 25.4), 17)
+                .SelectMany(y => Enumerable.Range(0, img.Width).Select(x => img.GetPixel(x, y).ToArgb())).ToArray();
+            Func<int, bool> written = j => comment(j).Any(c => Color.FromArgb(c).R < 128);
+            Assert.True(written(0));
+            Assert.Equal(comment(2), comment(1));
+            Assert.True(written(3));
+            Assert.False(written(4));
+        }
+
+        [Fact]
+        public void BodyTypeShowsTheResultOfEachMachine()
+        {
+            ucom.fuSetGSAppImagePath(Path.GetFullPath(sBin + "../ZenreLio") + "\\");
+            var lang = ucom.fuLoadFromDBSetLangLibrary(enm_LANGuage.ENG);
+            ucom.INTERFACE_PROTOCOL_TOTAL = ucom.fuGetInterfaceTable();
+            ucom.SetInterData("fat_type", "5");
+            Func<string, int[]> tile = sMachine =>
+            {
+                ucom.SetInterData("machine_name", sMachine);
+                iSECTION sec = ucom.fuGetAssembly_uSection(lang, ucom.gsu_App_Path + "CPLU_SEC_" + "BODY_BodyType" + ".dll");
+                sec.fuSetFormSize("201|1|1|BODY_BodyType-1", 245 * sec.dn_xblock_size, 255 * sec.dn_yblock_size, ucom.gsu_Img_Section_Path);
+                var img = (Bitmap)((Form)sec).BackgroundImage;
+                return Enumerable.Range(0, img.Width * img.Height).Select(n => img.GetPixel(n % img.Width, n / img.Width).ToArgb()).ToArray();
+            };
+            Func<int[], bool> text = px => px.Any(c => Color.FromArgb(c).R < 80);
+            Func<int[], bool> marker = px => px.Any(c => Color.FromArgb(c).R > 200 && Color.FromArgb(c).G < 80);
+
+            // The XSP970 comment of ME and MC, the 357S grid marker of MF, and the adult grid marker of a kids
+            // model whose Kiko_fatXY_ext is empty.
+            int[] me = tile("ME");
+            Assert.True(text(me));
+            Assert.Equal(me, tile("MC"));
+            Assert.True(marker(tile("MF")));
+            Assert.True(marker(tile("Mb")));
         }
     }
 }

@@ -122,7 +122,8 @@ namespace ZenreLio.Tests
         {
             var db = MemberDatabase();
             Register(db, "KIM01", "Kim");
-            DateTime received = new DateTime(2024, 3, 1, 9, 30, 0);
+            // Late on the day, so a range ending on that day keeps it to the day's last second.
+            DateTime received = new DateTime(2024, 3, 1, 23, 59, 45);
 
             ucom.INTERFACE_PROTOCOL_TOTAL = db.fuGetInterfaceTableDictionary();
             ucom.SetInterData("id_number", "KIM01");
