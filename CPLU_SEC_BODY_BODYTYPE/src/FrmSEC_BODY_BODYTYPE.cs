@@ -480,6 +480,7 @@ namespace CPLU_SEC_BODY_BODYTYPE
                         sngTempBodyTypeImageX = 24.5f;
                         sngTempBodyTypeImageY = -21.0f;
 
+                        //=== 배경 지우기
                         m_UCOM.fuDrawPoint(objTempGraph, new SolidBrush(Color.White), new SizeF(57, 52), new PointF(3.0f, 11.0f), true);
 
                         m_UCOM.fuDrawTxtData_Area(objTempGraph,
